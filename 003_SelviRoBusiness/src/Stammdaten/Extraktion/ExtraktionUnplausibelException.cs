@@ -1,0 +1,14 @@
+namespace SelviRo.Business.Stammdaten.Extraktion;
+
+/// <summary>
+/// Die KI gab einen in sich unstimmigen Beweis ueber ihre eigene Erkennung aus: gemeldete Zeilen und
+/// die Anzahl der uebernommenen Zeilen passen nicht zusammen.
+/// </summary>
+public class ExtraktionUnplausibelException : InvalidOperationException
+{
+    /// <summary>Vom Modell gemeldete Anzahl Positionszeilen.</summary>
+    public int Gezaehlt { get; }
+
+    /// <summary>Uebernommene (plausible) Positionszeilen.</summary>
+    public int Extrahiert { get; }
+}
