@@ -10,6 +10,7 @@ using Microsoft.Extensions.Logging;
 using RestSharp;
 using WinLineServerClient.Classes.Results;
 using WinLineServerClient.Events;
+using WinLineServerClient.Exceptions;
 using WinLineServerClient.Interfaces;
 
 namespace WinLineServerClient;

@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using SelviRo.Models.Enums;
+using SelviRo.Ressources.Properties;
+
+namespace Backend.Tests.Grundlagen;
+
+public class EnumUndRessourcenTests
+{
+    [Fact]
+    public void Der_TypeConverter_zeigt_die_Beschreibung_und_liest_sie_zurueck()
+    {
+        var converter = TypeDescriptor.GetConverter(typeof(VoucherTypeEnum));
+
+        Assert.Equal("Einkaufsbelegart", converter.ConvertToString(VoucherTypeEnum.Purchase));
+        Assert.Equal(VoucherTypeEnum.Purchase, converter.ConvertFromString("Einkaufsbelegart"));
+        Assert.Equal(VoucherTypeEnum.Sales, converter.ConvertFromString("Sales"));
+    }
+
+    [Fact]
+    public void Ressourcen_sind_eingebettet_auch_fuer_die_nachgetragenen_Namen()
+    {
+        Assert.Null(Resources.Bwa);
+        Assert.Null(Resources.Zugangskennung);
+    }
+}
