@@ -58,6 +58,8 @@ namespace SelviRo.Models.Enums
         [Description("Handelsstückliste")] ProductSet = 3,
         [Description("Rezeptartikel")] RecipeProduct = 4,
         [Description("Packageartikel")] PackageProduct = 5,
+        /// <summary>Lagerartikel: der Hauptartikel mit Bestand (Vorbelegung in ArtikelLagereinstellungen).</summary>
+        [Description("Hauptartikel")] Lager = ProductWithStock,
     }
 
     [Description("Ausprägungsflag")]
@@ -79,6 +81,8 @@ namespace SelviRo.Models.Enums
         [Description("Lagerproduktion")] ProductionForStock = 0,
         [Description("Auftragsbezogene Produktion")] ProductionForSalesOrder = 1,
         [Description("Bestellung mit Reservierung")] WithReservation = 2,
+        /// <summary>Normale Produktion, d.h. Lagerproduktion (Vorbelegung in ArtikelLagereinstellungen).</summary>
+        [Description("Lagerproduktion")] Normal = ProductionForStock,
     }
 
     [Description("Projektart")]
@@ -236,6 +240,10 @@ namespace SelviRo.Models.Enums
     {
         [Description("Verkaufsbelegart")] Sales = 0,
         [Description("Einkaufsbelegart")] Purchase = 1,
+        /// <summary>Belegstufe Bestellvorschläge: Kennzeichen C137 = 2 in T025 (BestelldateiKopf.LadeBeleg).</summary>
+        [Description("Bestellvorschläge-Ebene")] BestellvorschlaegeEbene = 2,
+        /// <summary>Belegstufe Rückstandskontrolle: Kennzeichen C137 = 3 in T025 (BestelldateiKopf.LadeBeleg).</summary>
+        [Description("Rückstandskontrolle-Ebene")] RueckstandskontrolleEbene = 3,
     }
 
     public enum WebPortalBenutzerTyp

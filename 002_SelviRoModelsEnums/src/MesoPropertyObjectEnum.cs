@@ -110,4 +110,35 @@ public enum MesoPropertyObjectEnum
     /// </summary>
     [Description("Anlagen")]
     MesoPropertyObject_Asset = 0x00000012,
+
+    // Deutsche Namen derselben Werte, wie die Aufrufer (Modelle, Business) sie verwenden.
+    /// <summary>Kein einzelnes Objekt (z.B. Sachkonto im Kontenstamm): passt auf keine Eigenschaft.</summary>
+    [Description("Nicht definiert")] All = MesoPropertyObject_Invalid,
+    /// <summary>Eigenschaftendefinition bzw. Eintragswert (Objekt 0).</summary>
+    [Description("Definition oder Eintragswert")] Eigenschaft = MesoPropertyObject_DefinitionOrValue,
+    [Description("Artikel")] Artikel = MesoPropertyObject_Product,
+    [Description("Artikel")] Article = MesoPropertyObject_Product,
+    [Description("Sachkonto")] Sachkonto = MesoPropertyObject_Account,
+    [Description("Personenkonto")] Personenkonto = MesoPropertyObject_CompanyAccount,
+    /// <summary>Personenkonto im Kontenstamm (Kennzeichen 2 bis 5).</summary>
+    [Description("Personenkonto")] Kontenstamm = MesoPropertyObject_CompanyAccount,
+    /// <summary>Stammdaten eines Personenkontos (ViewKontenstamm).</summary>
+    [Description("Personenkonto")] Stammdaten = MesoPropertyObject_CompanyAccount,
+    [Description("Vertreter")] Vertreter = MesoPropertyObject_SalesRep,
+    [Description("Interessent")] Interessent = MesoPropertyObject_Prospect,
+    [Description("Textbaustein")] Textbaustein = MesoPropertyObject_Textblock,
+    [Description("Artikeluntergruppe")] Artikeluntergruppe = MesoPropertyObject_ProductSubGroup,
+    [Description("Kostenstelle")] Kostenstelle = MesoPropertyObject_CostCenter,
+    [Description("Kostenträger")] Kostentraeger = MesoPropertyObject_CostObject,
+    [Description("Kostenart")] Kostenart = MesoPropertyObject_CostType,
+    [Description("Kontakt")] Kontakt = MesoPropertyObject_ContactPerson,
+    [Description("CRM")] Crm = MesoPropertyObject_CRM,
+    /// <summary>CRM-Fall (CrmIncidencesUndSchritte); die Eigenschaften des CRM.</summary>
+    [Description("CRM")] CrmFall = MesoPropertyObject_CRM,
+    [Description("Textbaustein-Gruppe")] Textbausteingruppe = MesoPropertyObject_TextblockGroup,
+    [Description("Arbeitnehmer")] Arbeitnehmer = MesoPropertyObject_Employee,
+    [Description("Projekt")] Projekt = MesoPropertyObject_Project,
+    [Description("Beziehung")] Beziehung = MesoPropertyObject_Relation,
+    [Description("Lagerort")] Lagerort = MesoPropertyObject_StockLocation,
+    [Description("Anlagen")] Anlage = MesoPropertyObject_Asset,
 }

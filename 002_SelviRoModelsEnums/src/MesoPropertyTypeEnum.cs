@@ -55,4 +55,23 @@ public enum MesoPropertyTypeEnum
     /// </summary>
     [Description("CRM Historieneigenschaft")]
     MesoPropertyType_CRMHistory = 0x0000000B,
+
+    // Deutsche Namen derselben Werte, wie die Aufrufer (Modelle, Business, Worker-Modul) sie verwenden.
+    /// <summary>Eintrag/Wert (Typ 0): die Listenwerte einer Eigenschaft.</summary>
+    [Description("Eintrag/Wert")] TEXT = MesoPropertyType_Value,
+    /// <summary>Eintrag/Wert (Typ 0); Definitionen haben einen Typ größer als Standard.</summary>
+    [Description("Eintrag/Wert")] Standard = MesoPropertyType_Value,
+    [Description("Ganzzahl (Integer)")] FeldZahl = MesoPropertyType_Integer,
+    [Description("Ganzzahl (Integer)")] Int = MesoPropertyType_Integer,
+    [Description("Fliesskommazahl (Double)")] FeldZahl2 = MesoPropertyType_Double,
+    [Description("Fliesskommazahl (Double)")] Float = MesoPropertyType_Double,
+    [Description("Feste Liste")] FesteListe = MesoPropertyType_Fix,
+    [Description("Feste Liste")] FixedList = MesoPropertyType_Fix,
+    [Description("Mitlernende/variable Liste")] VariableListe = MesoPropertyType_Variable,
+    [Description("JA/NEIN Checkbox")] Checkbox = MesoPropertyType_Checkbox,
+    [Description("JA/NEIN Checkbox")] CheckBox = MesoPropertyType_Checkbox,
+    [Description("JA/NEIN Checkbox")] Ja_Nein = MesoPropertyType_Checkbox,
+    [Description("Mehrfachauswahl")] Mehrfachauswahl = MesoPropertyType_MultiSelection,
+    [Description("Überschrift")] Ueberschrift = MesoPropertyType_Header,
+    [Description("CRM Historieneigenschaft")] CrmHistory = MesoPropertyType_CRMHistory,
 }

@@ -19,4 +19,10 @@ public enum Objekttyp
     BelegAuftragEinkauf = 0x000005ED,
     BelegLieferscheinEinkauf = 0x000005EE,
     BelegFakturaEinkauf = 0x000005EF,
+    // Names the models use for the same codes: an account of Kontenstamm is a Personenkonto, an
+    // article master record an Artikel, a CRM case or step CRM; All is no particular object.
+    All = Undefiniert,
+    ArtikelStammdatei = Artikel,
+    Kontenstamm = Personenkonto,
+    CrmFallbearbeitungSchritte = CRM,
 }

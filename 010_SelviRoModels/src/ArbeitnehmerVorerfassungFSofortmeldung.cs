@@ -9,7 +9,6 @@ using System.Numerics;
 using System.Security.Cryptography;
 using SelviRo.CacheClasses;
 using SelviRo.Helper;
-using SelviRo.WinLine.Validation;
 using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
 using System.Runtime.Serialization;

@@ -1,3 +1,4 @@
+using DevExpress.Xpo;
 using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
 using SelviRo.Ressources.Properties;

@@ -13,7 +13,7 @@ namespace SelviRo.Models;
 /// </summary>
 [Persistent("T132")]
 [DisplayForClass(Name = "BenutzerdefinierteSpalten", ResourceType = typeof(Resources))]
-public class BenutzerdefinierteSpalten:AlvotiaBaseMesokey
+public class BenutzerdefinierteSpalten:MesoBaseMesokey
 {
     /// <summary>
     /// The parameterless constructor binds the object to XpoDefault.Session. Code that works in its

@@ -1,4 +1,8 @@
 #pragma warning disable CA1812
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using SelviRo.Models.Attributes;
+using SelviRo.Models.Base;
 
 namespace SelviRo.Models;
 

@@ -17,7 +17,7 @@ namespace SelviRo.Models
     [Persistent("T170")]
     [IsYearIndependentTable]
     [DisplayForClass(Name = nameof(Resources.CrmIncidencesUndSchritte), ResourceType = typeof(Resources))]
-    public class CrmIncidencesUndSchritte : CompanyBaseMesokeyMesoyear, IAlvotiaObject
+    public class CrmIncidencesUndSchritte : CompanyBaseMesokeyMesoyear, IMesoObject
     {
         /// <summary>
         /// Uses the XPO default session. Code that needs a specific data layer must pass its own
@@ -1152,7 +1152,7 @@ namespace SelviRo.Models
 
         public string Datensatznummer => VerknuepfungsKey;
 
-        public AlvotiaPropertyObjectEnum EigenschaftenObjekttyp => AlvotiaPropertyObjectEnum.CrmFall;
+        public MesoPropertyObjectEnum EigenschaftenObjekttyp => MesoPropertyObjectEnum.CrmFall;
         #endregion
     }
 }

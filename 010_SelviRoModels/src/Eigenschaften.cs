@@ -4,6 +4,7 @@ using SelviRo.Models.Base;
 using SelviRo.Models.Helper;
 using SelviRo.Models.SystemData;
 using SelviRo.Ressources;
+using SelviRo.Ressources.Properties;
 using DevExpress.Data.Linq;
 using DevExpress.Xpo;
 using System.ComponentModel;
@@ -36,7 +37,7 @@ namespace SelviRo.Models
         int eigenschaft = 0;
 
         [PersistentAttribute("C002")]
-        [DisplayForClass(Name = nameof(SelviRo.Models.Enums.AlvotiaPropertyObjectEnum.Eigenschaft), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
+        [DisplayForClass(Name = nameof(SelviRo.Models.Enums.MesoPropertyObjectEnum.Eigenschaft), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
         public int Eigenschaft
         {
             get { return eigenschaft; }
@@ -46,7 +47,7 @@ namespace SelviRo.Models
         string objekt = null;
 
         [PersistentAttribute("C000")]
-        [DisplayForClass(Name = nameof(SelviRo.Models.Enums.AlvotiaPropertyObjectEnum.Objekt), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
+        [DisplayForClass(Name = nameof(Objekt), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
         [Size(50)]
         public string Objekt
         {
@@ -75,11 +76,11 @@ namespace SelviRo.Models
         [PersistentAlias(nameof(ts))]
         public byte[] Ts => ts;
 
-        SelviRo.Models.Enums.AlvotiaPropertyObjectEnum typ = default!;
+        SelviRo.Models.Enums.MesoPropertyObjectEnum typ = default!;
 
         [PersistentAttribute("C003")]
         [DisplayForClass(Name = nameof(Resources.Typ), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
-        public SelviRo.Models.Enums.AlvotiaPropertyObjectEnum Typ
+        public SelviRo.Models.Enums.MesoPropertyObjectEnum Typ
         {
             get { return typ; }
             set { SetPropertyValue(nameof(Typ), ref typ, value); }
@@ -129,7 +130,7 @@ namespace SelviRo.Models
 
             // Takes the first entry whose Eigenschaftenwert equals Eigenschaft and whose Objekt is
             // Eigenschaft; null when none matches.
-            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftenwert == Eigenschaft && e.Objekt == AlvotiaPropertyObjectEnum.Eigenschaft);
+            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftenwert == Eigenschaft && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
 
             return response;
         }
@@ -148,7 +149,7 @@ namespace SelviRo.Models
 
             // Only entries with a Typ above Standard count as the definition; the first such entry
             // with the same number wins.
-            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftennummer == eigenschaftenstamm.Eigenschaftennummer && e.Typ > AlvotiaPropertyEnum.Standard && e.Objekt == AlvotiaPropertyObjectEnum.Eigenschaft);
+            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftennummer == eigenschaftenstamm.Eigenschaftennummer && e.Typ > MesoPropertyTypeEnum.Standard && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
 
             return response;
         }

@@ -2,6 +2,7 @@ using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
 using SelviRo.Models.SystemData;
 using SelviRo.Ressources;
+using SelviRo.Ressources.Properties;
 using DevExpress.Xpo;
 using System.Runtime.Serialization;
 

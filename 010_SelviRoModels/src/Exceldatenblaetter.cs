@@ -7,7 +7,7 @@ using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Providers;
 using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
-using SelviRo.Models.Enum;
+using SelviRo.Models.Enums;
 using SelviRo.Models.HelperEnum;
 using SelviRo.Models.Interfaces;
 using SelviRo.Ressources.Properties;

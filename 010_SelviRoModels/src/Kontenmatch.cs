@@ -12,8 +12,8 @@ using System.ComponentModel.DataAnnotations;
 using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
 using Res = SelviRo.Ressources.Properties.Resources;
-using static SelviRo.Models.EnumsText;
-using static SelviRo.Models.Enums;
+using SelviRo.Models.EnumsText;
+using SelviRo.Models.Enums;
 
 namespace SelviRo.Models
 {

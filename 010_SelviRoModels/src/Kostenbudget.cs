@@ -3,6 +3,7 @@ using DevExpress.Xpo;
 using SelviRo.Models.Attributes;
 using SelviRo.Models.Base;
 using SelviRo.Ressources;
+using Properties = SelviRo.Ressources.Properties;
 namespace SelviRo.Models
 {
     /// <summary>

@@ -2,6 +2,7 @@ using SelviRo.Models.Attributes;
 using DevExpress.Xpo;
 using SelviRo.Models.Base;
 using SelviRo.Ressources;
+using Properties = SelviRo.Ressources.Properties;
 using System.Runtime.Serialization;
 using SelviRo.Ressources.Properties;
 

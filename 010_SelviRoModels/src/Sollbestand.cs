@@ -14,6 +14,7 @@ using System.ComponentModel.DataAnnotations;
 using DevExpress.Xpo.DB;
 using SelviRo.Models.Etc;
 using SelviRo.Ressources;
+using Properties = SelviRo.Ressources.Properties;
 
 namespace SelviRo.Models {
 	/// <summary>

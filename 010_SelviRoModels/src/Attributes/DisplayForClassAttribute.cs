@@ -11,6 +11,7 @@ public class DisplayForClassAttribute : Attribute
 
     public DisplayForClassAttribute() =>
         Attribute = new DisplayAttribute();
+    public DisplayForClassAttribute(string name) : this() => Name = name;
     public string ShortName { get => Attribute.ShortName; set => Attribute.ShortName = value; }
     public string Name { get => Attribute.Name; set => Attribute.Name = value; }
     public string Description { get => Attribute.Description; set => Attribute.Description = value; }

@@ -31,7 +31,7 @@ public abstract class CompanyBase : MesoBase {
         if (columnNumber < 0 || columnNumber > 999) throw new ArgumentOutOfRangeException(nameof(columnNumber), $"User definied Columnnumber must be between 0 and 999 but is {columnNumber}");
 
         if (Session == null) throw new ArgumentNullException(nameof(Session));
-        int tableNr = this.ValrebexTableNumber();
+        int tableNr = this.MesonicTableNumber();
         var benutzerdefinierteSpalte = Session.Query<BenutzerdefinierteSpalten>().Where(c => c.Spaltennummer == columnNumber && c.Tabellennummer == tableNr).FirstOrDefault();
 
         if (benutzerdefinierteSpalte == null) throw new ArgumentOutOfRangeException(nameof(columnNumber), $"User definied Columnnumber {columnNumber} doesn't exist");
@@ -50,7 +50,7 @@ public abstract class CompanyBase : MesoBase {
         if (columnNumber < 0 || columnNumber > 999) throw new ArgumentOutOfRangeException(nameof(columnNumber), $"User definied Columnnumber must be between 0 and 999 but is {columnNumber}");
 
         if (Session == null) throw new ArgumentNullException(nameof(Session));
-        int tableNr = this.ValrebexTableNumber();
+        int tableNr = this.MesonicTableNumber();
         var benutzerdefinierteSpalte = Session.Query<BenutzerdefinierteSpalten>().Where(c => c.Spaltennummer == columnNumber && c.Tabellennummer == tableNr).FirstOrDefault();
 
         if (benutzerdefinierteSpalte == null) throw new ArgumentOutOfRangeException(nameof(columnNumber), $"User definied Columnnumber {columnNumber} doesn't exist");

@@ -19,10 +19,12 @@ public class ArchivUnitOfWork : BaseUnitOfWork
         : base(dataLayer, disposeOnDisconnect) { }
 
     /// <summary>
-    /// Erzeugt eine eigene Datenschicht über den angegebenen Connection String.
+    /// Erzeugt eine eigene Datenschicht über den angegebenen Connection String
+    /// (autoCreateOption: fehlende Tabellen und Spalten anlegen).
     /// </summary>
-    public ArchivUnitOfWork(string connectionString, bool threadSafe = false, bool usePooling = false)
-        : base(DataLayerManager.CreateDataLayer(connectionString, threadSafe, true, usePooling)) { }
+    public ArchivUnitOfWork(string connectionString, bool threadSafe = false, bool usePooling = false, bool autoCreateOption = false)
+        : base(DataLayerManager.CreateDataLayer(connectionString, threadSafe, true, usePooling,
+            autoCreateOption: autoCreateOption ? AutoCreateOption.DatabaseAndSchema : AutoCreateOption.SchemaAlreadyExists)) { }
 
     /// <summary>
     /// Erzeugt eine eigene Datenschicht über Server, Port, Datenbank und Login,

@@ -30,5 +30,15 @@ namespace SelviRo
         /// disconnects.
         /// </summary>
         public BaseUnitOfWork(string serverName, int port, string databaseName, string userName, string password, bool threadSafe = false, bool systemDb = false, bool usePooling = false, params IDisposable[] disposeOnDisconnect) : base(DataLayerManager.CreateDataLayer(serverName, port, databaseName, userName, password, threadSafe, systemDb, usePooling), disposeOnDisconnect) { }
+
+        /// <summary>
+        /// Der <see cref="IServiceProvider"/> der laufenden Session (gelesen von SessionServiceProviderExtensions).
+        /// </summary>
+        public IServiceProvider? AlvotiaServiceProvider { get; set; }
+
+        /// <summary>
+        /// Abfrage auf dieser UnitOfWork, auch für Aufrufer ohne <c>using DevExpress.Xpo</c>.
+        /// </summary>
+        public XPQuery<T> Query<T>() => new XPQuery<T>(this);
     }
 }

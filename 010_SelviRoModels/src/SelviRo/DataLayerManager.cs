@@ -160,7 +160,7 @@ namespace SelviRo
             }
 
         }
-        public static IDataLayer CreateDataLayer(string connectionString, bool threadSafe = false, bool systemDb = false, bool usePooling = false, Type[] additionalTypes = null, bool loadUserdefinedTables = false, bool loadUserdefinedColumns = false, bool dontUseDataLayerCache = false)
+        public static IDataLayer CreateDataLayer(string connectionString, bool threadSafe = false, bool systemDb = false, bool usePooling = false, Type[] additionalTypes = null, bool loadUserdefinedTables = false, bool loadUserdefinedColumns = false, bool dontUseDataLayerCache = false, AutoCreateOption autoCreateOption = AutoCreateOption.SchemaAlreadyExists)
         {
             if (string.IsNullOrEmpty(connectionString))
             {
@@ -187,7 +187,7 @@ namespace SelviRo
             {
                 // The system database never gets user-defined tables or columns, whatever the
                 // flags say.
-                return CreateDataLayer(connectionString, xpoDictionary, threadSafe: threadSafe, usePooling: usePooling, dontUseDataLayerCache: dontUseDataLayerCache);
+                return CreateDataLayer(connectionString, xpoDictionary, autoCreateOption, threadSafe: threadSafe, usePooling: usePooling, dontUseDataLayerCache: dontUseDataLayerCache);
             }
             if (loadUserdefinedColumns || loadUserdefinedTables)
             {
@@ -196,8 +196,17 @@ namespace SelviRo
                 LoadUserdefinedTablesAndColumns(connectionString, xpoDictionary, loadUserdefinedColumns, loadUserdefinedTables);
             }
 
-            return CreateDataLayer(connectionString, xpoDictionary, threadSafe: threadSafe, usePooling: usePooling, dontUseDataLayerCache: dontUseDataLayerCache);
+            return CreateDataLayer(connectionString, xpoDictionary, autoCreateOption, threadSafe: threadSafe, usePooling: usePooling, dontUseDataLayerCache: dontUseDataLayerCache);
         }
+
+        /// <summary>
+        /// Datenschicht der Systemdatenbank mit den System-Typen (plus <paramref name="types"/>), wie sie
+        /// GalreLio aufbaut. Ein Sicherheitssystem gibt es in diesem Code nicht: die Schalter dafuer
+        /// (addSecuritySystem, securedAttributes, securePassword, insecureWarning) sowie
+        /// checkObjectsCompatibility und addObjectTypes werden nicht ausgewertet.
+        /// </summary>
+        public static IDataLayer CreateDataLayer(string connectionString, bool addSecuritySystem, bool securedAttributes, bool checkObjectsCompatibility, Type[] types, bool securePassword, bool addObjectTypes, bool insecureWarning)
+            => CreateDataLayer(connectionString, systemDb: true, additionalTypes: types);
 
         public static IDataLayer CreateDataLayer(SystemUnitOfWork systemUnitOfWork, string companyNr,
           bool threadSafe = false, bool usePooling = false, Type[] additionalTypes = null,
@@ -329,7 +338,7 @@ namespace SelviRo
                             };
                             // Each user-defined table becomes a runtime class derived from
                             // UserdefinedMesoTable, named from its label.
-                            var tableClassInfo = dict.CreateClass(dict.GetClassInfo(typeof(Models.Base.UserdefinedMesoTable)), meaningfulName, attrs.ToArray());
+                            var tableClassInfo = dict.CreateClass(dict.GetClassInfo(typeof(Models.Tables.UserdefinedMesoTable)), meaningfulName, attrs.ToArray());
 
                             dict.AddClassInfo(tableClassInfo);
 

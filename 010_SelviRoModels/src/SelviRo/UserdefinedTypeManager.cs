@@ -157,7 +157,7 @@ public static class UserdefinedTypeManager
                     new PersistentAttribute(tableName),
                     new DisplayNameAttribute(table.Bezeichnung),
                 };
-                var xpc = dict.CreateClass(dict.GetClassInfo(typeof(UserdefinedAlvotiaTable)),
+                var xpc = dict.CreateClass(dict.GetClassInfo(typeof(Models.Tables.UserdefinedMesoTable)),
                     name, attributs.ToArray());
                 dict.AddClassInfo(xpc);
                 // Dictionary.Add throws if the same table number is defined twice.

@@ -11,7 +11,7 @@ namespace SelviRo.Models.SystemData
     /// listed, not in C-number order, so look a column up by its Persistent name.
     /// </summary>
     [Persistent(@"T113CMP"), IsSystemtable]
-    public class ActionServerDefinitionen : AlvotiaBaseMesokey
+    public class ActionServerDefinitionen : MesoBaseMesokey
     {
         /// <summary>
         /// Parameterless construction binds the object to the process-wide default session, so it

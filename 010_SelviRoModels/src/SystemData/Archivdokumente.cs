@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 namespace SelviRo.Models.SystemData
 {
     [Persistent(@"T495CMP"), IsSystemtable, DisplayForClass(Name = "Archivdokumente", ResourceType = typeof(Resources))]
-    public class Archivdokumente : AlvotiaBaseMesokey
+    public class Archivdokumente : MesoBaseMesokey
     {
         /// <summary>
         /// Parameterless construction uses XpoDefault.Session, which must be configured beforehand.

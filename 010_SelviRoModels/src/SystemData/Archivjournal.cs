@@ -11,7 +11,7 @@ namespace SelviRo.Models.SystemData
     // Klasse::T494CMP
     [Persistent("T494CMP")]
     [IsSystemtable()]
-    public class Archivjournal : AlvotiaBaseMesokey
+    public class Archivjournal : MesoBaseMesokey
     {
         /// <summary>
         /// Parameterless constructor binds to XpoDefault.Session, so instances made this way use

@@ -11,7 +11,7 @@ namespace SelviRo.Models.SystemData
     // Klasse::T445CMP
     [Persistent("T445CMP")]
     [IsSystemtable()]
-    public class Archivmemo : AlvotiaBaseMesokey
+    public class Archivmemo : MesoBaseMesokey
     {
         /// <summary>
         /// Parameterless constructor uses XpoDefault.Session; prefer the Session overload where a

@@ -8,7 +8,7 @@ using System.Runtime.Serialization;
 namespace SelviRo.Models.SystemData
 {
     [Persistent(@"T496CMP"), IsSystemtable, DisplayForClass(Name = "ArchivTabelle", ResourceType = typeof(Resources))]
-    public class Archivtabelle : AlvotiaBaseMesokeyElsano
+    public class Archivtabelle : MesoBaseMesokeyElsano
     {
         /// <summary>
         /// Parameterless construction uses XpoDefault.Session, which must be configured beforehand.

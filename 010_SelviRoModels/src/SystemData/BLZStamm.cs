@@ -17,7 +17,7 @@ namespace SelviRo.Models.SystemData
     [PersistentAttribute("T201CMP")]
     [SelviRo.Models.Attributes.IsSystemtable()]
 
-    public class BLZStamm : AlvotiaBaseMesokey
+    public class BLZStamm : MesoBaseMesokey
     {
         private string auslandsinstitut;
         private string bemerkung;

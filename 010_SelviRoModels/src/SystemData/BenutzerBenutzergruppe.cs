@@ -8,7 +8,7 @@ using SelviRo.Ressources.Properties;
 namespace SelviRo.Models.SystemData
 {
     [Persistent(@"T011SRV"), IsSystemtable, DisplayForClass(Name = "BenutzerBenutzergruppe", ResourceType = typeof(Resources))]
-    public class BenutzerBenutzergruppe : AlvotiaBase
+    public class BenutzerBenutzergruppe : MesoBase
     {
         /// <summary>
         /// Parameterless construction uses XpoDefault.Session, which must be configured beforehand.

@@ -13,7 +13,7 @@ namespace SelviRo.Models.SystemData
     [Persistent("T006SRV")]
     [IsSystemtable]
     [DisplayForClass(Name = "BenutzerGruppe", ResourceType = typeof(Resources))]
-    public class Benutzergruppe : AlvotiaBase
+    public class Benutzergruppe : MesoBase
     {
         private string name;
         public Benutzergruppe() : this(XpoDefault.Session) { }

@@ -19,7 +19,7 @@ namespace SelviRo.Models.SystemData
     [Persistent("T002SRV")]
     [IsSystemtable]
     [DisplayForClass(Name = $"{nameof(Benutzerstamm)}", ResourceType = typeof(Resources))]
-    public class Benutzerstamm : AlvotiaBase
+    public class Benutzerstamm : MesoBase
     {
         private int aktivinaktiv;
         private int aktuelleanwendung;

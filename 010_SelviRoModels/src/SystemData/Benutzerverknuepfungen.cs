@@ -11,7 +11,7 @@ namespace SelviRo.Models.SystemData
     [PersistentAttribute("T612CMP")]
     [SelviRo.Models.Attributes.IsSystemtable()]
 
-    public class Benutzerverknuepfungen : AlvotiaBaseMesokey
+    public class Benutzerverknuepfungen : MesoBaseMesokey
     {
         /// <summary>
         /// Row version column filled by the database; FetchOnly means XPO reads it but never writes

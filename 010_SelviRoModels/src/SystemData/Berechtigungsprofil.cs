@@ -11,10 +11,10 @@ namespace SelviRo.Models.SystemData
     // Klasse::T007SRV
     [Persistent("T007SRV")]
     [IsSystemtable()]
-    public class Berechtigungsprofil : AlvotiaBase
+    public class Berechtigungsprofil : MesoBase
     {
         /// <summary>
-        /// Uses XpoDefault.Session; derives from AlvotiaBase rather than AlvotiaBaseMesokey,
+        /// Uses XpoDefault.Session; derives from MesoBase rather than MesoBaseMesokey,
         /// because this table supplies its own key below.
         /// </summary>
         public Berechtigungsprofil() : this(XpoDefault.Session) { }

@@ -10,14 +10,14 @@ namespace SelviRo.Models.SystemData
     using System.Runtime.Serialization;
 
     /// <summary>
-    /// Connection settings per client; derives from AlvotiaBase, not the Mesokey base used by the
+    /// Connection settings per client; derives from MesoBase, not the Mesokey base used by the
     /// other tables, and declares its own key.
     /// </summary>
     [SelviRo.Models.Attributes.DisplayForClass(Name = "Datenbankverbindung", ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
     [PersistentAttribute("T001SRV")]
     [SelviRo.Models.Attributes.IsSystemtable()]
 
-    public class Datenbankverbindung : AlvotiaBase
+    public class Datenbankverbindung : MesoBase
     {
         private string audit;
         private string bezeichnung;

@@ -14,7 +14,7 @@ namespace SelviRo.Models.SystemData
     /// </summary>
     [PersistentAttribute("T562CMP")]
     [IsSystemtable()]
-    public class DeuevMandant : AlvotiaBase
+    public class DeuevMandant : MesoBase
     { 
 		
 		#region Constructors

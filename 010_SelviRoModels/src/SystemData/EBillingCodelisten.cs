@@ -12,7 +12,7 @@ namespace SelviRo.Models.SystemData
     /// </summary>
     [PersistentAttribute("T641CMP")]
     [IsSystemtable()]
-    public class EBillingCodelisten : AlvotiaBase
+    public class EBillingCodelisten : MesoBase
     {
         #region Constructors
 

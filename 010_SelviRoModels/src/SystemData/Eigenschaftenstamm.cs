@@ -15,7 +15,7 @@ namespace SelviRo.Models.SystemData
     [IsSystemtable]
     [DisplayForClass(Name = nameof(Resources.Eigenschaftenstamm), ResourceType = typeof(Resources))]
     [Persistent("T069CMP")]
-    public class Eigenschaftenstamm : AlvotiaBaseMesokey
+    public class Eigenschaftenstamm : MesoBaseMesokey
     {
         /// <summary>
         /// Dieser Konstruktor wird für das Laden dieser persistenten Klasse in XPO benötigt.
@@ -59,7 +59,7 @@ namespace SelviRo.Models.SystemData
         private string? flagschnellsortierung;
         private string? guid;
         private int laenge;
-        private AlvotiaPropertyObjectEnum objekt;
+        private MesoPropertyObjectEnum objekt;
         private int spalteinschnellsortierungstabelle;
         private string? text1;
         private string? text10;
@@ -81,7 +81,7 @@ namespace SelviRo.Models.SystemData
         private string? text7;
         private string? text8;
         private string? text9;
-        private AlvotiaPropertyTypeEnum typ;
+        private MesoPropertyTypeEnum typ;
 
         /// <summary>
         /// Optionale Texteigenschaft 10
@@ -121,7 +121,7 @@ namespace SelviRo.Models.SystemData
         /// </summary>
         [Persistent("C006")]
         [DisplayForClass(Name = nameof(Resources.Objekt), ResourceType = typeof(Resources))]
-        public AlvotiaPropertyObjectEnum Objekt
+        public MesoPropertyObjectEnum Objekt
         {
             get => objekt;
             set => SetPropertyValue(nameof(Objekt), ref objekt, value);
@@ -213,7 +213,7 @@ namespace SelviRo.Models.SystemData
         /// </summary>
         [Persistent("C003")]
         [DisplayForClass(Name = nameof(Resources.Typ), ResourceType = typeof(Resources))]
-        public AlvotiaPropertyTypeEnum Typ
+        public MesoPropertyTypeEnum Typ
         {
             get => typ;
             set => SetPropertyValue(nameof(Typ), ref typ, value);
@@ -421,7 +421,7 @@ namespace SelviRo.Models.SystemData
         /// <returns>Die gefundenen Eigenschaftendefinitionen</returns>
         public static XPCollection<Eigenschaftenstamm> ErmittleEigenschaftendefinitionen(
             Session sessionSystem,
-            AlvotiaPropertyObjectEnum objektTyp,
+            MesoPropertyObjectEnum objektTyp,
             int eigenschaftenNummer = 0)
         {
             // The collection is lazy: XPO runs the query on first access, so later changes to
@@ -447,7 +447,7 @@ namespace SelviRo.Models.SystemData
         /// <returns>Die gefundenen Eigenschaften</returns>
         public static XPCollection<Eigenschaftenstamm> ErmittleMoeglicheWerte(
             Session sessionSystem,
-            AlvotiaPropertyObjectEnum objektTyp,
+            MesoPropertyObjectEnum objektTyp,
             int eigenschaftenNummer = 0)
         {
             // Collects the property numbers whose TEXT rows are wanted; this list becomes the IN
@@ -472,7 +472,7 @@ namespace SelviRo.Models.SystemData
             var criteriaNumber = new InOperator(nameof(Eigenschaftennummer), liste);
             // For each number, the definition row itself is usually of another type. This keeps
             // only the TEXT rows, which hold the selectable values.
-            var criteriaType = new BinaryOperator(nameof(Typ), AlvotiaPropertyTypeEnum.TEXT);
+            var criteriaType = new BinaryOperator(nameof(Typ), MesoPropertyTypeEnum.TEXT);
             collection.Criteria = new GroupOperator(
                 GroupOperatorType.And,
                 criteriaNumber,

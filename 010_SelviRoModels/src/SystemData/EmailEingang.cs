@@ -12,7 +12,7 @@ namespace SelviRo.Models.SystemData
     /// </summary>
     [IsSystemtable]
     [Persistent("T614CMP")]
-    public class EmailEingang : AlvotiaBaseMesokey
+    public class EmailEingang : MesoBaseMesokey
     {
         /// <summary>
         /// Dieser Konstruktor wird für das Laden dieser persistenten Klasse in XPO benötigt.

@@ -12,7 +12,7 @@ namespace SelviRo.Models.SystemData
     /// </summary>
     [IsSystemtable]
     [Persistent("T615CMP")]
-    public class EmailEingangAttachments : AlvotiaBaseMesokey
+    public class EmailEingangAttachments : MesoBaseMesokey
     {
         /// <summary>
         /// Dieser Konstruktor wird für das Laden dieser persistenten Klasse in XPO benötigt.

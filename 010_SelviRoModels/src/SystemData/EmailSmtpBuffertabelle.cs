@@ -13,7 +13,7 @@ namespace SelviRo.Models.SystemData {
     /// </summary>
     [IsSystemtable]
     [Persistent("T613CMP")]
-    public class EmailSmtpBuffertabelle : AlvotiaBaseMesokey {
+    public class EmailSmtpBuffertabelle : MesoBaseMesokey {
         /// <summary>
         /// Parameterless constructor binds to XpoDefault.Session. Code running with its own session
         /// or unit of work should use the Session overload, or the object ends up in the wrong

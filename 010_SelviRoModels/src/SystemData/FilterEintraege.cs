@@ -13,7 +13,7 @@ namespace SelviRo.Models.SystemData {
     /// </summary>
     [IsSystemtable]
     [Persistent("T381CMP")]
-    public class FilterEintraege : AlvotiaBaseMesokey {
+    public class FilterEintraege : MesoBaseMesokey {
         public FilterEintraege() : this(XpoDefault.Session) { }
         public FilterEintraege(Session session) : base(session) { }
 

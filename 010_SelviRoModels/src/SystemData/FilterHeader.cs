@@ -8,12 +8,12 @@ using SelviRo.Models.Attributes;
 
 namespace SelviRo.Models.SystemData {
     /// <summary>
-    /// Filter header in T380CMP. Unlike the other classes here it derives from AlvotiaBase and
+    /// Filter header in T380CMP. Unlike the other classes here it derives from MesoBase and
     /// declares its own Key.
     /// </summary>
     [IsSystemtable]
     [Persistent("T380CMP")]
-    public class FilterHeader : AlvotiaBase {
+    public class FilterHeader : MesoBase {
         public FilterHeader() : this(XpoDefault.Session) { }
         public FilterHeader(Session session) : base(session) { }
         /// <summary>

@@ -13,7 +13,7 @@ namespace SelviRo.Models.SystemData {
     /// </summary>
     [IsSystemtable]
     [Persistent("T620CMP")]
-    public class FormsDefinition : AlvotiaBaseMesokey {
+    public class FormsDefinition : MesoBaseMesokey {
         public FormsDefinition() : this(XpoDefault.Session) { }
         public FormsDefinition(Session session) : base(session) { }
 

@@ -13,7 +13,7 @@ namespace SelviRo.Models.SystemData {
     /// </summary>
     [IsSystemtable]
     [Persistent("T621CMP")]
-    public class FormsFragen : AlvotiaBaseMesokey {
+    public class FormsFragen : MesoBaseMesokey {
         public FormsFragen() : this(XpoDefault.Session) { }
         public FormsFragen(Session session) : base(session) { }
 

@@ -10,7 +10,7 @@ namespace SelviRo.Models.SystemData
 	/// same list number cannot both be stored.
 	/// </summary>
 	[Persistent("T006CMP"), IsSystemtable]
-	public class ListListenbeschreibung(Session session) : AlvotiaBase(session)
+	public class ListListenbeschreibung(Session session) : MesoBase(session)
 	{
 		/// <summary>
 		/// FetchOnly means XPO reads this column but never writes it, so the database alone

@@ -10,7 +10,7 @@ namespace SelviRo.Models.SystemData
 	/// not enforce a unique row per object.
 	/// </summary>
 	[Persistent("T550CMP"), IsSystemtable]
-	public class ObjektBerechtigungen(Session session) : AlvotiaBase(session)
+	public class ObjektBerechtigungen(Session session) : MesoBase(session)
 	{
 		private int? berechtigungen;
 		private int? gruppenid;

@@ -11,7 +11,7 @@ namespace SelviRo.Models.SystemData
     // Klasse::T541CMP
     [Persistent("T541CMP")]
     [IsSystemtable()]
-    public class Objekthistorie : AlvotiaBaseMesokey
+    public class Objekthistorie : MesoBaseMesokey
     {
         /// <summary>
         /// Uses XpoDefault.Session unless a session is passed to the other constructor.

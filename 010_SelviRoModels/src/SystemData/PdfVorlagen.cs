@@ -6,11 +6,11 @@ using SelviRo.Models.Base;
 namespace SelviRo.Models.SystemData
 {
 	/// <summary>
-	/// Maps the system table T611CMP. It derives from AlvotiaBaseMesokey rather than AlvotiaBase,
+	/// Maps the system table T611CMP. It derives from MesoBaseMesokey rather than MesoBase,
 	/// so its key handling comes from that base class, not from this type.
 	/// </summary>
 	[Persistent("T611CMP"), IsSystemtable, DisplayForClass(Name = nameof(SelviRo.Ressources.Properties.Resources.PdfVorlagen), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
-	public class PdfVorlagen(Session session) : AlvotiaBaseMesokey(session)
+	public class PdfVorlagen(Session session) : MesoBaseMesokey(session)
 	{
 		/// <summary>
 		/// FetchOnly means XPO reads this column but never writes it, so the database alone

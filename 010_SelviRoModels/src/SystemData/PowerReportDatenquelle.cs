@@ -12,7 +12,7 @@ namespace SelviRo.Models.SystemData;
 //  Real classes: PowerReportDatenquelle
 // ===================================================================
 [Persistent("T602CMP"), Models.Attributes.IsSystemtable]
-public class PowerReportDatenquelle : AlvotiaBaseMesokey
+public class PowerReportDatenquelle : MesoBaseMesokey
 {
 	/// <summary>
 	/// The parameterless constructor binds the record to XpoDefault.Session, so it only works where

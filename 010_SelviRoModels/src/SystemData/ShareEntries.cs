@@ -10,7 +10,7 @@ namespace SelviRo.Models.SystemData;
 //  Real classes: ShareEntries
 // ===================================================================
 [Persistent("T255CMP"), Models.Attributes.IsSystemtable]
-public class ShareEntries : AlvotiaBaseMesokey
+public class ShareEntries : MesoBaseMesokey
 {
 	/// <summary>
 	/// Bound to XpoDefault.Session like the other records; pass an explicit session when working

@@ -10,7 +10,7 @@ namespace SelviRo.Models.SystemData;
 //  Real classes: ShareTreeDefintion
 // ===================================================================
 [Persistent("T256CMP"), Models.Attributes.IsSystemtable]
-public class ShareTreeDefintion : AlvotiaBaseMesokey
+public class ShareTreeDefintion : MesoBaseMesokey
 {
 	/// <summary>
 	/// Bound to XpoDefault.Session like the other records; pass an explicit session when working

@@ -3,7 +3,7 @@ using DevExpress.Xpo;
 namespace SelviRo.Models.Base.BI
 {
     [NonPersistent]
-    public abstract class PowerReportFormBase : AlvotiaBase
+    public abstract class PowerReportFormBase : MesoBase
     {
         #region Fields
 

@@ -94,7 +94,7 @@ namespace SelviRo.Helper
         public static Type[] GetPersistentTypesWinLineSystem()
         {
             var types = Assembly.GetAssembly(typeof(Mandantenstamm)).GetTypes()
-                .Where(t => t.IsClass && t.IsSubclassOf(typeof(AlvotiaBase)));
+                .Where(t => t.IsClass && t.IsSubclassOf(typeof(MesoBase)));
 
             var persitentTypes = types.SelectMany(m => m.GetCustomAttributes(typeof(IsSystemtableAttribute), false), (m, a) => new { m, a })
                 .Where(a => (IsSystemtableAttribute)a.a != null)

@@ -191,6 +191,21 @@ public static class ArchivDatabaseServiceProvider
         return result;
     }
 
+    /// <summary>
+    /// Ist ein eigener Archivdienst gesetzt (scoped oder statisch)? Sonst fällt das Archiv auf den Systemdienst zurück.
+    /// </summary>
+    public static bool HatEigeneRegistrierung() => _scopedService.Value != null || _singletonService != null;
+
+    /// <summary>
+    /// Dieser Provider liefert nur geteilte Dienste, nie eine eigene Instanz.
+    /// </summary>
+    public static bool LiefertGeteilteInstanz() => true;
+
+    /// <summary>
+    /// Leiht den aktuellen Dienst aus (<see cref="GetService"/>; Service null, wenn keiner verfügbar ist).
+    /// </summary>
+    public static ArchivServiceLease Lease() => new ArchivServiceLease(GetService()!, ownsInstance: false);
+
     /// <summary>Nur für Unit-Tests: kompletter Static/Scoped/Fallback-State.</summary>
     internal static void Reset()
     {

@@ -52,6 +52,19 @@ namespace SelviRo.Services
         /// <summary>
         /// Erstellt eine neue AlvotiaObject-Layer für die angegebene AlvotiaYear. Nutzt durch Unterstützung von IUnitWorkFactory die gemeinsame Logik von SelviRo.
         /// </summary>
-        AlvotiaObjectLayer GetAlvotiaObjectLayer(string companyNr, int alvotiaYear = 0, bool threadSafe = false);
+        /// <remarks>raeumeAufVorhandeneTabellen, nurWirtschaftsjahrDaten, batchmode und cacheObjects geben Aufrufer mit; ausgewertet werden sie nicht.</remarks>
+        AlvotiaObjectLayer GetAlvotiaObjectLayer(string companyNr, int alvotiaYear = 0, bool threadSafe = false, bool usePooling = false,
+            bool raeumeAufVorhandeneTabellen = false, bool nurWirtschaftsjahrDaten = false, bool batchmode = false, bool cacheObjects = false);
+
+        /// <summary>
+        /// Objektschicht der Mandantendatenbank (siehe <see cref="SelviRo.SystemUnitOfWork.GetMesoObjectLayer"/>).
+        /// </summary>
+        AlvotiaObjectLayer GetMesoObjectLayer(string companyNr, int mesoYear = 0, bool threadSafe = false, bool usePooling = false,
+            bool istMandant = false, bool schreibend = false);
+
+        /// <summary>
+        /// Verbindungszeichenfolge der Mandantendatenbank (siehe <see cref="SelviRo.SystemUnitOfWork.GetConnectionStringForCompany"/>).
+        /// </summary>
+        string GetConnectionStringForCompany(string companyNr);
     }
 }

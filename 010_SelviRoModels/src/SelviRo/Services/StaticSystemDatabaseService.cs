@@ -44,6 +44,13 @@ public class StaticSystemDatabaseService : ISystemDatabaseService
     public T? FindObject<T>(DevExpress.Data.Filtering.CriteriaOperator criteria) where T : class
         => GetSessionOrThrow().FindObject<T>(criteria);
 
-    public AlvotiaObjectLayer GetAlvotiaObjectLayer(string companyNr, int alvotiaYear = 0, bool threadSafe = false)
-        => GetSessionOrThrow().GetAlvotiaObjectLayer(companyNr, alvotiaYear, threadSafe);
+    public AlvotiaObjectLayer GetAlvotiaObjectLayer(string companyNr, int alvotiaYear = 0, bool threadSafe = false, bool usePooling = false,
+        bool raeumeAufVorhandeneTabellen = false, bool nurWirtschaftsjahrDaten = false, bool batchmode = false, bool cacheObjects = false)
+        => GetSessionOrThrow().GetAlvotiaObjectLayer(companyNr, alvotiaYear, threadSafe, usePooling);
+
+    public AlvotiaObjectLayer GetMesoObjectLayer(string companyNr, int mesoYear = 0, bool threadSafe = false, bool usePooling = false,
+        bool istMandant = false, bool schreibend = false)
+        => GetSessionOrThrow().GetMesoObjectLayer(companyNr, mesoYear, threadSafe, usePooling);
+
+    public string GetConnectionStringForCompany(string companyNr) => GetSessionOrThrow().GetConnectionStringForCompany(companyNr);
 }

@@ -146,6 +146,17 @@ public static class SystemDatabaseServiceProvider
         return default;
     }
 
+    /// <summary>
+    /// Dieser Provider liefert nur geteilte Dienste (scoped, statisch oder Fallback), nie eine eigene Instanz.
+    /// </summary>
+    public static bool LiefertGeteilteInstanz() => true;
+
+    /// <summary>
+    /// Leiht den aktuellen Dienst aus (<see cref="GetService"/>; Service null, wenn keiner verfügbar ist).
+    /// Geteilte Dienste gehören ihren Bereitstellern, das Dispose der Ausleihe gibt sie nicht frei.
+    /// </summary>
+    public static SystemServiceLease Lease() => new SystemServiceLease(GetService()!, ownsInstance: false);
+
     /// <summary>Nur für Unit-Tests: kompletter Static/Scoped/Fallback-State.</summary>
     internal static void Reset()
     {

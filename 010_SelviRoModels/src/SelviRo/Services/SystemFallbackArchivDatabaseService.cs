@@ -10,13 +10,22 @@ namespace SelviRo.Services;
 /// <see cref="ISystemDatabaseService"/> — <see cref="IsExternalArchivDatabase"/>
 /// ist immer <see langword="false"/>.
 /// </summary>
-public class SystemFallbackArchivDatabaseService : IArchivDatabaseService
+public class SystemFallbackArchivDatabaseService : IArchivDatabaseService, IDisposable
 {
     private readonly ISystemDatabaseService _systemDatabaseService;
+    private readonly bool _ownsSystemDatabaseService;
 
-    public SystemFallbackArchivDatabaseService(ISystemDatabaseService systemDatabaseService)
+    /// <param name="ownsSystemDatabaseService">true: <see cref="Dispose"/> gibt auch den Systemdienst frei.</param>
+    public SystemFallbackArchivDatabaseService(ISystemDatabaseService systemDatabaseService, bool ownsSystemDatabaseService = false)
     {
         _systemDatabaseService = systemDatabaseService ?? throw new ArgumentNullException(nameof(systemDatabaseService));
+        _ownsSystemDatabaseService = ownsSystemDatabaseService;
+    }
+
+    public void Dispose()
+    {
+        if (_ownsSystemDatabaseService)
+            (_systemDatabaseService as IDisposable)?.Dispose();
     }
 
     public Session Session => _systemDatabaseService.Session;

@@ -168,6 +168,25 @@ namespace SelviRo.Helper.Extensions
         }
 
         /// <summary>
+        /// WinLineSystem-Datenbankverbindung als statische Session registrieren: eine SystemUnitOfWork fuer den ganzen
+        /// Prozess (Singleton auf der Singleton-Datenschicht), die zugleich <see cref="SystemUnitOfWork.SessionSystem"/> wird.
+        /// </summary>
+        /// <param name="serviceCollection">Referenz zur aktuellen DI-Verwaltung</param>
+        /// <param name="configuration">Referenz zur aktuellen Konfiguration zum Auslesen der Konfigurationswerte</param>
+        /// <param name="connectionStringName" >Name der ConnectionString, die in configuration als Value hinterlegt wurde</param>
+        public static IServiceCollection AddWinLineSystemDbUnitOfWorkAsStaticSession(this IServiceCollection serviceCollection,
+            IConfiguration configuration,
+            string connectionStringName,
+            Action<DataLayerOptionsBuilder>? customDataLayerOptionsBuilder = null)
+        {
+            serviceCollection.AddWinLineSystemDbUnitOfWork(configuration, connectionStringName, true, customDataLayerOptionsBuilder);
+            // The scoped registration just added is replaced by one process-wide instance made by the same factory.
+            var scoped = serviceCollection.Last(d => d.ServiceType == typeof(SystemUnitOfWork));
+            serviceCollection.Remove(scoped);
+            return serviceCollection.AddSingleton(provider => SystemUnitOfWork.SessionSystem = (SystemUnitOfWork)scoped.ImplementationFactory!(provider));
+        }
+
+        /// <summary>
         /// WinLineSystem-Datenbankverbindung XpoDefaultDataLayer registrieren<para>Hinweis: Unit of Work ist eine Domain Pattern-Datenbanktransaktion</para>
         /// </summary>
         /// <param name="serviceCollection">Referenz zur aktuellen DI-Verwaltung</param>
