@@ -38,7 +38,8 @@ namespace ZenraRel
             // ignored.
             var testModeArg = args.Any(arg => arg.Equals("TestMode", StringComparison.OrdinalIgnoreCase));
             // These in-memory values are added after appsettings.json, so they override the
-            // TestMode and CurrencyRates:Url entries from the file.
+            // TestMode and CurrencyRates:Url entries from the file; environment variables
+            // (CurrencyRates__Url) come last and override both.
             var inMemoryConfig = new Dictionary<string, string>
             {
                 { "ApplicationOptions:TestMode", testModeArg.ToString() },
@@ -48,6 +49,7 @@ namespace ZenraRel
             return new ConfigurationBuilder()
                 .AddJsonFile("appsettings.json", optional: false, reloadOnChange: true)
                 .AddInMemoryCollection(inMemoryConfig)
+                .AddEnvironmentVariables()
                 .Build();
         }
         // Configure services and register dependencies
