@@ -27,6 +27,15 @@ namespace SelviRo.Models.Enums
         [Description("Letzter Einkaufspreis")] LastPurchasePrice = 121,
         [Description("Niedrigster Einkaufspreis")] LowestPurchasePrice = 122,
         [Description("Einstandspreis")] AverageCost = 123,
+        // German names the business layer (003) uses for the same price types.
+        AllgVerkaufspreis = CommonSalesPrice,
+        AllgEinkaufspreis = CommonPurchasePrice,
+        LetzterEinkaufspreis = LastPurchasePrice,
+        NiedrigsterEinkaufspreis = LowestPurchasePrice,
+        // The price-list default (sales price) and the account-specific types of 003.
+        Standardpreis = SalesPrice,
+        Customer = CustomerSpecificPrice,
+        Supplier = SupplierSpecificPrice,
     }
 
     [Description("Preistyp")]
@@ -43,7 +52,12 @@ namespace SelviRo.Models.Enums
     public enum PrintOriginalEnumeration
     {
         ImportCompletedOrDeletedVouchersAsNew,
-        IgnoreCompletedOrDeletedVouchers
+        IgnoreCompletedOrDeletedVouchers,
+        // Names the business layer (003) uses. Undefined/Standard: the default 0; _DruckeOriginal
+        // (print the original) is an option of its own.
+        Undefined = ImportCompletedOrDeletedVouchersAsNew,
+        Standard = ImportCompletedOrDeletedVouchersAsNew,
+        _DruckeOriginal = 2,
     }
 
     [Description("Artikeltyp")]
@@ -71,6 +85,10 @@ namespace SelviRo.Models.Enums
         [Description("Hauptartikel ohne Ausprägung")] ProductWithoutVariants = 0,
         [Description("Hauptartikel mit Ausprägung")] ProductWithVariants = 1,
         [Description("Ausprägung")] ProductIsVariant = 2,
+        /// <summary>Anderer Name fuer <see cref="ProductWithVariants"/> (Artikel-Matching).</summary>
+        [Description("Hauptartikel mit Ausprägung")] HasVariants = ProductWithVariants,
+        /// <summary>Anderer Name fuer <see cref="ProductIsVariant"/> (Artikel-Matching).</summary>
+        [Description("Ausprägung")] Variant = ProductIsVariant,
     }
 
     [Description("Auftragsart")]
@@ -186,6 +204,8 @@ namespace SelviRo.Models.Enums
         /// it still gives -1.
         /// </summary>
         GlobalAdmin = -1,
+        // Company right (bit 32) under the name the business layer (003) uses.
+        Mandant = DataAdmin,
     }
 
     /// <summary>
@@ -195,20 +215,38 @@ namespace SelviRo.Models.Enums
     {
         FromVoucherType,
         SetToZero,
-        PrintImportedRowsOnly
+        PrintImportedRowsOnly,
+        /// <summary>Head-only delivery note for an order: at least one article line (003).</summary>
+        MindestensEineArtikelzeile,
+        // Names the business layer (003) uses for the same amounts.
+        Undefined = FromVoucherType,
+        Auftrag = FromVoucherType,
+        _Liefermengen = FromVoucherType,
+        NurImportierteMengen = PrintImportedRowsOnly,
     }
 
     public enum VoucherChangeLotSizeEnumeration
     {
         DontChangeLotSize,
-        ChangeLotSize
+        ChangeLotSize,
+        // Names the business layer (003) uses for the default (keep the lot size).
+        Undefined = DontChangeLotSize,
+        NichtVerwenden = DontChangeLotSize,
+        _NichtAendern = DontChangeLotSize,
     }
 
     public enum VoucherExtensionInsertEnumeration
     {
         InsertMainProducts,
         DontInsertMainProducts,
-        InsertMainAndIntermediateProducts
+        InsertMainAndIntermediateProducts,
+        /// <summary>Delivery note for an order: take the order number (003 LieferscheinFeldliste).</summary>
+        Auftragsnummer,
+        // Names the business layer (003) uses for the same options.
+        Insert = InsertMainProducts,
+        Einfuegen = InsertMainProducts,
+        _Einfuegen = InsertMainProducts,
+        KeepElsewhere = DontInsertMainProducts,
     }
 
     /// <summary>
@@ -223,6 +261,14 @@ namespace SelviRo.Models.Enums
         EditVoucher,
         DeleteVoucher,
         EditDeliveryNote,
+        // Names the business layer (003) uses for the same options.
+        Undefined = NewVoucher,
+        Normal = NewVoucher,
+        _Belegkopf = NewVoucher,
+        NichtMitbetrachten = NewVoucher,
+        LieferscheinZuAuftrag = DeliveryNoteForOrder,
+        VorgegangenerBeleg_Kopierung = DeliveryNoteForOrder,
+        VorgegangenerBeleg_Verbergen = EditDeliveryNote,
     }
 
     public enum VoucherPrintOptionEnumeration
@@ -231,7 +277,18 @@ namespace SelviRo.Models.Enums
         PrintAsOffer = 1,
         PrintAsOrder = 2,
         PrintAsDeliveryNote = 3,
-        PrintAsInvoice = 4
+        PrintAsInvoice = 4,
+        // Print modes the business layer (003) names and the list above lacks.
+        Automatic = 5,
+        Save = 6,
+        CorrectionReceipt = 7,
+        WaitingsOrder = 8,
+        Detailliert_ = 9,
+        UndetailliertOpen = 10,
+        // Names the business layer (003) uses for "no printing" (the unset 0).
+        Undefined = DontPrint,
+        Standard = DontPrint,
+        NoPrint = DontPrint,
     }
 
     [Description("Belegart Typ")]
@@ -244,6 +301,8 @@ namespace SelviRo.Models.Enums
         [Description("Bestellvorschläge-Ebene")] BestellvorschlaegeEbene = 2,
         /// <summary>Belegstufe Rückstandskontrolle: Kennzeichen C137 = 3 in T025 (BestelldateiKopf.LadeBeleg).</summary>
         [Description("Rückstandskontrolle-Ebene")] RueckstandskontrolleEbene = 3,
+        /// <summary>Angebot: default stage of BelegBusiness.LadeBelegDokumenteAsync; next free code, so LadeBeleg does not filter on C137.</summary>
+        [Description("Angebot")] Quotation = 4,
     }
 
     public enum WebPortalBenutzerTyp

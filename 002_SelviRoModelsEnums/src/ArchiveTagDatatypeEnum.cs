@@ -39,4 +39,18 @@ public enum ArchiveTagDatatypeEnum
     /// <remark>Der Schlagwortwert ist eine Eigenschaft.</remark>
     [Description("Eigenschaft")]
     Property = 0x00000007,
+
+    // Deutsche und weitere Namen derselben Werte, wie die Archiv-Aufrufer (003 ArchivBusiness) sie verwenden.
+    [Description("Zeichen")] Zeichenfolge = Text,
+    [Description("Zeichen")] String = Text,
+    [Description("Integer")] Ganzzahl = Integer,
+    /// <remark>Geldbetrag: als Fließkommazahl geführt.</remark>
+    [Description("Double")] Geldbetrag = Double,
+    [Description("Datum")] Datum = Date,
+    /// <remark>Datumswerte, die wie Datum (tt-mm-jjjj) gelesen werden.</remark>
+    [Description("Datum")] DatumAlsIso = Date,
+    /// <remark>Datum mit Uhrzeit; gelesen wie Datum.</remark>
+    [Description("Datum")] DatumUndZeit = Date,
+    /// <remark>Eigenschaft (T018SRV.C002 = 7, Zielfeld in T069CMP).</remark>
+    [Description("Eigenschaft")] Property_T006_14 = Property,
 }

@@ -35,4 +35,8 @@ public enum BatchOrSerialNumberFlagEnum
     /// <remark>Chargenführung FiFo.</remark>
     [Description("FIFO")]
     BatchNumberFirstInFirstOut,
+
+    /// <remark>Chargenführung mit Verfallsdatum.</remark>
+    [Description("Chargennummer mit Verfallsdatum")]
+    BatchNumberWithExpiryDate,
 }

@@ -16,4 +16,10 @@ public enum DispositionFlagEnum
     ProduktionDisposition = 5,
     Reservierung = 6,
     VonReservierung = 7,
+    /// <summary>Anderer Name fuer <see cref="VonReservierung"/>: die Bestellzeile (7) zu einer Reservierung (DispoService).</summary>
+    Bestellung = VonReservierung,
+    /// <summary>Anderer Name fuer <see cref="WirdProduziertProduktion"/>: Produktionszugang (2, DispoService).</summary>
+    Produktion = WirdProduziertProduktion,
+    /// <summary>Anderer Name fuer <see cref="ProduktionDisposition"/>: Produktionszugang in der Dispoposition (5, DispoService).</summary>
+    Dispo = ProduktionDisposition,
 }

@@ -9,4 +9,9 @@ public enum ExtEntryEnumeration
     DontCreateExtensions = 0x00000000,
     CreateExtensions = 0x00000001,
     AlwaysCreateBatches = 0x00000002,
+
+    // Names the business layer (003) uses for the same codes.
+    Undefined = DontCreateExtensions,
+    Keine = DontCreateExtensions,
+    _AuspraegungenAnlegen = CreateExtensions,
 }

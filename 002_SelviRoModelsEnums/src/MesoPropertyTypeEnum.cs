@@ -69,7 +69,6 @@ public enum MesoPropertyTypeEnum
     [Description("Feste Liste")] FixedList = MesoPropertyType_Fix,
     [Description("Mitlernende/variable Liste")] VariableListe = MesoPropertyType_Variable,
     [Description("JA/NEIN Checkbox")] Checkbox = MesoPropertyType_Checkbox,
-    [Description("JA/NEIN Checkbox")] CheckBox = MesoPropertyType_Checkbox,
     [Description("JA/NEIN Checkbox")] Ja_Nein = MesoPropertyType_Checkbox,
     [Description("Mehrfachauswahl")] Mehrfachauswahl = MesoPropertyType_MultiSelection,
     [Description("Überschrift")] Ueberschrift = MesoPropertyType_Header,

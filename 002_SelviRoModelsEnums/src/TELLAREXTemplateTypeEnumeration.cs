@@ -128,4 +128,19 @@ public enum TELLAREXTemplateTypeEnumeration
     /// Inventur.
     /// </remark>
     Inventur = 0x00000029,
+    // Names the business layer (003) uses for the same template types.
+    UnbekannterTyp = Unknown,
+    Artikelstamm = Artikel,
+    Preislisten = Preise,
+    Fibu_Buchungsstapel = Buchungsstapel,
+    LagerbuchungscodeFuerWSImport = Lagerbuchung,
+    Undefiniert = Unknown,
+    ArtikelJsonVorlage = Artikel,
+    EingabeWorkflowFaelle = CRM,
+    EINGABE_BELEG = Beleg,
+    VK_Beleg = Beleg,
+    WebService = Beleg,
+    // CRM case entry (template type 34) under the names WorkflowBusiness (003) uses.
+    Aufgabe = CRM,
+    Incidences = CRM,
 }

@@ -4,3 +4,6 @@
 namespace WinLine.Lib.DAO { internal static class NamespaceMarker { } }
 namespace WinLine.Lib.RemoteCrud.Attributes { internal static class NamespaceMarker { } }
 namespace WinLine.Modul.Lib.Models { internal static class NamespaceMarker { } }
+namespace WinLine.Lib.Business.Treuhand { internal static class NamespaceMarker { } }
+namespace WinLine.Lib.Common { internal static class NamespaceMarker { } }
+namespace WinLine.Lib.Helper { internal static class NamespaceMarker { } }

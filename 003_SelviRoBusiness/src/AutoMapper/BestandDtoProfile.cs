@@ -19,7 +19,7 @@ namespace SelviRo.Business.AutoMapper
             // BeimVerfLagerstandBeruecksichtigen.
             CreateMap<ArtikelstammLagerorte, BestandDto>()
                 .ForMember<int>(dest => dest.Id, opt => opt.MapFrom(src => src.Mesokey))
-                .ForMember<string>(dest => dest.ArtikelId, opt => opt.MapFrom(src => src.Artikelnummer))
+                .ForMember<string>(dest => dest.Artikelnummer, opt => opt.MapFrom(src => src.Artikelnummer))
                 .ForMember<string>(dest => dest.LagerortCode, opt => opt.MapFrom(src => src.Lagerort.Kurzcode))
                 .ForMember<string>(dest => dest.LagerortBezeichnung, opt => opt.MapFrom(src => src.Lagerort.Bezeichnung))
                 .ForMember<bool>(dest => dest.Verfuegbar, opt => opt.MapFrom(src => src.Lagerort.BeimVerfLagerstandBeruecksichtigen == 1))

@@ -17,16 +17,16 @@ public class FallDtoProfile : Profile
         // value gives false.
         CreateMap<CrmIncidencesUndSchritte, FallDto>()
             .ForMember(dest => dest.FallId, opt => opt.MapFrom(src => src.Id))
-            .ForMember(dest => dest.Artikelnummer, opt => opt.MapFrom(src => src.Artikel))
+            .ForMember(dest => dest.Artikel, opt => opt.MapFrom(src => src.Artikel))
             .ForMember(dest => dest.Eskalationsdatum, opt => opt.MapFrom(src => src.Eskalationsdatum))
-            .ForMember(dest => dest.ErstellDatum, opt => opt.MapFrom(src => src.DatumSchrittGeschrieben))
-            .ForMember(dest => dest.EndDatum, opt => opt.MapFrom(src => src.Enddatum))
-            .ForMember(dest => dest.Gesamtbetrag, opt => opt.MapFrom(src => src.Gesamt))
-            .ForMember(dest => dest.Kontonummer, opt => opt.MapFrom(src => src.Kundenkonto))
+            .ForMember(dest => dest.DatumSchrittGeschrieben, opt => opt.MapFrom(src => src.DatumSchrittGeschrieben))
+            .ForMember(dest => dest.Enddatum, opt => opt.MapFrom(src => src.Enddatum))
+            .ForMember(dest => dest.Gesamt, opt => opt.MapFrom(src => src.Gesamt))
+            .ForMember(dest => dest.Kundenkonto, opt => opt.MapFrom(src => src.Kundenkonto))
             .ForMember(dest => dest.Kurzbeschreibung, opt => opt.MapFrom(src => src.Kurzbeschreibung))
             .ForMember(dest => dest.Projektnummer, opt => opt.MapFrom(src => src.Projektnummer))
             .ForMember(dest => dest.Schrittnummer, opt => opt.MapFrom(src => src.Schrittnummer))
-            .ForMember(dest => dest.StartDatum, opt => opt.MapFrom(src => src.Startdatum))
+            .ForMember(dest => dest.Startdatum, opt => opt.MapFrom(src => src.Startdatum))
             .ForMember(dest => dest.LangbeschreibungExtern, opt => opt.MapFrom(src => src.LangbeschreibungExtern))
             .ForMember(dest => dest.LangbeschreibungIntern, opt => opt.MapFrom(src => src.LangbeschreibungIntern))
             .ForMember(dest => dest.OpNummer, opt => opt.MapFrom(src => src.OpNummer))
@@ -39,16 +39,16 @@ public class FallDtoProfile : Profile
                 opt.MapFrom(src => src.Ersteller.Name);
             })
             .ForMember(dest => dest.AktuellerWorkflow, opt => opt.MapFrom(src => src.Workflow.Text))
-            .ForMember(dest => dest.Workflownummer, opt => opt.MapFrom(src => src.WorkflowNummer))
+            .ForMember(dest => dest.WorkflowNummer, opt => opt.MapFrom(src => src.WorkflowNummer))
             .ForMember(dest => dest.AktuellerSchritt, opt => opt.MapFrom(src => src.FlagFuerLetztenEintrag == 1 || src.FlagFuerLetztenEintrag == -1))
-            .ForMember(dest => dest.DelegiertAnBenutzer, opt =>
+            .ForMember(dest => dest.DelegiertBenutzerName, opt =>
             {
                 // Only a positive DelegiertAnBenutzer maps the name; 0 or negative leaves
                 // DelegiertAnBenutzer at its default.
                 opt.PreCondition(src => src.DelegiertAnBenutzer > 0);
                 opt.MapFrom(src => src.DelegiertBenutzer.Name);
             })
-            .ForMember(dest => dest.DelegiertAnGruppe, opt =>
+            .ForMember(dest => dest.DelegiertGruppeName, opt =>
             {
                 // Same rule for the group: only a positive DelegiertAnGruppe maps
                 // DelegiertGruppe.Name.

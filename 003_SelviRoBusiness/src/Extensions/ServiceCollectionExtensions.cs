@@ -295,15 +295,9 @@ namespace SelviRo.Business.Extensions
                         }
                         else
                         {
-                            // The cast requires the system unit of work to be an XPO Session.
-                            // Otherwise it throws InvalidCastException. The new ArchivUnitOfWork
-                            // reuses that session's DataLayer, so archive data goes through the
-                            // same connection as system data.
-                            var archivUow = new ArchivUnitOfWork(((Session)systemService.SystemUnitOfWork).DataLayer);
-                            var defaultArchivService = new ArchivDatabaseService(archivUow)
-                            {
-                                IsExternalArchivDatabase = false
-                            };
+                            // Archive data goes through the system database (not an external
+                            // archive database): the fallback service of 010 does that.
+                            var defaultArchivService = new SystemFallbackArchivDatabaseService(systemService);
                             ArchivDatabaseServiceProvider.SetScopedService(defaultArchivService);
                         }
                     }

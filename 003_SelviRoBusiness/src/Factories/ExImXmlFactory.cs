@@ -109,13 +109,13 @@ public class ExImXmlFactory {
         logger.LogDebug("Das Schema ist ungültig. Korrektur wird durchgeführt...");
 
 
-        xsdContent = System.Text.RegularExpressions.Regex.Replace(xsdContent, "<schema.*?>",
+        xsdContent = global::System.Text.RegularExpressions.Regex.Replace(xsdContent, "<schema.*?>",
             "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">");
 
         string[] schemaElements = { "schema", "element", "complexType", "simpleType", "sequence", "choice", "attribute", "restriction", "minLength", "totalDigits" };
         foreach(string element in schemaElements) {
-            xsdContent = System.Text.RegularExpressions.Regex.Replace(xsdContent, $@"<({element})(\s|>)", $"<xs:$1$2");
-            xsdContent = System.Text.RegularExpressions.Regex.Replace(xsdContent, $@"</({element})>", $"</xs:$1>");
+            xsdContent = global::System.Text.RegularExpressions.Regex.Replace(xsdContent, $@"<({element})(\s|>)", $"<xs:$1$2");
+            xsdContent = global::System.Text.RegularExpressions.Regex.Replace(xsdContent, $@"</({element})>", $"</xs:$1>");
         }
 
         return xsdContent;

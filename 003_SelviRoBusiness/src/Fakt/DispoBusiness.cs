@@ -71,8 +71,8 @@ namespace SelviRo.Business.Fakt
                 // The first row is the purchase-order side of the reservation, the second the
                 // customer-order side.
                 return new ReservierungsergebnisDto(
-                    MapToDto(result.bestellungReservierung),
-                    MapToDto(result.kundenauftragReservierung));
+                    MapToDto(result.Item1),
+                    MapToDto(result.Item2));
             }
         }
         
@@ -92,8 +92,8 @@ namespace SelviRo.Business.Fakt
                 // Arguments are positional: the purchase-order side first, then the stock side.
                 // Swapping them mixes up the two rows for callers.
                 return new ReservierungsergebnisDto(
-                    MapToDto(result.vonBestellungReservierung),
-                    MapToDto(result.vonLagerReservierung));
+                    MapToDto(result.Item1),
+                    MapToDto(result.Item2));
             }
         }
         

@@ -9,8 +9,8 @@ namespace SelviRo.Business.Helper;
 public static class BelegProXmlKodierung
 {
     // Strikter Rückweg: ungültige Bytefolgen werfen statt still ersetzt zu werden.
-    private static readonly System.Text.Encoding StriktesUtf8 =
-        new System.Text.UTF8Encoding(encoderShouldEmitUTF8Identifier: false,
+    private static readonly global::System.Text.Encoding StriktesUtf8 =
+        new global::System.Text.UTF8Encoding(encoderShouldEmitUTF8Identifier: false,
             throwOnInvalidBytes: true);
 
     // Windows-1252 für 0x80 bis 0x9F; die in 1252 undefinierten Bytes
@@ -41,7 +41,7 @@ public static class BelegProXmlKodierung
         // Pure ASCII has the same bytes in UTF-8 and Windows-1252, so it is returned unchanged, as
         // are null and empty.
         if (string.IsNullOrEmpty(xml) || IstReinesAscii(xml)) return xml;
-        var bytes = System.Text.Encoding.UTF8.GetBytes(xml);
+        var bytes = global::System.Text.Encoding.UTF8.GetBytes(xml);
         var zeichen = new char[bytes.Length];
         for (var i = 0; i < bytes.Length; i++)
         {
@@ -86,7 +86,7 @@ public static class BelegProXmlKodierung
             // invalid UTF-8 and is kept as is.
             return StriktesUtf8.GetString(bytes);
         }
-        catch (System.Text.DecoderFallbackException)
+        catch (global::System.Text.DecoderFallbackException)
         {
             return gespeichert;
         }

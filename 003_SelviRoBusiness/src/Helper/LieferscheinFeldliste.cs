@@ -161,7 +161,7 @@ public static class LieferscheinFeldliste
         // Warnings keep their order: head first, then each position in input order.
         var warnungen = new List<string>();
         var kopfErgebnis = BelegFeldlisteBuilder.BaueZeile(
-            Kopfkern(p.Kopf), p.Kopf.Zusatzfelder, vorlagenFelder, pruefe: true);
+            Kopfkern(p.Kopf), p.Kopf.Zusatzfelder, vorlagenFelder, mitBelegkey: true);
         warnungen.AddRange(kopfErgebnis.Warnungen);
 
         // Stays null, not empty, for a head-only request, so the collector parameter can tell the
@@ -175,7 +175,7 @@ public static class LieferscheinFeldliste
                 // One entry per position, in input order. Each position is checked against the
                 // template like the head.
                 var posErgebnis = BelegFeldlisteBuilder.BaueZeile(
-                    Positionskern(pos), pos.Zusatzfelder, vorlagenFelder, pruefe: true);
+                    Positionskern(pos), pos.Zusatzfelder, vorlagenFelder, mitBelegkey: true);
                 warnungen.AddRange(posErgebnis.Warnungen);
                 sammlerEintraege.Add(posErgebnis.Felder);
             }
@@ -185,13 +185,13 @@ public static class LieferscheinFeldliste
         var parameter = new ErzeugeBelegMitFeldlisteParameter(
             Vorlagenname: p.Vorlagenname,
             Mesocomp: p.Mesocomp,
-            Felder: kopfErgebnis.Felder,
-            SammlerEintraege: sammlerEintraege,
-            VorlageSeeden: false,
+            Kopffelder: kopfErgebnis.Felder,
+            Positionen: sammlerEintraege,
+            LadeBelegDokument: false,
             DruckOption: p.DruckOption,
             BelegOption: BelegOptionLieferscheinZuAuftrag,
-            Formularoption: VoucherExtensionInsertEnumeration.Auftragsnummer,
-            Anzahl: mitPositionen
+            ExtInsert: VoucherExtensionInsertEnumeration.Auftragsnummer,
+            Liefermengen: mitPositionen
                 ? LiefermengenNurImportierteZeilen
                 : VoucherAmountEnumeration.MindestensEineArtikelzeile);
         return new ImportParameterMitWarnungen(parameter, warnungen);

@@ -1,6 +1,6 @@
 namespace SelviRo.Business.Helper;
 
-using System.Globalization;
+using global::System.Globalization;
 
 using SelviRo.Business.Contracts.Requests;
 

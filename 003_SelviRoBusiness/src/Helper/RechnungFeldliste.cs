@@ -63,13 +63,13 @@ public static class RechnungFeldliste
     public static ErzeugeBelegMitFeldlisteParameter LieferscheinKorrektur(string vorlagenname, string mesocomp, BelegEntwurfsdaten entwurf, BelegVorlagenfelder vorlage) => new ErzeugeBelegMitFeldlisteParameter(
         Vorlagenname: vorlagenname,
         Mesocomp: mesocomp,
-        Felder: Zeile(entwurf.Kopf, vorlage, f => KorrekturKopf.Contains((f.View, f.Var))),
-        FeldlistenPositionen: entwurf.Zeilen
+        Kopffelder: Zeile(entwurf.Kopf, vorlage, f => KorrekturKopf.Contains((f.View, f.Var))),
+        Positionen: entwurf.Zeilen
             .Select(z => Zeile(z.Felder, vorlage, f => KorrekturZeile.Contains((f.View, f.Var))))
             .ToList(),
-        BeiBearbeitungAbspeichern: false,
-        ImpexWahl: VoucherPrintOptionEnumeration.CorrectionReceipt,
-        VorgegangenerBeleg: VoucherOptionEnumeration.VorgegangenerBeleg_Verbergen);
+        LadeBelegDokument: false,
+        DruckOption: VoucherPrintOptionEnumeration.CorrectionReceipt,
+        BelegOption: VoucherOptionEnumeration.VorgegangenerBeleg_Verbergen);
 
     /// <summary>
     /// Umwandlung in einen Lieferschein: Zeilen mit Bezugszeile übernehmen nur die
@@ -79,28 +79,28 @@ public static class RechnungFeldliste
     public static ErzeugeBelegMitFeldlisteParameter Umwandlung(string vorlagenname, string mesocomp, BelegEntwurfsdaten entwurf, BelegVorlagenfelder vorlage) => new ErzeugeBelegMitFeldlisteParameter(
         Vorlagenname: vorlagenname,
         Mesocomp: mesocomp,
-        Felder: Zeile(entwurf.Kopf, vorlage, _ => true),
-        FeldlistenPositionen: entwurf.Zeilen
+        Kopffelder: Zeile(entwurf.Kopf, vorlage, _ => true),
+        Positionen: entwurf.Zeilen
             .Select(z => z.Bezugszeile is not null
                 ? Zeile(z.Felder, vorlage, f => UmwandlungLieferscheinzeile.Contains((f.View, f.Var)))
                 : Zeile(z.Felder, vorlage, f => f.Var != VarZeilennummerIntern))
             .ToList(),
-        BeiBearbeitungAbspeichern: false,
-        ImpexWahl: VoucherPrintOptionEnumeration.WaitingsOrder,
-        VorgegangenerBeleg: VoucherOptionEnumeration.VorgegangenerBeleg_Kopierung,
-        ExtensionImpexMessage: VoucherExtensionInsertEnumeration.KeepElsewhere);
+        LadeBelegDokument: false,
+        DruckOption: VoucherPrintOptionEnumeration.WaitingsOrder,
+        BelegOption: VoucherOptionEnumeration.VorgegangenerBeleg_Kopierung,
+        ExtInsert: VoucherExtensionInsertEnumeration.KeepElsewhere);
 
     /// <summary>Neue Rechnung: Kopf vollständig, Positionen ohne interne Zeilennummer.</summary>
     public static ErzeugeBelegMitFeldlisteParameter NeueRechnung(string vorlagenname, string mesocomp, BelegEntwurfsdaten entwurf, BelegVorlagenfelder vorlage) => new ErzeugeBelegMitFeldlisteParameter(
         Vorlagenname: vorlagenname,
         Mesocomp: mesocomp,
-        Felder: Zeile(entwurf.Kopf, vorlage, _ => true),
-        FeldlistenPositionen: entwurf.Zeilen
+        Kopffelder: Zeile(entwurf.Kopf, vorlage, _ => true),
+        Positionen: entwurf.Zeilen
             .Select(z => Zeile(z.Felder, vorlage, f => f.Var != VarZeilennummerIntern))
             .ToList(),
-        BeiBearbeitungAbspeichern: false,
-        ImpexWahl: VoucherPrintOptionEnumeration.WaitingsOrder,
-        VorgegangenerBeleg: VoucherOptionEnumeration.NichtMitbetrachten);
+        LadeBelegDokument: false,
+        DruckOption: VoucherPrintOptionEnumeration.WaitingsOrder,
+        BelegOption: VoucherOptionEnumeration.NichtMitbetrachten);
 
     /// <summary>
     /// Baut die Feldliste für eine Beleg- oder Zeilenzeile.
@@ -110,11 +110,11 @@ public static class RechnungFeldliste
         BelegVorlagenfelder vorlage,
         Func<EntwurfsFeld, bool> auswahl)
         => BelegFeldlisteBuilder.BaueZeile(
-            kernfelder: [],
-            vorlagenfelder: felder
+            kern: [],
+            zusatz: felder
                 .Where(f => auswahl(f) && f.Wert is not null && vorlage.Fuehrt(f.View, f.Var))
                 .Select(f => new VorlageFeldwert(f.View, f.Var, f.Wert!))
                 .ToList(),
-            feldvorlage: vorlage.Felder,
-            versteckeImMneBeleg: true).Felder;
+            vorlagenFelder: vorlage.Felder,
+            mitBelegkey: true).Felder;
 }

@@ -25,7 +25,7 @@ public class WebServiceTemplateHelper
 
         try
         {
-            resultWebServiceTemplate = System.Text.Json.JsonSerializer.Deserialize<WebServiceVorlage>(jsonString);
+            resultWebServiceTemplate = global::System.Text.Json.JsonSerializer.Deserialize<WebServiceVorlage>(jsonString);
 
             return true;
         }
@@ -799,7 +799,7 @@ public class WebServiceTemplateHelper
             decimal myDecimal = valueIsEmpty ? 0 : ConvertToDecimal(value!);
             // Gives at most six decimals, invariant dot and no grouping: 1234.5 gives "1234.5",
             // 0.1234567 gives "0.123457" and an empty value gives "0".
-            wsContent = myDecimal.ToString("0.######", System.Globalization.CultureInfo.InvariantCulture);
+            wsContent = myDecimal.ToString("0.######", global::System.Globalization.CultureInfo.InvariantCulture);
         }
         else if (data.DataType.ToLower() is "date" or "datetime")
         {
@@ -826,9 +826,9 @@ public class WebServiceTemplateHelper
             if (value != null)
             {
                 if (byRef)
-                    wsContent = System.Security.SecurityElement.Escape(value.ToString());
+                    wsContent = global::System.Security.SecurityElement.Escape(value.ToString());
                 else
-                    wsContent = System.Web.HttpUtility.HtmlAttributeEncode(value.ToString());
+                    wsContent = global::System.Web.HttpUtility.HtmlAttributeEncode(value.ToString());
             }
         }
 
@@ -1018,8 +1018,8 @@ public class WebServiceTemplateHelper
     // Als String werden DateTimes ohne 'T' zwischen Datum und Zeit erzeugt. Deshalb manuell formatieren
     internal static string AlsVorlagenwert(object value) => value switch
     {
-        DateTime dt => dt.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture),
-        DateTimeOffset dt => dt.DateTime.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture),
+        DateTime dt => dt.ToString("yyyy-MM-ddTHH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture),
+        DateTimeOffset dt => dt.DateTime.ToString("yyyy-MM-ddTHH:mm:ss", global::System.Globalization.CultureInfo.InvariantCulture),
         _ => value.ToString() ?? string.Empty
     };
 
@@ -1066,12 +1066,12 @@ public class WebServiceTemplateHelper
 
         // The exact formats need two-digit day and month. Other forms fall through to the lenient
         // de-DE parse, which reads the day before the month.
-        if (DateTime.TryParseExact(input, DateFormats, System.Globalization.CultureInfo.InvariantCulture,
-                                    System.Globalization.DateTimeStyles.None, out DateTime exactMatch))
+        if (DateTime.TryParseExact(input, DateFormats, global::System.Globalization.CultureInfo.InvariantCulture,
+                                    global::System.Globalization.DateTimeStyles.None, out DateTime exactMatch))
             return exactMatch;
 
-        if (DateTime.TryParse(input, System.Globalization.CultureInfo.GetCultureInfo("de-DE"),
-                              System.Globalization.DateTimeStyles.None, out DateTime culured))
+        if (DateTime.TryParse(input, global::System.Globalization.CultureInfo.GetCultureInfo("de-DE"),
+                              global::System.Globalization.DateTimeStyles.None, out DateTime culured))
             return culured;
 
         throw new FormatException($"String '{input}' konnte nicht als Datum erkannt werden.");
@@ -1147,8 +1147,8 @@ public class WebServiceTemplateHelper
 
         // Signs are allowed only at the start or the end, so "12-" gives -12. A sign in the middle
         // fails and throws below.
-        if (decimal.TryParse(cleaned, System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint,
-                              System.Globalization.CultureInfo.InvariantCulture, out var result2))
+        if (decimal.TryParse(cleaned, global::System.Globalization.NumberStyles.AllowLeadingSign | global::System.Globalization.NumberStyles.AllowTrailingSign | global::System.Globalization.NumberStyles.AllowDecimalPoint,
+                              global::System.Globalization.CultureInfo.InvariantCulture, out var result2))
             return result2;
 
         throw new FormatException($"String '{input}' konnte nicht als Decimal erkannt werden.");

@@ -416,7 +416,7 @@ namespace SelviRo.Business.System
                 // of 0 or less together with a skip returns everything after the skip.
                 if (skip > 0 || take > 0)
                 {
-                    sql.AppendLine($" OFFSET {global::System.Math.Max(skip, 0)} ROWS");
+                    sql.AppendLine($" OFFSET {(global::System.Math.Max(skip, 0))} ROWS");
                     if (take > 0) sql.AppendLine($" FETCH NEXT {take} ROWS ONLY");
                 }
             }

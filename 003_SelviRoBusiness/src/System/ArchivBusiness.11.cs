@@ -6,7 +6,6 @@ using SelviRo.Business.System.Services;
 using SelviRo.Models;
 using SelviRo.Models.Archive;
 using SelviRo.Models.Enums;
-using SelviRo.Models.System;
 
 namespace SelviRo.Business.System;
 

@@ -3,10 +3,6 @@ using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Text.Json;
 using System.Web;
-using DevExpress.Office;
-using DevExpress.Office.Model;
-using DevExpress.Office.Utils;
-using DevExpress.RichEdit.Model;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Docnet.Core;
@@ -28,8 +24,6 @@ using SelviRo.Business.Workflows;
 using SelviRo.Data.Contracts.Archive;
 using SelviRo.Data.Contracts.Metadaten;
 using SelviRo.Data.Contracts.Vorlagen;
-using SelviRo.Data.DevExpress.OrmModel;
-using SelviRo.Data.DevExpress.Storage;
 using SelviRo.Data.Kommunikation;
 using SelviRo.Models.Archive;
 using SelviRo.Models.Enums;
@@ -37,7 +31,6 @@ using SelviRo.Models.Kommunikation;
 using SelviRo.Models.Metadaten;
 using SelviRo.Models.PAK.SAP;
 using SelviRo.Models.Vorlagen;
-using SelviRo.System.Helper;
 using Microsoft.Extensions.Logging;
 using Anthropic;
 using Anthropic.Models.Messages;
@@ -50,19 +43,17 @@ using System.Xml.Serialization;
 using UglyToad.PdfPig.Graphics;
 using Microsoft.Extensions.DependencyInjection;
 using WinLineServerClient;
-using TesseractOCR;
-using TesseractOCR.Enums;
-using TesseractOCR.Renderers;
 using UglyToad.PdfPig.Logging;
 
 using Newtonsoft.Json;
-using DevExpress.Office.Internal;
 
 namespace SelviRo.Business.System
 {
     public partial class ArchivBusiness : SystemBasis
     {
+#if ALTE_FASSUNG // gebaut wird ListenKopf aus ArchivBusiness.11.cs
         private sealed partial record ListenKopf(int Version, DateTime? Datum, string Mandant, string Datei, bool HatInhalt);
+#endif
 
         /// <summary>
         /// Value equality covers the positional members and the fields below, so two keywords

@@ -1,5 +1,4 @@
 using FuzzySharp;
-using SelviRo.Business.Contracts.System;
 using SelviRo.Business.CRM;
 using SelviRo.Business.Contracts.Requests;
 using SelviRo.Business.Contracts.Responses;
@@ -10,7 +9,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using SelviRo.Models.SystemData;
 using DevExpress.Data;
-using XpoSchlagwort = SelviRo.Models.SystemData.Schlagworte;
 using DevExpress.Xpo.DB;
 using SelviRo.Exceptions;
 
@@ -18,6 +16,7 @@ namespace SelviRo.Business.System
 {
     public partial class ArchivBusiness : SystemBasis
     {
+#if ALTE_FASSUNG // gebaut wird CrmFallParameter aus ArchivBusiness.12.cs
         /// <summary>
         /// Parameter zum automatischen Anlegen eines Falls im CRM.
         /// </summary>
@@ -26,6 +25,7 @@ namespace SelviRo.Business.System
         /// <param name="WebServiceParameter">Aktive Parameter.</param>
         /// <param name="WorkflownummerAusFormularErmitteln">Ermittelt die Workflownummer aus dem Formular.</param>
         public record CrmFallParameter(WorkflowBusiness WorkflowBusiness, ErzeugeFall CrmFall, WebServiceParameter WebServiceParameter, bool WorkflownummerAusFormularErmitteln);
+#endif
         /// <summary>   
         /// Ein Suchkriterium für ein Schlagwort bei der Archivsuche.
         /// </summary>
@@ -74,7 +74,7 @@ namespace SelviRo.Business.System
         /// <param name="Dateiname">Der Dateiname des Archivs.</param>
         /// <param name="Kontonummer">Die Kontonummer des Archivs.</param>
         /// <param name="Schlagworte">Die Schlagworte des Arachivs.</param>
-        /// <param name="Benutzernummer">Die Benutzernummer.</param>
+        /// <param name="ElsaNo">Das Berechtigungsprofil (ELSANO) des Dokuments.</param>
         /// <param name="SchlagwortMengen">Die Schlagworte mit mehreren Werten.</param>
         public record ArchivMetadatenDto(
             int DokId,
@@ -85,7 +85,7 @@ namespace SelviRo.Business.System
             string Dateiname,
             string Kontonummer,
             Dictionary<int, string>? Schlagworte = null,
-            int? Benutzernummer = null,
+            int? ElsaNo = null,
             Dictionary<int, List<string>>? SchlagwortMengen = null);
     }
 }

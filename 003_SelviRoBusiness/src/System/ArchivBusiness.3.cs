@@ -369,7 +369,7 @@ namespace SelviRo.Business.System {
 
             int rowsUpdated = this.SystemUnitOfWork.ExecuteNonQuery(stringBuilder.ToString(), stringList.ToArray(), list.ToArray());
         }
-        public IEnumerable<int> ErstelleDokumentenIdListeNachSchlagwortwert(List<Schlagwortsuche> schlagwortsuche, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, int maxErgebnisse = 0, int skip = 0, ArchivSortierung sortierung = ArchivSortierung.DokId, bool absteigend = false, IEnumerable<ArchivHerkunft> herkunft = null) {
+        public List<int> ErstelleDokumentenIdListeNachSchlagwortwert(List<Schlagwortsuche> schlagwortsuche, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, int maxErgebnisse = 0, int skip = 0, ArchivSortierung sortierung = ArchivSortierung.DokId, bool absteigend = false, IEnumerable<ArchivHerkunft> herkunft = null) {
             var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, maxErgebnisse, skip, sortierung: sortierung, absteigend: absteigend, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten);
             var suchergebnis = ArchivSession.ExecuteQuery(sql, parameterNames, parameters);
 
@@ -399,7 +399,7 @@ namespace SelviRo.Business.System {
         public int ErmittleDokumentenAnzahl(List<Schlagwortsuche> schlagwortsuche = null, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, IEnumerable<ArchivHerkunft> herkunft = null, IReadOnlyCollection<int> zugelasseneZeilenProfile = null) {
             // Counting passes 0 for both max results and skip, and no sort order, so every match
             // is counted.
-            var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, 0, 0, true, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten, zeilenProfile: zugelasseneZeilenProfile);
+            var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, 0, 0, true, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten, zugelasseneZeilenProfile: zugelasseneZeilenProfile);
             // A null scalar counts as 0. Wider numeric types are converted by Convert.ToInt32,
             // which throws if the value is out of int range.
             object scalar = ArchivSession.ExecuteScalar(sql, parameterNames, parameters);
@@ -408,7 +408,7 @@ namespace SelviRo.Business.System {
         }
 
         public async Task<int> ErmittleDokumentenAnzahlAsync(List<Schlagwortsuche> schlagwortsuche = null, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, IEnumerable<ArchivHerkunft> herkunft = null, IReadOnlyCollection<int> zugelasseneZeilenProfile = null, CancellationToken ct = default) {
-            var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, 0, 0, true, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten, zeilenProfile: zugelasseneZeilenProfile);
+            var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, 0, 0, true, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten, zugelasseneZeilenProfile: zugelasseneZeilenProfile);
             var suchergebnis = await ArchivSession.ExecuteQueryAsync(sql, parameterNames, parameters, ct);
             // An empty result counts as 0.
             if (suchergebnis?.ResultSet != null && suchergebnis.ResultSet.Length > 0 && suchergebnis.ResultSet[0].Rows.Length > 0)

@@ -143,11 +143,13 @@ namespace SelviRo.Business.System
             return result;
         }
 
+#if ALTE_FASSUNG // gebaut wird ListenKopf/ListenZeile aus ArchivBusiness.11.cs (Spaltenfolge C009, C002 wie BaueDokumentenKopfSql)
         // Ergebniszeile der Listenprojektion: Dokumentenkopf (C012 wird weder selektiert noch gelesen).
         private record ListenKopf(int Version, DateTime? Datum, string Datei, string Mandant, bool HatInhalt);
 
         // Archiv-Schlagwortzeile (T496).
         private record ListenZeile(int C000, string? C001, string? C002, int C011, double C014);
+#endif
 
         private ArchivdokumentDto BaueListenDto(
             int dokId,
@@ -359,7 +361,7 @@ namespace SelviRo.Business.System
             {
                 try
                 {
-                    var dok = LadeDokument(dokId, spooldateiInPdfUmwandeln, pfadZurMesospoolExe, ladeDokumentenInhalt, verwendeInterneBezeichnungFallsKeinDateinameVorhanden, false);
+                    var dok = LadeDokument(dokId, spooldateiInPdfUmwandeln, pfadZurMesospoolExe, ladeDokumentenInhalt, verwendeInterneBezeichnungFallsKeinDateinameVorhanden, useMesospoolService: false);
                     if (dok != null)
                     {
                         result.Add(dok);
@@ -427,9 +429,9 @@ namespace SelviRo.Business.System
             // Only the file name without its directory is stored. The whole file is read into
             // memory, and a missing file throws from ReadAllBytes.
             var dokument = new ErzeugeDokument(fileInfo.Name, File.ReadAllBytes(pfadZuDatei),
-               benutzernummer: benutzernummer,
-               formular: formular,
-               schlagworte: schlagworte);
+               Benutzernummer: benutzernummer,
+               Formular: formular,
+               Schlagworte: schlagworte);
             return ErzeugeArchivdatei(dokument, mandant, benutzernummer, formular, schlagworte, fallId, doubleWert, hauptdokumentenId, ocrService, crmFallParameter);
         }
     }

@@ -5,7 +5,6 @@ using SelviRo.Business.Contracts.Exceptions;
 using SelviRo.Business.Contracts.Parameter;
 using SelviRo.Models.Base;
 using SelviRo.Models.Enums;
-using SelviRo.Models.Enums.System;
 using SelviRo.Models.SystemData;
 using Microsoft.Extensions.Logging;
 
@@ -34,7 +33,7 @@ namespace SelviRo.Business.System
             PruefeDokumentMandantErlaubt(dokumentenId, mandant);
 
             // Prüfe ob Archivdokument existiert
-            Archivdokumente? archivdokument = LadeArchivdokument(dokumentenId, mandant: mandant);
+            Archivdokumente? archivdokument = LadeArchivdokument(dokumentenId, erwarteterMandant: mandant);
             if (archivdokument == null)
             {
                 throw new ArchivDokumentNichtVorhandenExpception(dokumentenId);
@@ -524,7 +523,7 @@ namespace SelviRo.Business.System
 
                 ergebnisse.Add(new ArchivMetadatenDto(
                     dokId, datum, formularTyp, formularBezeichnung, mandant, dateiname, schlagwort1,
-                    SchlagwortWerte: null,
+                    Schlagworte: null,
                     ElsaNo: elsaNo == 0 ? null : elsaNo,
                     SchlagwortMengen: null));
             }

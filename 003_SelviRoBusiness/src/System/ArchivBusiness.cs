@@ -13,7 +13,6 @@ using SelviRo.Business.Contracts.Exceptions;
 using SelviRo.Business.System.Services;
 using SelviRo.Models.Enums;
 using SelviRo.Models.SystemData;
-using SelviRo.Models.UnitOfWork;
 using SelviRo.Services;
 using Microsoft.Extensions.Logging;
 
@@ -238,7 +237,8 @@ public partial class ArchivBusiness : SystemBasis
     /// Mandanten-Pflicht für Schreibpfade: kopierte Mandanten teilen DokIds, daher ist ein
     /// leerer Mandant ein Fehler.
     /// </summary>
-    internal static string NormalisierePflichtMandant(string mandant, string parameterName)
+    internal static string NormalisierePflichtMandant(string mandant,
+        [global::System.Runtime.CompilerServices.CallerArgumentExpression(nameof(mandant))] string parameterName = null)
     {
         // Whitespace-only input is trimmed to empty and rejected like null.
         var normalisiert = mandant?.Trim();

@@ -362,7 +362,7 @@ namespace SelviRo.Business.System
                 // Created on first use and reused for further graphics on this instance.
                 _artikelGrafikBusiness ??= new SelviRo.Business.Fakt.ArtikelGrafikBusiness(SystemUnitOfWork);
                 _artikelGrafikBusiness.SpeichereGrafik(dateiname, daten, ueberschreiben: false);
-                return new Teilergebnis(true);
+                return new Teilergebnis(true, null);
             }
             catch (Exception ex)
             {
@@ -468,7 +468,7 @@ namespace SelviRo.Business.System
                     TELLAREXTemplateTypeEnumeration.Artikelstamm,
                     0,
                     artikelVorlagenName,
-                    out var artikelTemplate))
+                    out (int TemplateNr, string Name) artikelTemplate))
                 throw new VorlageNichtVorhandenException(artikelVorlagenName, TELLAREXTemplateTypeEnumeration.Artikelstamm);
 
             // Preislisten-Vorlage nur auflösen, wenn tatsächlich Preispositionen importiert
@@ -481,7 +481,7 @@ namespace SelviRo.Business.System
                         TELLAREXTemplateTypeEnumeration.Preislisten,
                         0,
                         preislistenVorlagenName,
-                        out var preisTemplate))
+                        out (int TemplateNr, string Name) preisTemplate))
                     throw new VorlageNichtVorhandenException(preislistenVorlagenName, TELLAREXTemplateTypeEnumeration.Preislisten);
 
                 preislisteNr = preisTemplate.TemplateNr;

@@ -151,7 +151,7 @@ namespace SelviRo.Business.System
         protected virtual (DateTime Beginn, DateTime EndeExklusiv) AktuellesWirtschaftsjahr(string mandant)
         {
             // The range is derived only from the MesoYear of the object layer for this Mandant.
-            var beginn = MesoYearHelper.ToStartDate(SystemUnitOfWork.GetMesoObjectLayer(mandant, 0, true, true).MesoYear);
+            var beginn = AlvotiaYearHelper.ToStartDate(SystemUnitOfWork.GetMesoObjectLayer(mandant, 0, true, true).MesoYear);
             // The end is the same day one calendar year later and is excluded. A date d lies in
             // the range when Beginn <= d < EndeExklusiv.
             return (beginn, beginn.AddYears(1));

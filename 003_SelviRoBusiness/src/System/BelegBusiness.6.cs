@@ -11,6 +11,8 @@ using SelviRo.Business.Helpers;
 using SelviRo.Business.Validator;
 using SelviRo.Data;
 using SelviRo.Models;
+using SelviRo.Models.Enums;
+using WinLineServerClient.Classes.Results;
 using WinLineServerClient.Enums;
 
 namespace SelviRo.Business.System;
@@ -126,6 +128,7 @@ public partial class BelegBusiness : SystemBasis
         }
     }
 
+#if ALTE_FASSUNG // gebaut wird ErzeugeBelegMitFeldlisteAsync in BelegBusiness.7.cs
     /// <summary>
     /// Erzeugt einen Beleg mit Feldliste asynchron. Verwendet einfache String-Wert-Paare zur Übergabe der Belegdaten.
     /// Der Beleg kann unter Vorgangsberichte/Bestelldateikopf mit der angegebenen Transaktionsguid gefunden werden.
@@ -208,7 +211,9 @@ public partial class BelegBusiness : SystemBasis
             return new ErzeugterBeleg(null, null, ex.ToString(), false, null, null);
         }
     }
+#endif
 
+#if ALTE_FASSUNG // gebaut werden ErmittleBelegnummerAsync und BelegnummerAusKopf in BelegBusiness.4.cs
     /// <summary>
     /// Hilfsfunktion: Ermittelt die Belegnummer anhand der Transaktions GUID aus der Datenbank
     /// </summary>
@@ -253,6 +258,7 @@ public partial class BelegBusiness : SystemBasis
             ? kopf?.Belegnummer ?? int.Parse(laufnummer).ToString()
             : kopf.Basisbelegnummer;
     }
+#endif
 
    /// <summary>
     /// Lädt das Belegdokument basierend auf dem Transaktions GUID und der Kontonummer
@@ -318,14 +324,14 @@ public partial class BelegBusiness : SystemBasis
                 // one page is not requested.
                 var dokumente = await _archivBusiness.LadeBelegDokumenteAsync(
                     dokumentenId: dokumentenid,
-                    mandant: mandant,
-                    pathToMesospool: pathToMesospool,
-                    konvertiere: true,
-                    mesospoolserviceUrl: mesospoolserviceUrl,
-                    erstelleAkte: false,
-                    useMesoconvert: !string.IsNullOrEmpty(mesospoolserviceUrl),
-                    mesoconvertParameter: "-d 1 -p 10 -f 0 -i 0",
-                    minPages : 1);
+                    company: mandant,
+                    pfadZurMesospoolExe: pathToMesospool,
+                    spooldateiInPdfUmwandeln: true,
+                    mesospoolServiceUrl: mesospoolserviceUrl,
+                    verwendeInterneBezeichnungFallsKeinDateinameVorhanden: false,
+                    useMesospoolService: !string.IsNullOrEmpty(mesospoolserviceUrl),
+                    par1: "-d 1 -p 10 -f 0 -i 0",
+                    idFeld : 1);
                 // Only the first loaded document is kept. With no documents, BelegDokument stays
                 // as it was passed in.
                 if (dokumente.Count > 0)

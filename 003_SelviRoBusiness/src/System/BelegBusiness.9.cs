@@ -97,7 +97,7 @@ public partial class BelegBusiness : SystemBasis
                 // Ergebnis je Beleg: das erste Detail liefert Erfolg und Belegnummer,
                 // ein zweites Detail die Laufnummer.
                 var detailsJeBeleg = result.MultipleResultDetails
-                    .GroupBy(detail => ErmittleBelegKey(detail, belegKeys))
+                    .GroupBy(detail => ExtractBelegKeyFromResult(detail, belegKeys))
                     .ToDictionary(g => g.Key, g => g.ToList());
 
                 // Only vouchers that appear in the details get an entry. A voucher with no detail

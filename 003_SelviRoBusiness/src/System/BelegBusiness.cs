@@ -34,7 +34,7 @@ namespace SelviRo.Business.System;
 /// anschließend der WinLine-Anwendung die XML-Daten zur Erzeugung des Belegs geliefert, das Ergebnis der 
 /// Verarbeitung ausgewertet und geschrieben.
 /// </summary>
-public class BelegBusiness : SystemBasis
+public partial class BelegBusiness : SystemBasis
 {
     private readonly ExImBusiness _exImBusiness;
     private readonly ArchivBusiness _archivBusiness;
@@ -106,6 +106,7 @@ public class BelegBusiness : SystemBasis
         _archivBusiness = new ArchivBusiness(SystemUnitOfWork);
     }
 
+#if ALTE_FASSUNG // gebaut wird ErzeugeBelegMitVorlageAsync in BelegBusiness.7.cs
     /// <summary>
     /// Erzeugt einen Beleg. Erzeugt Inhalte anhand eines vorhandenen Belegs als Vorlage.
     /// </summary>
@@ -138,6 +139,7 @@ public class BelegBusiness : SystemBasis
             Beleg = belegParameter.Beleg
         }, parameter, importAction, pathToMesospool, mesospoolserviceUrl);
     }
+#endif
 
     /// <summary>
     /// Erzeugt einen Beleg anhand des übergebenen Parameters. Ist das Feld Belegschluessel leer wird der Schlüssel
@@ -173,7 +175,7 @@ public class BelegBusiness : SystemBasis
 
         /* Wenn dem Client nichts spezielles geliefert wird, melde den neuen Belegschlüssel zurück */
         if (!importResult.TryGetValue("Belegwert1", out ErzeugterBeleg? beleg))
-            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Beleg.Belegschluessel) ?? string.Empty, null);
+            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Beleg.BelegKey?.ToString()) ?? string.Empty, null);
         return beleg;
     }
 
@@ -214,6 +216,7 @@ public class BelegBusiness : SystemBasis
     }
 
 
+#if ALTE_FASSUNG // gebaut wird ErzeugeMehrfachBelegeAsync in BelegBusiness.9.cs
     /// <summary>
     /// Erzeugt mehrere Belege. Erzeugt Inhalte anhand eines vorhandenen Belegs als Vorlage.
     /// </summary>
@@ -272,6 +275,7 @@ public class BelegBusiness : SystemBasis
         // without a key.
         return belege;
     }
+#endif
 
     /// <summary>
     /// Erzeugt einen Beleg anhand einer Vorlage und den vom Client gelieferten Feldern.
@@ -299,7 +303,7 @@ public class BelegBusiness : SystemBasis
             throw new VorlageNichtVorhandenException(belegParameter.Vorlagenname, TELLAREXTemplateTypeEnumeration.Beleg);
 
         /* Beleg- und Artikelwerte in Feldlisten auflösen */
-        (List<VorlageFeldwert> belegfelder, List<List<VorlageFeldwert>> artikellisten) = BelegFeldlistenMasken.MitAufgeloestemKreis(belegParameter.Belegwerte, belegParameter.Artikelwerte);
+        (List<VorlageFeldwert> belegfelder, List<List<VorlageFeldwert>> artikellisten) = (belegParameter.Kopffelder, belegParameter.Positionen ?? []);
 
         XmlDocument importDocument = BaueBelegFeldlistenXml(template, belegfelder, artikellisten);
         AktualisiereXmlAttribute(importDocument, belegParameter, template.Name);
@@ -310,7 +314,7 @@ public class BelegBusiness : SystemBasis
 
         /* Wenn dem Client nichts spezielles geliefert wird, melde den neuen Belegschlüssel zurück */
         if (!importResult.TryGetValue("Belegwert1", out ErzeugterBeleg? beleg))
-            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Belegwerte.Belegschluessel) ?? string.Empty, null);
+            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Kopffelder.FirstOrDefault(f => f.Name == "BELEGKEY")?.Value?.ToString()) ?? string.Empty, null);
         return beleg;
     }
 
@@ -387,6 +391,7 @@ public class BelegBusiness : SystemBasis
         return BestellungErgebnis.AusImport(ergebnis, schluessel, auftragsnummer, feldliste.Warnungen);
     }
 
+#if ALTE_FASSUNG // gebaut wird ErzeugeLieferscheinZuBestellungAsync in BelegBusiness.8.cs
     /// <summary>
     /// Erzeugt einen Lieferschein zu einer vorhandenen Bestellung. Der Aufrufer steuert die Positionen
     /// (mit Liefermenge) und die Freitexte.
@@ -446,6 +451,7 @@ public class BelegBusiness : SystemBasis
         // ErzeugterBeleg.
         return new ErzeugterLieferschein(beleg, bestellung.Konto, []);
     }
+#endif
 
     /// <summary>
     /// Erzeugt eine Rechnung aus einem Rechnungsentwurf: je nach Zweck durch Umwandlung eines vorhandenen
@@ -472,7 +478,7 @@ public class BelegBusiness : SystemBasis
         // A separate editing template only counts when converting a delivery note and its name
         // differs from the invoice template, compared case-insensitively. In every other case
         // editing uses the invoice template, and no second template is checked.
-        bool eigeneBearbeitung = rechnung.Zweck == RechnungsZweck.LieferscheinUmwandeln
+        bool eigeneBearbeitung = rechnung.Zweck == BelegEntwurfZweck.RechnungZuLieferschein
             && !string.Equals(bearbeitungsname, vorlagenname, StringComparison.OrdinalIgnoreCase);
         BelegVorlagenfelder bearbeitung = vorlage;
         if (eigeneBearbeitung)
@@ -501,10 +507,10 @@ public class BelegBusiness : SystemBasis
 
         // Only conversion of a delivery note goes through the multi-step path. Every other purpose
         // creates a new invoice.
-        return rechnung.Zweck == RechnungsZweck.LieferscheinUmwandeln
+        return rechnung.Zweck == BelegEntwurfZweck.RechnungZuLieferschein
             ? await ErzeugeRechnungZuLieferscheinAsync(mandant, vorlagenname, vorlage, bearbeitungsname, bearbeitung,
                 rechnung.Entwurf, parameter)
-            : await ErzeugeNeueRechnungAsync(mandant, vorlagenname, vorlage, rechnung.Entwurf, parameter);
+            : await ImportiereMitVorlageAsync(mandant, vorlagenname, vorlage, rechnung.Entwurf, parameter);
     }
 
     private async Task<ErzeugteRechnung> ErzeugeRechnungZuLieferscheinAsync(
@@ -601,7 +607,7 @@ public class BelegBusiness : SystemBasis
         // When the invoiced delivery note yields no invoice number, the number from the draft is
         // reported.
         return new ErzeugteRechnung(RechnungsAnlageStatus.Gebucht, rechnungsbeleg,
-            fakturanummer ?? rechnungsnummer, korrigiert);
+            fakturanummer ?? rechnungsnummer, korrigiert, null);
     }
 
     /// <summary>
@@ -614,6 +620,7 @@ public class BelegBusiness : SystemBasis
             lieferschein.Rechnungsnummer is { } nummer ? LiesFakturen(mandant, konto, nummer)
                 : Array.Empty<FakturaStand>());
 
+#if ALTE_FASSUNG // gebaut wird ImportiereMitVorlageAsync in BelegBusiness.9.cs (gleiche Parameter, Anlage per Rechnungs-Feldliste)
     /// <summary>
     /// Neue Rechnung als Ausgangsrechnung oder Gutschrift, erzeugt über <see cref="ErzeugeBelegMitFeldliste"/>.
     /// </summary>
@@ -668,6 +675,7 @@ public class BelegBusiness : SystemBasis
             : ErzeugteRechnung.Fehlgeschlagen(
                 BelegAnlageErgebnisRegeln.Getrimmt(beleg.Fehlermeldung) ?? FesterSatzRechnung);
     }
+#endif
 
     /// <summary>
     /// Die Felder der Beleg-Vorlage; <c>null</c>, wenn die Vorlage nicht vorhanden ist oder kein Template führt.

@@ -46,7 +46,7 @@ public class BerechtigungsBusiness : SystemBasis
     {
         var benutzer = SystemUnitOfWork.Query<Benutzerstamm>().FirstOrDefault(b => b.Nummer == benutzerNummer);
         // An unknown user number is treated as no admin.
-        return benutzer?.IstSystemAdmin ?? false;
+        return benutzer?.Administrator.IsSystemAdmin() ?? false;
     }
 
     /// <summary>
@@ -559,7 +559,7 @@ public class BerechtigungsBusiness : SystemBasis
     /// Erzeugt einen MesoSecurityContext fuer den angegebenen Benutzer.
     /// Der Context enthaelt die vollstaendige Lade-Logik fuer zugelassene Profile.
     /// </summary>
-    public IMesoSecurityContext ErzeugeSecurityContext(int benutzerNummer)
+    public IAlvotiaSecurityContext ErzeugeSecurityContext(int benutzerNummer)
     {
         // The admin flag is fixed when the context is created. The profile set is passed as a
         // delegate instead of being computed here.

@@ -111,7 +111,7 @@ public class EigenschaftBusiness : SystemBasis
         var typRaw = row.Values[1] is int t ? t : -1;
 
         // Nur diese Typen haben Listenwerte in der Werttabelle.
-        if (typRaw is not ((int)AlvotiaPropertyTypeEnum.Memo or (int)AlvotiaPropertyTypeEnum.Formel or (int)AlvotiaPropertyTypeEnum.MultiBinding))
+        if (typRaw is not ((int)MesoPropertyTypeEnum.FesteListe or (int)MesoPropertyTypeEnum.VariableListe or (int)MesoPropertyTypeEnum.Mehrfachauswahl))
             return [];
 
         // This check runs after the type check, so a listed type with group 0 still returns an
@@ -198,7 +198,7 @@ public class EigenschaftBusiness : SystemBasis
     /// </summary>
     public List<ObjektEigenschaft> LadeObjektEigenschaften(
         string company,
-        AlvotiaPropertyObjectEnum objektTyp,
+        MesoPropertyObjectEnum objektTyp,
         string objektNummer,
         IReadOnlyList<EigenschaftsDefinition> katalog,
         int mesoyear = 0,
@@ -245,7 +245,7 @@ public class EigenschaftBusiness : SystemBasis
     /// <param name="mesoyear">Bilanzjahr fuer die Objekt-DB.</param>
     public List<string> SucheObjekteMitEigenschaft(
          string company,
-         AlvotiaPropertyObjectEnum objektTyp,
+         MesoPropertyObjectEnum objektTyp,
          int wertId,
          bool nurAktiveCheckbox = false,
          int mesoyear = 0)
@@ -259,7 +259,7 @@ public class EigenschaftBusiness : SystemBasis
     /// </summary>
     public List<string> SucheObjekteMitEigenschaften(
         string company,
-        AlvotiaPropertyObjectEnum objektTyp,
+        MesoPropertyObjectEnum objektTyp,
         IReadOnlyCollection<int> wertIds,
         IReadOnlyCollection<int> nurAktiveCheckboxIds,
         bool alleErforderlich = false,
@@ -304,8 +304,8 @@ public record EigenschaftsWert(int Wert, string Bezeichnung);
 /// </summary>
 /// <param name="Eigenschaftennummer">Nummer aus <c>Eigenschaftenstamm.Eigenschaftennummer</c>.</param>
 /// <param name="Eigenschaftenwert">Wert aus <c>Eigenschaftenstamm.Eigenschaftenwert</c>.</param>
-/// <param name="Typ">Datentyp als Zahl (siehe <see cref="AlvotiaPropertyTypeEnum"/>).</param>
-/// <param name="ObjektTyp">Objekttyp als Zahl (siehe <see cref="AlvotiaPropertyObjectEnum"/>).</param>
+/// <param name="Typ">Datentyp als Zahl (siehe <see cref="MesoPropertyTypeEnum"/>).</param>
+/// <param name="ObjektTyp">Objekttyp als Zahl (siehe <see cref="MesoPropertyObjectEnum"/>).</param>
 /// <param name="Texte">Uebersetzungstexte 1..20, Index 0-basiert.</param>
 public record EigenschaftenstammZeile(
     int Eigenschaftennummer,

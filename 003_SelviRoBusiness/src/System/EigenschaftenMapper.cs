@@ -28,14 +28,14 @@ public static class EigenschaftenMapper
             // is bound to an object type, the first one is used instead.
             var kopf = detail.FirstOrDefault(d => d.ObjektTyp == 0) ?? detail[0];
             var objektTypen = detail.Where(d => d.ObjektTyp > 0)
-                .Select(d => EigenschaftenNamen.ObjektTypName((AlvotiaPropertyObjectEnum)d.ObjektTyp)).Distinct().ToList();
+                .Select(d => EigenschaftenNamen.ObjektTypName((MesoPropertyObjectEnum)d.ObjektTyp)).Distinct().ToList();
             // Typ-0 rows bound to an object type are ignored. Values are sorted by ID, so a search
             // below meets the lowest matching ID first.
             var werte = gruppe.Where(z => z.Typ == 0 && z.ObjektTyp == 0).OrderBy(z => z.Eigenschaftenwert)
                 .Select(z => new EigenschaftsWertDetail(z.Eigenschaftenwert, ErsterText(z.Texte), BaueBezeichnungen(z.Texte))).ToList();
 
             ergebnis.Add(new EigenschaftsDefinition(gruppe.Key, kopf.Eigenschaftenwert, ErsterText(kopf.Texte),
-                EigenschaftenNamen.TypName((AlvotiaPropertyTypeEnum)kopf.Typ), objektTypen, BaueBezeichnungen(kopf.Texte), werte));
+                EigenschaftenNamen.TypName((MesoPropertyTypeEnum)kopf.Typ), objektTypen, BaueBezeichnungen(kopf.Texte), werte));
         }
         // Sorting by number fixes the catalog order that the lookups in this class follow when
         // several entries match.
@@ -99,9 +99,9 @@ public static class EigenschaftenMapper
                 // types carry just the ID.
                 ergebnis.Add(def.Typ switch
                 {
-                    "Checkbox" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, BoolWert: (int)wert == 1),
-                    "Ganzzahl" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, ZahlWert: (int)wert),
-                    "Fliesskomma" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, ZahlWert: wert),
+                    "Checkbox" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, Aktiv: (int)wert == 1),
+                    "Ganzzahl" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, Zahlenwert: (int)wert),
+                    "Fliesskomma" => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, Zahlenwert: wert),
                     _ => new ObjektEigenschaft(def.Eigenschaftennummer, name, def.Typ, id)
                 });
             }

@@ -9,7 +9,7 @@ public static class EigenschaftenNamen
 {
     #region --- Konstanten ---
 
-    /// <summary>Mapper-intern bekannter Name je AlvotiaPropertyTypeEnum.</summary>
+    /// <summary>Mapper-intern bekannter Name je MesoPropertyTypeEnum.</summary>
     public const string TypGanzzahl = "Ganzzahl";
     /// <summary>
     /// The mapper compares type names as the literals "Checkbox", "Ganzzahl" and "Fliesskomma", so
@@ -25,26 +25,26 @@ public static class EigenschaftenNamen
     public const string TypUnbekannt = "Unbekannt";
 
     /// <summary>Klartextnamen der Objekt-Typen in Kleinschreibung.</summary>
-    private static readonly Dictionary<AlvotiaPropertyObjectEnum, string> ObjektTypNamen = new()
+    private static readonly Dictionary<MesoPropertyObjectEnum, string> ObjektTypNamen = new()
     {
-        [AlvotiaPropertyObjectEnum.Artikel] = "artikel",
-        [AlvotiaPropertyObjectEnum.Sachkonto] = "sachkonto",
-        [AlvotiaPropertyObjectEnum.Personenkonto] = "personenkonto",
-        [AlvotiaPropertyObjectEnum.Vertreter] = "vertreter",
-        [AlvotiaPropertyObjectEnum.Interessent] = "interessent",
-        [AlvotiaPropertyObjectEnum.Textbaustein] = "textbaustein",
-        [AlvotiaPropertyObjectEnum.Artikeluntergruppe] = "artikeluntergruppe",
-        [AlvotiaPropertyObjectEnum.Kostenstelle] = "kostenstelle",
-        [AlvotiaPropertyObjectEnum.Kostentraeger] = "kostentraeger",
-        [AlvotiaPropertyObjectEnum.Kostenart] = "kostenart",
-        [AlvotiaPropertyObjectEnum.Kontakt] = "kontakt",
-        [AlvotiaPropertyObjectEnum.Crm] = "crm",
-        [AlvotiaPropertyObjectEnum.Textbausteingruppe] = "textbausteingruppe",
-        [AlvotiaPropertyObjectEnum.Arbeitnehmer] = "arbeitnehmer",
-        [AlvotiaPropertyObjectEnum.Projekt] = "projekt",
-        [AlvotiaPropertyObjectEnum.Beziehung] = "beziehung",
-        [AlvotiaPropertyObjectEnum.Lagerort] = "lagerort",
-        [AlvotiaPropertyObjectEnum.Anlage] = "anlage"
+        [MesoPropertyObjectEnum.Artikel] = "artikel",
+        [MesoPropertyObjectEnum.Sachkonto] = "sachkonto",
+        [MesoPropertyObjectEnum.Personenkonto] = "personenkonto",
+        [MesoPropertyObjectEnum.Vertreter] = "vertreter",
+        [MesoPropertyObjectEnum.Interessent] = "interessent",
+        [MesoPropertyObjectEnum.Textbaustein] = "textbaustein",
+        [MesoPropertyObjectEnum.Artikeluntergruppe] = "artikeluntergruppe",
+        [MesoPropertyObjectEnum.Kostenstelle] = "kostenstelle",
+        [MesoPropertyObjectEnum.Kostentraeger] = "kostentraeger",
+        [MesoPropertyObjectEnum.Kostenart] = "kostenart",
+        [MesoPropertyObjectEnum.Kontakt] = "kontakt",
+        [MesoPropertyObjectEnum.Crm] = "crm",
+        [MesoPropertyObjectEnum.Textbausteingruppe] = "textbausteingruppe",
+        [MesoPropertyObjectEnum.Arbeitnehmer] = "arbeitnehmer",
+        [MesoPropertyObjectEnum.Projekt] = "projekt",
+        [MesoPropertyObjectEnum.Beziehung] = "beziehung",
+        [MesoPropertyObjectEnum.Lagerort] = "lagerort",
+        [MesoPropertyObjectEnum.Anlage] = "anlage"
     };
 
     /// <summary>Alle im System gueltigen Objekt-Typnamen (fuer Zuweisungs-Fehlermeldungen).</summary>
@@ -55,17 +55,17 @@ public static class EigenschaftenNamen
     #region --- Namen ---
 
     /// <summary>Klartextname eines Eigenschafts-Objekt-Typs (z.B. Artikel -&gt; artikel).</summary>
-    public static string ObjektTypName(AlvotiaPropertyObjectEnum typ)
+    public static string ObjektTypName(MesoPropertyObjectEnum typ)
         => ObjektTypNamen.TryGetValue(typ, out var name) ? name : ((int)typ).ToString();
 
     /// <summary>
     /// Ermittelt einen Objekt-Typ per Case-insensitivem Name oder Zahl. Rueckgabe false bei unbekannter Eingabe.
     /// </summary>
-    public static bool TryParseObjektTyp(string eingabe, out AlvotiaPropertyObjectEnum typ)
+    public static bool TryParseObjektTyp(string eingabe, out MesoPropertyObjectEnum typ)
     {
         // The value -1 comes only with a false result, so callers must check the return value
         // before using typ.
-        typ = (AlvotiaPropertyObjectEnum)(-1);
+        typ = (MesoPropertyObjectEnum)(-1);
         // Null, empty or whitespace-only input fails at once.
         if (string.IsNullOrWhiteSpace(eingabe))
             return false;
@@ -83,25 +83,25 @@ public static class EigenschaftenNamen
         // A number is accepted only if it is a mapped object type, so the numeric names
         // ObjektTypName produces for unmapped types do not parse back. int.TryParse also accepts
         // surrounding whitespace and a leading sign.
-        if (int.TryParse(eingabe, out var zahl) && ObjektTypNamen.ContainsKey((AlvotiaPropertyObjectEnum)zahl))
+        if (int.TryParse(eingabe, out var zahl) && ObjektTypNamen.ContainsKey((MesoPropertyObjectEnum)zahl))
         {
-            typ = (AlvotiaPropertyObjectEnum)zahl;
+            typ = (MesoPropertyObjectEnum)zahl;
             return true;
         }
         return false;
     }
 
     /// <summary>Klartextname eines Eigenschafts-Typs (z.B. Checkbox -&gt; Checkbox, FeldZahl -&gt; Ganzzahl).</summary>
-    public static string TypName(AlvotiaPropertyTypeEnum typ) => typ switch
+    public static string TypName(MesoPropertyTypeEnum typ) => typ switch
     {
-        AlvotiaPropertyTypeEnum.FeldZahl => TypGanzzahl,
-        AlvotiaPropertyTypeEnum.FeldZahl2 => TypFliesskomma,
-        AlvotiaPropertyTypeEnum.FesteListe => TypFesteListe,
-        AlvotiaPropertyTypeEnum.VariableListe => TypVariableListe,
-        AlvotiaPropertyTypeEnum.Checkbox => TypCheckbox,
-        AlvotiaPropertyTypeEnum.Mehrfachauswahl => TypMehrfachauswahl,
-        AlvotiaPropertyTypeEnum.CrmHistory => TypCrmHistorie,
-        AlvotiaPropertyTypeEnum.Ueberschrift => TypUeberschrift,
+        MesoPropertyTypeEnum.FeldZahl => TypGanzzahl,
+        MesoPropertyTypeEnum.FeldZahl2 => TypFliesskomma,
+        MesoPropertyTypeEnum.FesteListe => TypFesteListe,
+        MesoPropertyTypeEnum.VariableListe => TypVariableListe,
+        MesoPropertyTypeEnum.Checkbox => TypCheckbox,
+        MesoPropertyTypeEnum.Mehrfachauswahl => TypMehrfachauswahl,
+        MesoPropertyTypeEnum.CrmHistory => TypCrmHistorie,
+        MesoPropertyTypeEnum.Ueberschrift => TypUeberschrift,
         _ => TypUnbekannt
     };
 

@@ -84,7 +84,7 @@ public class ExImBusiness : SystemBasis
             var vorlage = WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork,
                                                                       parameterExport.VorlagenTyp,
                                                                       parameterExport.Vorlagennummer,
-                                                                      null, out var vorlageInformation);
+                                                                      null, out (int Vorlagennummer, string Vorlagenname) vorlageInformation);
             if (vorlage is false)
             {
                 throw new VorlageNichtVorhandenException(parameterExport.Vorlagennummer,
@@ -181,7 +181,7 @@ public class ExImBusiness : SystemBasis
             var vorlage = WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork,
                                                                       importParameter.VorlagenTyp,
                                                                       importParameter.Vorlagennummer,
-                                                                      null, out var vorlageInformation);
+                                                                      null, out (int Vorlagennummer, string Vorlagenname) vorlageInformation);
             if (vorlage is false)
             {
                 throw new VorlageNichtVorhandenException(importParameter.Vorlagennummer,

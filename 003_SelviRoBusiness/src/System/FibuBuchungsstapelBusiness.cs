@@ -114,7 +114,7 @@ public class FibuBuchungsstapelBusiness : SystemBasis
         // exception carries the name, which is empty when none was given.
         if (!WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork, Vorlagentyp,
                                                          vorlagennummer ?? 0, vorlagenName,
-                                                         out var vorlageInformation))
+                                                         out (int Vorlagennummer, string Vorlagenname) vorlageInformation))
         {
             throw new VorlageNichtVorhandenException(vorlagenName ?? string.Empty, Vorlagentyp);
         }
@@ -122,8 +122,8 @@ public class FibuBuchungsstapelBusiness : SystemBasis
         // Metadata is read by the resolved number, and an empty raw template counts as missing.
         if (!WebServiceTemplateHelper.GetTemplateMetaData(SystemUnitOfWork, Vorlagentyp,
                                                           vorlageInformation.Vorlagennummer,
-                                                          out var vorlagenName2,
-                                                          out var rawXmlVorlage)
+                                                          out string vorlagenName2,
+                                                          out string rawXmlVorlage)
             || string.IsNullOrEmpty(rawXmlVorlage))
         {
             throw new VorlageNichtVorhandenException(vorlageInformation.Vorlagennummer, vorlageInformation.Vorlagenname,

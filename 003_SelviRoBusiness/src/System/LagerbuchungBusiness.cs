@@ -219,7 +219,7 @@ public class LagerbuchungBusiness : SystemBasis
             var vorlagenName = !string.IsNullOrWhiteSpace(neueLagerbuchung.VorlagenName) ? neueLagerbuchung.VorlagenName : "SelviRo_Lagerbuchung";
             // This exception, a missing article and any other error below are all caught and
             // returned as a failed result.
-            if (!WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork, TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport, 0, vorlagenName, out var templateInfo))
+            if (!WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork, TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport, 0, vorlagenName, out (int templatenummer, string Name) templateInfo))
                 throw new VorlageNichtVorhandenException(vorlagenName, TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport);
 
             // The literal 38 stands beside the enumeration used for lookup and import, so the two
@@ -279,7 +279,7 @@ public class LagerbuchungBusiness : SystemBasis
                 return new ErzeugteLagerbuchung(false, resultEx.ResultDetails?.ErrorText);
             }
 
-            return new ErzeugteLagerbuchung(true);
+            return new ErzeugteLagerbuchung(true, null);
         }
         catch (Exception exception)
         {

@@ -8,12 +8,12 @@ public abstract class SystemBasis : IDisposable {
   protected internal SystemUnitOfWork SystemUnitOfWork { get; private set; }
 
   protected readonly ILogger? logger;
-  protected readonly Services.ISystemDatabaseService _db;
+  protected readonly SelviRo.Services.ISystemDatabaseService _db;
 
   private bool _disposed;
   private readonly bool _ownsSession;
 
-  protected SystemBasis( Services.ISystemDatabaseService db, ILogger? logger = null ) {
+  protected SystemBasis( SelviRo.Services.ISystemDatabaseService db, ILogger? logger = null ) {
     ArgumentNullException.ThrowIfNull( db );
     this.logger = logger;
     _ownsSession = false; // wird vom ServiceLayer verwaltet

@@ -7,7 +7,6 @@ using SelviRo;
 using SelviRo.Business.Crm;
 using SelviRo.Business.Helper;
 using SelviRo.Models;
-using WinLineServerClient.Runtime;
 using DevExpress.Xpo;
 using Microsoft.Data.SqlClient;
 using Microsoft.Extensions.Logging;

@@ -24,10 +24,12 @@ namespace SelviRo.Business.System;
 
 public partial class WorkflowBusiness:SystemBasis
 {
+#if ALTE_FASSUNG // gebaut: FremdwaehrungSucheItem in WorkflowBusiness.8.cs
     /// <summary>
     /// Same fields as FremdwaehrungBezeichnungItem, plus Wert in front.
     /// </summary>
     public record FremdwaehrungSucheItem(string Wert, string Fwcode, string Name, int Fwzeile);
+#endif
     /// <summary>
     /// Positional record, so callers construct and deconstruct by parameter order. Swapping Name
     /// and Name2, both strings, would still compile but silently exchange the values.

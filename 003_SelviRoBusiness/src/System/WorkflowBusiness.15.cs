@@ -3,7 +3,7 @@ using SelviRo.Models;
 
 namespace SelviRo.Business.System;
 
-public partial class WorkflowBusiness(IServiceProvider serviceProvider) : SystemBasis(serviceProvider)
+public partial class WorkflowBusiness : SystemBasis
 {
     private sealed partial class SchrittBatchAbfrage
     {

@@ -17,7 +17,7 @@ namespace SelviRo.Business.System
         /// requests go straight to the batched XPO queries, and so do a failed, null or empty SQL
         /// result.
         /// </summary>
-        private List<FallDto> LadeFaelleListeEffizient(string company, List<int> fallIds, bool nurAktuelleSchritte)
+        private List<FallDto> LadeFaelleListeEffizient(string company, List<int> fallIds, bool nurAktuelleSchritte = false)
         {
             // An empty request returns before any query or log line. A null list throws here.
             if (fallIds.Count == 0)
@@ -70,6 +70,7 @@ namespace SelviRo.Business.System
             var swFaelle = global::System.Diagnostics.Stopwatch.StartNew();
             // Flags are carried as 1/0 and turned back into bools by "!= 0" when the DTOs are
             // built. Fields set to constants here are not read from WFallTyp on this path.
+#if ALTE_FASSUNG // WFallTyp und die FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit SchrittBatchAbfrage (.15) und FallZuordnung (.16)
             var lines = InBatches(fallIds, list =>
                 flm.Query<WFallTyp>().Where(f => list.Contains(f.Id))
                     .Select(f => new
@@ -116,6 +117,9 @@ namespace SelviRo.Business.System
                         VorgefaelligkeitsEmailGesendet = 0,
                         Prioritaet = f.Prioritaet
                     }).ToList(), 1000);
+#else
+            var lines = InBatches(fallIds, new SchrittBatchAbfrage { uow = flm, company = company, nurAktuelleSchritte = nurAktuelleSchritte }.LadeBatch, 1000);
+#endif
             // This time covers only the case query, not the name lookups that follow.
             logger?.LogInformation("LadeFaelleListeEffizient {Company}/{Count}ids T170={Ms}ms ({Rows} rows)", company, fallIds.Count, swFaelle.ElapsedMilliseconds, lines.Count);
 
@@ -134,7 +138,7 @@ namespace SelviRo.Business.System
             // cannot be null. The DTO build uses the same "?? """ for its lookups, and an account
             // with no match gets a null name.
             var kontenMap = InBatches(kundenkontenIds, list =>
-                flm.Query<W_KategorienZusatz>().Where(k => list.Contains(k.Kontonummer))
+                flm.Query<AlvotiaModels.Kontenstamm>().Where(k => list.Contains(k.Kontonummer))
                     .Select(k => new { k.Kontonummer, k.Kontoname }).ToList(), 1000)
                 .GroupBy(k => k.Kontonummer ?? "").ToDictionary(g => g.Key, g => g.First().Kontoname);
             // The time is logged only when a lookup actually ran, and so are the ones below.
@@ -146,7 +150,7 @@ namespace SelviRo.Business.System
             // Same pattern as the accounts: the first name wins for duplicates, and a project with
             // no match gets a null name.
             var projektMap = InBatches(projektnummern, list =>
-                flm.Query<W_ProjekteZusatz>().Where(p => list.Contains(p.Projektnummer))
+                flm.Query<AlvotiaModels.Projektstamm>().Where(p => list.Contains(p.Projektnummer))
                     .Select(p => new { p.Projektnummer, p.Bezeichnung1 }).ToList(), 1000)
                 .GroupBy(p => p.Projektnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung1);
             if (projektnummern.Count > 0)
@@ -155,7 +159,7 @@ namespace SelviRo.Business.System
             var kostenstellennummern = lines.Where(f => !string.IsNullOrEmpty(f.Kostenstelle)).Select(f => f.Kostenstelle).Distinct().ToList();
             swFaelle.Restart();
             var koststellenMap = InBatches(kostenstellennummern, list =>
-                flm.Query<W_KostenstellenZusatz>().Where(k => list.Contains(k.Kst))
+                flm.Query<AlvotiaModels.Kostenstellen>().Where(k => list.Contains(k.Kst))
                     .Select(k => new { k.Kst, k.Bez1 }).ToList(), 1000)
                 .GroupBy(k => k.Kst ?? "").ToDictionary(g => g.Key, g => g.First().Bez1);
             if (kostenstellennummern.Count > 0)
@@ -164,8 +168,8 @@ namespace SelviRo.Business.System
             var artikelnummern = lines.Where(f => !string.IsNullOrEmpty(f.Artikel)).Select(f => f.Artikel).Distinct().ToList();
             swFaelle.Restart();
             var artikelMap = InBatches(artikelnummern, list =>
-                flm.Query<WArtikel>().Where(a => list.Contains(a.ArtikelNummer))
-                    .Select(a => new { Artikelnummer = a.ArtikelNummer, a.Bezeichnung }).ToList(), 1000)
+                flm.Query<AlvotiaModels.ArtikelStammdatei>().Where(a => list.Contains(a.Artikelnummer))
+                    .Select(a => new { Artikelnummer = a.Artikelnummer, a.Bezeichnung }).ToList(), 1000)
                 .GroupBy(a => a.Artikelnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung);
             if (artikelnummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Artikel={Ms}ms", swFaelle.ElapsedMilliseconds);
@@ -177,7 +181,7 @@ namespace SelviRo.Business.System
                 .Where(n => n > 0).Distinct().ToList();
             swFaelle.Restart();
             var workflowMap = InBatches(workflowNummern, list =>
-                flm.Query<WWorkflowTyp>().Where(w => list.Contains(w.Id))
+                flm.Query<AlvotiaModels.CrmWorkflowSchritte>().Where(w => list.Contains(w.Id))
                     .Select(w => new { w.Id, w.Text }).ToList(), 1000)
                 .GroupBy(w => w.Id).ToDictionary(g => g.Key, g => g.First().Text);
             if (workflowNummern.Count > 0)
@@ -191,7 +195,7 @@ namespace SelviRo.Business.System
             // Users and groups come from SystemUnitOfWork, not from the company's data unit of
             // work used above.
             var benutzerMap = InBatches(benutzerNummern, list =>
-                this.SystemUnitOfWork.Query<AlvotiaModels.Benutzer>().Where(b => list.Contains(b.Nummer))
+                this.SystemUnitOfWork.Query<AlvotiaModels.SystemData.Benutzerstamm>().Where(b => list.Contains(b.Nummer))
                     .Select(b => new { b.Nummer, b.Name }).ToList(), 1000)
                 .GroupBy(b => b.Nummer).ToDictionary(g => g.Key, g => g.First().Name);
             // The log label marks this lookup as running against the system database, unlike the
@@ -203,13 +207,14 @@ namespace SelviRo.Business.System
             var gruppenNummern = lines.Select(f => f.DelegiertAnGruppe).Where(n => n > 0).Distinct().ToList();
             swFaelle.Restart();
             var gruppenMap = InBatches(gruppenNummern, list =>
-                this.SystemUnitOfWork.Query<AlvotiaModels.Gruppe>().Where(g => list.Contains(g.Nummer))
+                this.SystemUnitOfWork.Query<AlvotiaModels.SystemData.Benutzergruppe>().Where(g => list.Contains(g.Nummer))
                     .Select(g => new { g.Nummer, g.Name }).ToList(), 1000)
                 .GroupBy(g => g.Nummer).ToDictionary(g => g.Key, g => g.First().Name);
             if (gruppenNummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Gruppen(SysDB)={Ms}ms", swFaelle.ElapsedMilliseconds);
 
             // DTOs zusammenbauen
+#if ALTE_FASSUNG // FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit FallZuordnung.ErzeugeFallDto (.16)
             return lines.Select(f => new FallDto
             {
                 Id = f.Id,
@@ -274,6 +279,23 @@ namespace SelviRo.Business.System
                 VorgefaelligkeitsEmailAnzahl = "",
                 Startschritt = f.Startschritt
             }).ToList();
+#else
+            var zuordnung = new FallZuordnung
+            {
+                uow = flm, company = company, fll = this, kontenMap = kontenMap, projektMap = projektMap, koststellenMap = koststellenMap,
+                artikelMap = artikelMap, benutzerMap = benutzerMap, workflowMap = workflowMap, gruppenMap = gruppenMap
+            };
+            return lines.Select(f => zuordnung.ErzeugeFallDto(new FallZeile
+            {
+                Id = f.Id, Eskalationsdatum = f.Eskalationsdatum, DatumSchrittGeschrieben = f.DatumSchrittGeschrieben, Enddatum = f.Enddatum, Gesamt = f.Gesamt,
+                Kundenkonto = f.Kundenkonto, Haendlerkonto = f.Haendlerkonto, Kurzbeschreibung = f.Kurzbeschreibung, Projektnummer = f.Projektnummer,
+                Schrittnummer = f.Schrittnummer, Startdatum = f.Startdatum, LangbeschreibungExtern = f.LangbeschreibungExtern, LangbeschreibungIntern = f.LangbeschreibungIntern,
+                OpNummer = f.OpNummer, Kostenstelle = f.Kostenstelle, Kostentraeger = f.Kostentraeger, Kostenart = f.Kostenart, Artikel = f.Artikel,
+                BenutzerNummer = f.BenutzerNummer, WorkflowNummer = f.WorkflowNummer, Startschritt = f.Startschritt, FlagFuerLetztenEintrag = f.FlagFuerLetztenEintrag,
+                DelegiertAnBenutzer = f.DelegiertAnBenutzer, DelegiertAnGruppe = f.DelegiertAnGruppe, KalenderStartDatum = f.KalenderStartDatum,
+                KalenderEndDatum = f.KalenderEndDatum, Vertreter = f.Vertreter, Mitarbeiter = f.Mitarbeiter
+            })).ToList();
+#endif
         }
     }
 }

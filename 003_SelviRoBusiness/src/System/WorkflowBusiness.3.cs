@@ -285,6 +285,10 @@ OPTION (RECOMPILE)";
                     int ordDelBenutzer    = reader.GetOrdinal("DelegiertAnBenutzerNr");
                     int ordDelGruppe      = reader.GetOrdinal("DelegiertAnGruppeNr");
                     int ordRechteflags    = reader.GetOrdinal("Rechteflags");
+                    var spalten = new FallReaderSpalten { reader = reader };
+                    int GetInt(int spalte) => spalten.LeseZahl(spalte);
+                    string GetString(int spalte) => spalten.LeseText(spalte);
+                    DateTime? GetDateTime(int spalte) => spalten.LeseDatum(spalte);
 
                     // Vor-Passage sammelt rohe Zeilen + IDs; in der Nach-Passage werden alle Namen
                     // in EINEM Batch aufgelöst (statt Benutzerstamm/Benutzergruppe je Zeile abzufragen).

@@ -20,7 +20,7 @@ namespace SelviRo.Business.System;
 /// </summary>
 public partial class WorkflowBusiness : SystemBasis
 {
-    internal List<FallDto> LadeFaelleListeEffizientSql(string company, List<int> fallIds, bool nurAktuelleSchritte)
+    internal List<FallDto> LadeFaelleListeEffizientSql(string company, List<int> fallIds, bool nurAktuelleSchritte = false)
     {
         // Katalogname der Mandanten-DB
         string dbName = SystemUnitOfWork.ExecuteScalar("SELECT DB_NAME()")?.ToString()?.Replace("]", "]]");
@@ -86,6 +86,8 @@ ORDER BY t.C003";
 
         var result = new List<FallDto>();
         using var reader = cmd.ExecuteReader();
+        int GetInt(string spalte) => reader.IsDBNull(reader.GetOrdinal(spalte)) ? 0 : Convert.ToInt32(reader[spalte]);
+        string GetStr(string spalte) => reader.IsDBNull(reader.GetOrdinal(spalte)) ? null : Convert.ToString(reader[spalte]);
         while (reader.Read())
         {
             // Gesamt falls back to 0 and Benutzer to an empty string when null.

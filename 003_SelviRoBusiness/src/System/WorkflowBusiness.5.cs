@@ -56,7 +56,7 @@ namespace SelviRo.Business.System
                     };
                 }
 
-                ImportiereDatenAnhandFeldListeParameter neuerFallParameter = new(parameter.Mandant, TELLAREXTemplateTypeEnumeration.Aufgabe, templateInfo.Nummer, fallAnhandFelder.FallWerte, ActionCodeEnum.New, "");
+                ImportiereDatenAnhandFeldListeParameter neuerFallParameter = new(parameter.Mandant, TELLAREXTemplateTypeEnumeration.Aufgabe, templateInfo.Id, fallAnhandFelder.FallWerte, ActionCodeEnum.New, "");
                 MESOWebServiceResult? result = eximBusiness.ImportiereDatenAusFeldliste(neuerFallParameter, parameter);
 
                 if (result == null)

@@ -171,7 +171,7 @@ public partial class WorkflowBusiness : SystemBasis
 
         // On archive failure no CrmUploads row is written and only the file name is reported back.
         if (archivdokument is null)
-            return new ErzeugtesDokument(false, dokument.Dateiname);
+            return new ErzeugtesDokument(false, dokument.Dateiname, null);
 
         var unitOfWork = SystemUnitOfWork.GetMesoObjectLayer(mandant).GetDataUnitOfWork();
 
@@ -273,7 +273,7 @@ public partial class WorkflowBusiness : SystemBasis
                 Belegnummer = belegnummer,
                 Belegdatum = belegdatum,
                 Nettobetrag = b.Nettobetrag,
-                Bruttobetrag = (double)b.PositionsSummeBrutto,
+                Bruttobetrag = (double)b.GesamtOhneRabattBrutto,
                 Kontoname = kontoinfo.Item1,
                 Belegseite = Fakt.BelegseiteAbbildung.FuerBeleg(kontoinfo.Item2, b.EinkaufsVerkaufsflag)
             });
@@ -375,10 +375,10 @@ public partial class WorkflowBusiness : SystemBasis
             DatumAuftrag = beleg.DatumAuftrag,
             Lieferscheinnummer = beleg.Lieferscheinnummer,
             DatumLieferschein = beleg.DatumLieferschein,
-            Belegnummer = BelegnummerZurStufe.Ermittle(beleg.Belegstufe, BelegnummerZurStufe.Nummern.AusKopf(beleg)).Belegnummer,
-            Belegdatum = BelegnummerZurStufe.Ermittle(beleg.Belegstufe, BelegnummerZurStufe.Nummern.AusKopf(beleg)).Belegdatum,
+            Belegnummer = BelegnummerZurStufe.Ermittle(beleg.Belegstufe, BelegnummerZurStufe.Nummern.AusKopf(beleg)).Nummer,
+            Belegdatum = BelegnummerZurStufe.Ermittle(beleg.Belegstufe, BelegnummerZurStufe.Nummern.AusKopf(beleg)).Datum,
             Nettobetrag = beleg.Nettobetrag,
-            Bruttobetrag = (double)beleg.PositionsSummeBrutto,
+            Bruttobetrag = (double)beleg.GesamtOhneRabattBrutto,
             Kontoname = beleg.Konto?.Kontoname,
             Belegseite = Fakt.BelegseiteAbbildung.FuerBeleg(beleg.Konto?.Kennzeichen, beleg.EinkaufsVerkaufsflag),
             Positionen = positionen

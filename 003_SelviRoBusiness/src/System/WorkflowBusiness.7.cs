@@ -89,7 +89,7 @@ namespace SelviRo.Business.System
                 Lieferscheinnummer = b.Lieferscheinnummer,
                 DatumLieferschein = b.DatumLieferschein,
                 Nettobetrag = b.Nettobetrag,
-                Bruttobetrag = (double)b.PositionsSummeBrutto,
+                Bruttobetrag = (double)b.GesamtOhneRabattBrutto,
                 Kontoname = kontenMap.GetValueOrDefault(b.Kontonummer ?? "").Kontoname,
                 Belegseite = BelegseiteAbbildung.FuerBeleg(
                     kontenMap.GetValueOrDefault(b.Kontonummer ?? "").Kennzeichen, b.EinkaufsVerkaufsflag)

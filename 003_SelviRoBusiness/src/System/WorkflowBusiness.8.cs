@@ -76,17 +76,20 @@ public partial class WorkflowBusiness : SystemBasis
         // Erlaubte Startschritte = alle Übergänge TO folgeschrittNr
         var startSchritteWithData = InBatches(idList, ids =>
         {
-            IQueryable<CrmWorkflowFolgeschritte> baseQuery = new XPQuery<CrmWorkflowFolgeschritte>(uow)
+            // Aktueller Schritt (WorkflowNummer) und Startschritt je Fall: die Kante (X → folgeschrittNr)
+            // wird unten für X = WorkflowNummer bzw. beim Nebenschritt für X = Startschritt gesucht.
+            IQueryable<CrmIncidencesUndSchritte> baseQuery = new XPQuery<CrmIncidencesUndSchritte>(uow)
                 .Where(f => f.Mesocomp == mandant
-                         && f.MoeglicherFolgerschritt == folgeschrittNr)
+                         && ids.Contains(f.Id)
+                         && (f.FlagFuerLetztenEintrag == 1 || f.FlagFuerLetztenEintrag == -1))
                 .Select(f => f);
 
             return baseQuery
                 .Select(f => new
                 {
                     Id = f.Id,
-                    Startschritt = f.Schritt,
-                    WorkflowNummer = folgeschrittNr
+                    Startschritt = f.Startschritt,
+                    WorkflowNummer = f.WorkflowNummer
                 })
                 .ToList();
         }, 1000);

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Text.Json;
 using DevExpress.Xpo;
 using WinLine.Lib;
-using WinLine.Lib.Business.Treuhand;
 using WinLineServerClient.Enums;
 
 namespace SelviRo.Business.System
@@ -58,12 +57,12 @@ namespace SelviRo.Business.System
                 // A missing template or an empty JSON definition throws. The catch below turns
                 // this into a result with no id.
                 if (!WebServiceTemplateHelper.TryGetTemplateDefinition(SystemUnitOfWork, TELLAREXTemplateTypeEnumeration.Incidences,
-                        0, vorlagenname, out var templateInfo) || string.IsNullOrEmpty(templateInfo.jsonDefinition))
+                        0, vorlagenname, out var templateInfo) || string.IsNullOrEmpty(templateInfo.JsonDefinition))
                     throw new VorlageNichtVorhandenException(vorlagenname,
                         TELLAREXTemplateTypeEnumeration.Incidences);
 
-                var importXmlSpec = BaueCrmImportXml(neuerFall, templateInfo.name,
-                    templateInfo.xmlSchema, templateInfo.jsonDefinition);
+                var importXmlSpec = BaueCrmImportXml(neuerFall, templateInfo.Name,
+                    templateInfo.XmlSchema, templateInfo.JsonDefinition);
                 // A template mismatch is returned as a message without an exception, and nothing
                 // is imported.
                 if (importXmlSpec.Xml == null)
@@ -74,10 +73,10 @@ namespace SelviRo.Business.System
                 // Warnings are joined with a space. The result is null when there are none.
                 var hinweise = importXmlSpec.Warnungen.Count > 0 ? string.Join(" ", importXmlSpec.Warnungen) : null;
                 if (hinweise != null)
-                    logger?.LogWarning("CRM-Vorlage {Vorlage}: {Warnung}", templateInfo.name, hinweise);
+                    logger?.LogWarning("CRM-Vorlage {Vorlage}: {Warnung}", templateInfo.Name, hinweise);
 
                 var importParameter = new ImportiereDatenMitVorlageParameter(
-                    parameter.Mandant, TELLAREXTemplateTypeEnumeration.Incidences, templateInfo.id,
+                    parameter.Mandant, TELLAREXTemplateTypeEnumeration.Incidences, templateInfo.Id,
                     importXmlSpec.Xml.ToString(), false, "", ActionCodeEnum.New, "");
 
                 var importResult = eximBusiness.ImportiereDaten(importParameter, parameter);

@@ -4,10 +4,10 @@ namespace SelviRo.Business.Validator;
 
 using SelviRo.Business.Contracts.Requests;
 
-using System;
-using System.Linq;
-using System.Text.Json;
-using System.Text.Json.Nodes;
+using global::System;
+using global::System.Linq;
+using global::System.Text.Json;
+using global::System.Text.Json.Nodes;
 
 /// <summary>
 /// FluentValidation-Validator fuer <see cref="ErzeugeOderAktualisiereArtikelVonJson"/>.

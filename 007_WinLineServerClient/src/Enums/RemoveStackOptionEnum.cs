@@ -6,5 +6,13 @@ namespace WinLineServerClient.Enums;
 public enum RemoveStackOptionEnum
 {
     KeepStack = 0,
-    DeleteStackAfterBoooking = 1
+    DeleteStackAfterBoooking = 1,
+
+    // Names the business layer (003) uses for the same options.
+    /// <summary>No removal requested: the stack row is kept.</summary>
+    NoOption = KeepStack,
+    /// <summary>Remove the stack row after posting.</summary>
+    RemoveStack = DeleteStackAfterBoooking,
+    /// <summary>Do not delete the stack row (voucher imports): KeepStack.</summary>
+    NODELETE = KeepStack,
 }

@@ -37,7 +37,7 @@ public class PropertyValue : BaseObject {
         get {
             // Non-persistent caption such as "Status - Offen (7)" or "Flag - X (3) - True"; the
             // checkbox value is appended only for CheckBox types.
-            return PropertyName + " - " + PropertyTextDE + " (" + PropertyNumber + ")" + (PropertyType == MesoPropertyTypeEnum.CheckBox ? " - " + CheckBoxPropertyValue : "");
+            return PropertyName + " - " + PropertyTextDE + " (" + PropertyNumber + ")" + (PropertyType == MesoPropertyTypeEnum.Checkbox ? " - " + CheckBoxPropertyValue : "");
         }
     }
 

@@ -82,7 +82,7 @@ namespace MesoWorker.Module.Controllers
         private void ImportPropertiesAction_Execute(Object sender, SimpleActionExecuteEventArgs e) { 
 	        var uow = _serviceProvider.GetRequiredService<SystemUnitOfWork>();
 	        // Only property definitions whose Objekt value is 12 are imported.
-	        foreach (var mesoProperty in new XPQuery<SelviRo.Models.SystemData.Eigenschaftenstamm>(uow).Where(w => w.Objekt == 12)) { 
+	        foreach (var mesoProperty in new XPQuery<SelviRo.Models.SystemData.Eigenschaftenstamm>(uow).Where(w => w.Objekt == MesoPropertyObjectEnum.Crm)) { 
 		        
 		        // A checkbox property becomes two PropertyValue rows with the same PropertyNumber,
 		        // one for true and one for false. Each row is looked up by number plus flag, so

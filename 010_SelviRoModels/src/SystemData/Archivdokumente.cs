@@ -73,6 +73,16 @@ namespace SelviRo.Models.SystemData
             get { return mandant; }
             set { SetPropertyValue(nameof(Mandant), ref mandant, value); }
         }
+        private string ziphash;
+        /// <summary>
+        /// Hash of the zipped content (Mesobin), as the archive journal keeps it (Archivjournal.ZipHash, C020).
+        /// </summary>
+        [Persistent(@"C020"), DisplayForClass(Name = "ZipHash", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
+        public string ZipHash
+        {
+            get { return ziphash; }
+            set { SetPropertyValue(nameof(ZipHash), ref ziphash, value); }
+        }
         private XPCollection<Archivtabelle> beschlagwortung;
         [DisplayName("Beschlagwortung")]
         public XPCollection<Archivtabelle> Beschlagwortung

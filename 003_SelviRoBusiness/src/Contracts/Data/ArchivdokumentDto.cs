@@ -1,5 +1,5 @@
 using SelviRo.Business.Contracts.Responses;
-using SelviRo.Business.System.ArchivBusiness;
+using static SelviRo.Business.System.ArchivBusiness;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -41,5 +41,12 @@ public sealed record OffenerPosten
     public int TageUeberfaellig { get; init; }
     public int AnzahlZahlungen { get; init; }
     public DateTime? LetzteZahlung { get; init; }
+
+    /// <summary>Schlüssel des Belegs (der Rechnung) dieses Postens.</summary>
+    public string? BelegKey { get; init; }
+
+    /// <summary>Schlüssel, auf den die letzte Zahlung gebucht ist; null ohne Zahlung.</summary>
+    public string? LetzteZahlungKey { get; init; }
+
     public string OpText { get; init; } = string.Empty;
 }

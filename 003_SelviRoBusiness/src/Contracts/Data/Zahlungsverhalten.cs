@@ -1,8 +1,8 @@
 namespace SelviRo.Business.Contracts.Data;
 
-using System;
-using System.Collections.Generic;
-using System.Text.Json.Serialization;
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Text.Json.Serialization;
 using SelviRo.Business.Stammdaten.Matching;
 
 /// <summary>

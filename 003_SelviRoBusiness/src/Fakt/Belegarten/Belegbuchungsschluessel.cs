@@ -4,16 +4,19 @@ namespace SelviRo.Business.Fakt.Belegarten;
 /// Each member's comment gives its Id and then its Schluessel. "0" is the Id of one member and the
 /// Schluessel of another.
 /// </summary>
+[Flags]
 public enum Belegbuchungsschluessel
 {
+    /// <summary>Leere Maske: BelegbuchungsFilter.Schluesselmaske lässt dann jeden Schlüssel durch.</summary>
+    Keiner = 0,
     /// <summary>"0"/"B".</summary>
-    BuchenSollHaben,
+    BuchenSollHaben = 1,
     /// <summary>"1"/"DF".</summary>
-    DebitorFaktura,
+    DebitorFaktura = 2,
     /// <summary>"2"/"KF".</summary>
-    KreditorFaktura,
+    KreditorFaktura = 4,
     /// <summary>"-1"/"0".</summary>
-    KeineBuchung,
+    KeineBuchung = 8,
     /// <summary>"-2"/"-1".</summary>
-    NurWareneinsatz
+    NurWareneinsatz = 16
 }

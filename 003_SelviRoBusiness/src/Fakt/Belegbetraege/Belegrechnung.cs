@@ -225,7 +225,7 @@ private static void LoeseSteuerzeilenLuecken(IReadOnlyList<Belegzeilenzwischenst
     // none. Because copies are made in place, a taken-over tax line can pass on to the next gap.
     for (int i = 1; i < geordnet.Count; i++)
     {
-        Belegzeilendaten zeile = geordnet[i].Zeile;
+        Zeilenrechendaten zeile = geordnet[i].Zeile;
         if (geordnet[i].Steuerzeile != 0)
             continue;
         Belegzeilenzwischenstand davor = geordnet[i - 1];

@@ -62,7 +62,7 @@ public static class Betragsgruppierung
             Waehrungscode: kopf.Waehrungscode,
             Steuerzeile: null, Steuersatz: null,
             Kontonummer: stand[0].Zeile.Kontonummer, Erloeskonto: null, Kostenstelle: null, Kostentraeger: null, ZeilenColli: null,
-            Alternativposition: null, Belegbetragbuchungsreihenfolge: 1, Kernsatzbuchungsreihenfolge: 1,
+            Alternativposition: null, Buchungsreihenfolge: 1, Korereihenfolge: 1,
             Mandant: stand[0].Zeile.Mandant, Wirtschaftsjahr: stand[0].Zeile.Wirtschaftsjahr,
             BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr);
     }
@@ -96,7 +96,7 @@ public static class Betragsgruppierung
                 Waehrungscode: kopf.Waehrungscode,
                 Steuerzeile: z.EffektiveSteuerzeile, Steuersatz: z.Steuersatz,
                 Kontonummer: z.Zeile.Kontonummer, Erloeskonto: z.Zeile.Erloeskonto, Kostenstelle: z.Zeile.Kostenstelle, Kostentraeger: z.Zeile.Kostentraeger, ZeilenColli: z.Zeile.ZeilenColli,
-                Alternativposition: z.Zeile.Alternativposition, Belegbetragbuchungsreihenfolge: saetze.Count + 1, Kernsatzbuchungsreihenfolge: 1,
+                Alternativposition: z.Zeile.Alternativposition, Buchungsreihenfolge: saetze.Count + 1, Korereihenfolge: 1,
                 Mandant: z.Zeile.Mandant, Wirtschaftsjahr: z.Zeile.Wirtschaftsjahr,
                 BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr));
         return saetze;
@@ -116,7 +116,7 @@ public static class Betragsgruppierung
             Waehrungscode: kopf.Waehrungscode,
             Steuerzeile: null, Steuersatz: null,
             Kontonummer: kopf.Kontonummer, Erloeskonto: null, Kostenstelle: null, Kostentraeger: null, ZeilenColli: null,
-            Alternativposition: null, Belegbetragbuchungsreihenfolge: 0, Kernsatzbuchungsreihenfolge: 0,
+            Alternativposition: null, Buchungsreihenfolge: 0, Korereihenfolge: 0,
             Mandant: mandant, Wirtschaftsjahr: kopf.Wirtschaftsjahr,
             BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr) };
 
@@ -168,7 +168,7 @@ public static class Betragsgruppierung
                 Waehrungscode: kopf.Waehrungscode,
                 Steuerzeile: steuersatz.Key.Steuerzeile, Steuersatz: steuersatz.Key.Steuersatz,
                 Kontonummer: steuersatz.Key.Kontonummer, Erloeskonto: null, Kostenstelle: null, Kostentraeger: null, ZeilenColli: null,
-                Alternativposition: null, Belegbetragbuchungsreihenfolge: saetze.Count + 1, Kernsatzbuchungsreihenfolge: 1,
+                Alternativposition: null, Buchungsreihenfolge: saetze.Count + 1, Korereihenfolge: 1,
                 Mandant: steuersatz.Key.Mandant, Wirtschaftsjahr: steuersatz.Key.Wirtschaftsjahr,
                 BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr));
         }
@@ -214,7 +214,7 @@ public static class Betragsgruppierung
                 Waehrungscode: kopf.Waehrungscode,
                 Steuerzeile: erloeskonto.Key.Item3, Steuersatz: erloeskonto.Key.Item4,
                 Kontonummer: erloeskonto.Key.Item5, Erloeskonto: erloeskonto.Key.Item2, Kostenstelle: null, Kostentraeger: null, ZeilenColli: null,
-                Alternativposition: null, Belegbetragbuchungsreihenfolge: saetze.Count + 1, Kernsatzbuchungsreihenfolge: 1,
+                Alternativposition: null, Buchungsreihenfolge: saetze.Count + 1, Korereihenfolge: 1,
                 Mandant: erloeskonto.Key.Item6, Wirtschaftsjahr: erloeskonto.Key.Item7,
                 BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr));
         }
@@ -305,7 +305,7 @@ public static class Betragsgruppierung
                 Steuerzeile: gruppe.Key.Item3, Steuersatz: gruppe.Key.Item4,
                 Kontonummer: gruppe.Key.Item5, Erloeskonto: gruppe.Key.Item2,
                 Kostenstelle: gruppe.Key.Item6, Kostentraeger: gruppe.Key.Item7, ZeilenColli: mitColli ? gruppe.Key.Colli : null,
-                Alternativposition: null, Belegbetragbuchungsreihenfolge: gruppe.Key.Buchungsreihenfolge, Kernsatzbuchungsreihenfolge: kernsatzbuchungsreihenfolge,
+                Alternativposition: null, Buchungsreihenfolge: gruppe.Key.Buchungsreihenfolge, Korereihenfolge: kernsatzbuchungsreihenfolge,
                 Mandant: gruppe.Key.Mandant, Wirtschaftsjahr: gruppe.Key.Wirtschaftsjahr,
                 BasisWirtschaftsjahr: kopf.BasisWirtschaftsjahr, ZentralMandant: kopf.ZentralMandant, ZentralBasisWirtschaftsjahr: kopf.ZentralBasisWirtschaftsjahr));
         }

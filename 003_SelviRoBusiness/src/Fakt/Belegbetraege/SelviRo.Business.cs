@@ -38,7 +38,7 @@ public sealed record Belegbetrag(
     string Erloeskonto,
     string Kostenstelle,
     string Kostentraeger,
-    string Colli,
+    string ZeilenColli,
     int? Alternativposition,
     int Buchungsreihenfolge,
     int Korereihenfolge,

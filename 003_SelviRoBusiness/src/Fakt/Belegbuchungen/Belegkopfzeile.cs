@@ -14,4 +14,4 @@ namespace SelviRo.Business.Fakt.Belegbuchungen;
 /// <param name="Originalbelegnummer">Nummer des Originalbelegs.</param>
 /// <param name="Zahlungskondition">Zahlungskondition.</param>
 /// <param name="Nettotage">Nettotage.</param>
-public sealed record Belegkopfzeile(string Belegschluessel, int? Fremdwaehrungskennung, Notierung Notierung, double? FwEinheit, double? FwKurs, System.DateTime? Leistungsdatum, string Kontobezeichnung, string OffenePostenKennzeichen, string Belegart, string Originalbelegnummer, int? Zahlungskondition, int? Nettotage);
+public sealed record Belegkopfzeile(string Belegschluessel, int? Fremdwaehrungskennung, Notierung Notierung, double? FwEinheit, double? FwKurs, global::System.DateTime? Leistungsdatum, string Kontobezeichnung, string OffenePostenKennzeichen, string Belegart, string Originalbelegnummer, int? Zahlungskondition, int? Nettotage);

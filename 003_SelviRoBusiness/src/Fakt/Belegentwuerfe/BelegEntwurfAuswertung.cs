@@ -8,7 +8,7 @@ namespace SelviRo.Business.Fakt.Belegentwuerfe;
 /// Vorgaben sortenrein (erste Quelle gewinnt je Feld), Handfelder des Altbestands als
 /// Handeingabe übernommen, Konstantenwerte aus den Vorgaben.
 /// </summary>
-public static class BelegEntwurfAuswertung
+public static partial class BelegEntwurfAuswertung
 {
     /// <summary>WinLine-View des Rechnungskopfs.</summary>
     public const int ViewKopf = 25;

@@ -123,7 +123,7 @@ public static class BelegEntwurfZweckRegel
                     fehlend.Add($"Zeile {position} verweist auf eine Lieferscheinzeile – eine neue Rechnung hat keinen Vorbeleg.");
                 }
                 else if (vorlage.Fuehrt(26, 78) &&
-                         zeile.Wert(26, 78) != bezug.ToString(System.Globalization.CultureInfo.InvariantCulture))
+                         zeile.Wert(26, 78) != bezug.ToString(global::System.Globalization.CultureInfo.InvariantCulture))
                 {
                     fehlend.Add($"Zeile {position}: Die interne Zeilennummer (26/78) passt nicht zur Lieferscheinzeile {bezug}.");
                 }

@@ -81,7 +81,7 @@ public static class EntwurfsWert
     /// <summary>
     ///     Eine Zahl in der Dezimaldarstellung.
     /// </summary>
-    public static string Zahl(decimal wert) => wert.ToString(FormatZahl, System.Globalization.CultureInfo.InvariantCulture);
+    public static string Zahl(decimal wert) => wert.ToString(FormatZahl, global::System.Globalization.CultureInfo.InvariantCulture);
 
     /// <summary>
     ///     Eine Zahl in der Dezimaldarstellung.
@@ -91,7 +91,7 @@ public static class EntwurfsWert
     /// <summary>
     ///     Ein Datum in der Datumsdarstellung.
     /// </summary>
-    public static string Datum(System.DateTime wert) => wert.ToString(FormatDatum, System.Globalization.CultureInfo.InvariantCulture);
+    public static string Datum(global::System.DateTime wert) => wert.ToString(FormatDatum, global::System.Globalization.CultureInfo.InvariantCulture);
 
     /// <summary>
     ///     Der Wert als Zahl, oder <c>null</c>, wenn er leer ist.
@@ -120,13 +120,13 @@ public static class EntwurfsWert
                 var ganz = WebServiceTemplateHelper.ConvertToDecimal(wert);
                 // 3.0 passes as "3", while 3.5 throws a FormatException, which Unlesbar reports as
                 // a type mismatch.
-                if (ganz != decimal.Truncate(ganz)) throw new System.FormatException($"'{wert}' ist keine ganze Zahl.");
+                if (ganz != decimal.Truncate(ganz)) throw new global::System.FormatException($"'{wert}' ist keine ganze Zahl.");
                 return Zahl(ganz);
             case "date":
                 // Any time part is dropped; only yyyy-MM-dd remains.
                 return Datum(WebServiceTemplateHelper.ConvertToDateTime(wert));
             case "datetime":
-                return WebServiceTemplateHelper.ConvertToDateTime(wert).ToString(FormatDatumZeit, System.Globalization.CultureInfo.InvariantCulture);
+                return WebServiceTemplateHelper.ConvertToDateTime(wert).ToString(FormatDatumZeit, global::System.Globalization.CultureInfo.InvariantCulture);
         }
 
         return wert;

@@ -68,7 +68,7 @@ public static class VorbelegZeilenZuordnung
         {
             // Rows without texts are never eligible for text matching.
             if (!zeilen[z].HatTexte) return null;
-            var text = BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), partnerArtikelnummerZaehlt: true);
+            var text = BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), fuerZeilenpaarung: true);
             if (text is null || text.Konfidenz < optionen.TextSchwelle) return null;
             // Tuples compare element by element: text confidence first, then matching quantity,
             // then price proximity.
@@ -79,7 +79,7 @@ public static class VorbelegZeilenZuordnung
         {
             // This must only be called for pairs that TextRang accepted, otherwise the evaluation
             // can be null.
-            var text = BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), partnerArtikelnummerZaehlt: true);
+            var text = BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), fuerZeilenpaarung: true);
             frei.Remove(z);
             // Only text matches are marked automatic, and they carry the evaluation's confidence
             // and reason instead of 100.
@@ -170,7 +170,7 @@ public static class VorbelegZeilenZuordnung
                 var mehrdeutig = kandidaten.Where(k => k.Value.Count > 1).Select(k => k.Key).ToList();
                 paarung.AddRange(
                     PaareGegenseitigBeste<int>(mehrdeutig, freieZeilen, (p, z) => kandidaten[p].Contains(z) && zeilen[z].HatTexte
-                            ? BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), partnerArtikelnummerZaehlt: true)?.Konfidenz : null)
+                            ? BelegzeilenTextBewertung.Bewerte(p.GenannteNummer, p.Positionstext, zeilen[z].AlsText(), fuerZeilenpaarung: true)?.Konfidenz : null)
                         .Select(x => (x.Item1, x.Item2, GrundMengeText)));
             }
 

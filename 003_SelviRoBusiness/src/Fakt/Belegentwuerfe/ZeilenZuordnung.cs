@@ -16,12 +16,12 @@ public sealed record ZuordnungsOptionen(int TextSchwelle = 80);
 /// <param name="ZeileId">Gewählte Zeilen-Id.</param>
 /// <param name="Konfidenz">Roh-Konfidenz des Treffers.</param>
 /// <param name="Grund">Maschinenlesbarer Grund der Zuordnung.</param>
-/// <param name="Uebersteuert">Gibt an, ob die Zuordnung übersteuert wurde.</param>
+/// <param name="Automatisch">Gibt an, ob die Zuordnung automatisch (per Textvergleich) getroffen wurde.</param>
 public sealed record ZeilenZuordnung(
     int ZeileId,
     int Konfidenz,
     string Grund,
-    bool Uebersteuert);
+    bool Automatisch);
 
 ///////////////////////////////////////////////////////
 /// <summary>

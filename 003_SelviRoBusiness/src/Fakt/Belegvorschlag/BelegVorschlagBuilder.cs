@@ -184,15 +184,15 @@ public class BelegVorschlagBuilder
             // Treffer is non-null here because completeness required a hit on every position.
             // Position fields are evaluated without master values.
             List<BelegPositionDto> positionen = positionenAuspraegungsbewusst.Select(b => new BelegPositionDto(
-                b.Treffer!.Nummer, b.Roh.Menge, null, Bezeichnung: b.Roh.ArtikelBezeichnung,
-                FormularFelder: Belegfeldauswerter.Werte(_belegfelder.Positionsfelder, b.Roh.Extra, meta))).ToList();
+                b.Treffer!.Nummer, b.Roh.Menge, null, Positionstext: b.Roh.ArtikelBezeichnung,
+                ZusaetzlicheFelder: Belegfeldauswerter.Werte(_belegfelder.Positionsfelder, b.Roh.Extra, meta))).ToList();
             // Vorgegebene Belegart 1; der Workspace-Durchgang kann sie ueberschreiben.
             const int vorgegebeneBelegart = 1;
 
             // The invoice account key is non-null here because completeness requires a partner.
             dto = new BelegImportDto(rechnungskontoKey, positionen,
-                BelegArt: vorgegebeneBelegart,
-                KopfFormularfelder: kopfWerte);
+                BelegKey: vorgegebeneBelegart,
+                ZusaetzlicheKopfFelder: kopfWerte);
         }
 
         BelegVorschlag vorschlag = new BelegVorschlag

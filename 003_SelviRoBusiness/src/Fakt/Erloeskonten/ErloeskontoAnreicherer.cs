@@ -94,7 +94,7 @@ public sealed class ErloeskontoAnreicherer : IBelegVorschlagAnreicherer
 
         // A missing assignment is created first, because the stored value would otherwise have
         // nothing to hold it.
-        var kontierung = kandidat.Kontierung ?? new BelegKontierung();
+        var kontierung = kandidat.Kontierung ?? new BelegKontierung(null, null, null, null, null, null);
         return kandidat with { Kontierung = kontierung with { ErloeskontoStamm = stamm } };
     }
 }

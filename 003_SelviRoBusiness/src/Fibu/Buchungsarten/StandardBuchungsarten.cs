@@ -1,3 +1,5 @@
+using SelviRo.Business.Shared;
+
 namespace SelviRo.Business.Fibu.Buchungsarten;
 
 /// <summary>

@@ -2,6 +2,7 @@ using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Stammdaten.Matching;
 
 namespace SelviRo.Business.Fibu.OffenePosten;
+using System = global::System;
 
 /// <summary>
 /// Abfrage-Parameter der Offene-Posten-Liste.

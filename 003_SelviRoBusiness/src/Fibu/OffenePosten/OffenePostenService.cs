@@ -39,9 +39,9 @@ public sealed class OffenePostenService : IOffenePostenService
         var ops = _provider.LadeOpZeilen(new OpZeilenFilter(
             Kontonummer: konto,
             Kontoart: abfrage.Kontoart,
-            FaelligVon: null,
-            FaelligBis: BisStichtag(stichtag, heute),
-            NurOhneAusgleich: abfrage.NurOffene && stichtag >= heute));
+            RechnungsdatumVon: null,
+            RechnungsdatumBis: BisStichtag(stichtag, heute),
+            NurNichtAusgeglichen: abfrage.NurOffene && stichtag >= heute));
 
         var ergebnis = Zusammenfuehren(ops, konto, abfrage.Kontoart, stichtag);
         IEnumerable<OffenerPosten> abfrageergebnis = ergebnis;

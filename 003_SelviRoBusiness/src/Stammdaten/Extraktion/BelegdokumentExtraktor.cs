@@ -201,7 +201,7 @@ public class BelegdokumentExtraktor : IBelegdokumentExtraktor
 
     private static string BaueZaehlPrompt(EingehendesDokument mail)
     {
-        var sb = new System.Text.StringBuilder();
+        var sb = new global::System.Text.StringBuilder();
         sb.AppendLine("Zaehle die Bestellpositionen (Artikelzeilen mit Menge) in diesem Dokument. "
             + "Zaehle jede bestellte Position genau einmal; Summen-, Fracht- und Hinweiszeilen zaehlen nicht. "
             + "Gib nur die Anzahl zurueck.");
@@ -242,7 +242,7 @@ public class BelegdokumentExtraktor : IBelegdokumentExtraktor
     {
         // Based on the mail's own attachments, not on the prepared parts.
         var hatPdf = mail.Anhaenge.Any(a => a.MimeType.Contains("pdf", StringComparison.OrdinalIgnoreCase));
-        var sb = new System.Text.StringBuilder();
+        var sb = new global::System.Text.StringBuilder();
         sb.AppendLine(_felder.Prompt);
         // Only fields with a description are listed in the prompt. The schema still contains every
         // configured field.

@@ -161,7 +161,7 @@ public class ClaudeExtraktionsClient : IExtraktionsClient
             "image/jpeg" or "image/jpg" => MediaType.ImageJpeg,
             "image/png" => MediaType.ImagePng,
             "image/gif" => MediaType.ImageGif,
-            "image/webp" => MediaType.ImageWebp,
+            "image/webp" => MediaType.ImageWebP,
             _ => throw new NotSupportedException(
                 $"MIME-Type '{mimeType}' wird von Claude Vision nicht unterstuetzt."),
         };

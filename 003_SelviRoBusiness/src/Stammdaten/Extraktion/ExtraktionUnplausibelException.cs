@@ -11,4 +11,11 @@ public class ExtraktionUnplausibelException : InvalidOperationException
 
     /// <summary>Uebernommene (plausible) Positionszeilen.</summary>
     public int Extrahiert { get; }
+
+    public ExtraktionUnplausibelException(int gezaehlt, int extrahiert)
+        : base($"Extraktion unplausibel: {gezaehlt} Position(en) gezaehlt, {extrahiert} extrahiert.")
+    {
+        Gezaehlt = gezaehlt;
+        Extrahiert = extrahiert;
+    }
 }

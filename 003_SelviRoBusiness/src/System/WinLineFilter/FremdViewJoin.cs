@@ -7,4 +7,4 @@ namespace SelviRo.Business.System.WinLineFilter;
 public sealed record FremdViewJoin(
     string Tabelle,
     string OnBedingung,
-    bool MitMesoyear);
+    bool MitMesoyear = true);

@@ -10,8 +10,8 @@ public sealed record WinLineFilterBasis(
     int BasisView,
     IReadOnlyDictionary<int, FremdViewJoin> Joins,
     IReadOnlySet<int> DatumsVars,
-    int? BenutzerVar,
-    int? GruppenVar,
+    int? BenutzerVar = null,
+    int? GruppenVar = null,
     int MaxVar = int.MaxValue,
     int MinVar = 1)
 {

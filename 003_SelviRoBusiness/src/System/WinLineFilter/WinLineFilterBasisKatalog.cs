@@ -17,7 +17,7 @@ namespace SelviRo.Business.System.WinLineFilter
         /// field in SpaltenTypen.
         /// </summary>
         public static readonly WinLineFilterBasis CrmListe = new("CrmListe", 170,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [50] = new FremdViewJoin("V050", "C002 = {0}.C009"),        // Kontakt (ASP)
                 [45] = new FremdViewJoin("T045", "C000 = {0}.C010"),        // CRM-Status
@@ -28,10 +28,10 @@ namespace SelviRo.Business.System.WinLineFilter
                 [60] = new FremdViewJoin("T060", "C000 = {0}.C031", false), // Todo (offen)
                 [532] = new FremdViewJoin("V532", "C001 = {0}.C012 AND C063 = 0", false) // Kundenbetreuer (offen)
             },
-            datumFelder: new HashSet<int> { 5, 6, 7, 8, 28, 29 },
-            gruppierungsFeld: 21,
-            wiedervorlageFeld: 22,
-            maxFeld: 48)
+            DatumsVars: new HashSet<int> { 5, 6, 7, 8, 28, 29 },
+            BenutzerVar: 21,
+            GruppenVar: 22,
+            MaxVar: 48)
         {
             // Fields 1 to 48 each have one type. Excluded columns are (class, field) pairs, where
             // the class is either the base class 170 or one of the join keys above, so an excluded
@@ -69,66 +69,66 @@ namespace SelviRo.Business.System.WinLineFilter
         /// here, as in every basis whose arguments stop after datumFelder.
         /// </summary>
         public static readonly WinLineFilterBasis FakturenOP = new("FakturenOP", 19,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [55] = new FremdViewJoin("T055", "C002 = {0}.C011") // Waehrung
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         /// <summary>
         /// View 34 is joined on C008 here but on C013 in CrmListe, so across bases a join key names
         /// the same view, not the same relation.
         /// </summary>
         public static readonly WinLineFilterBasis Kundenstatistik = new("Kundenstatistik", 39,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [32] = new FremdViewJoin("T032", "C006 = {0}.C002"), // Debitorenstamm
                 [34] = new FremdViewJoin("T034", "C000 = {0}.C008"), // Kunde
                 [55] = new FremdViewJoin("T055", "C002 = {0}.C000")  // Waehrung
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         public static readonly WinLineFilterBasis Arbeitnehmer = new("Arbeitnehmer", 400,
-            joins: new Dictionary<int, FremdViewJoin>(),
-            datumFelder: new HashSet<int>());
+            Joins: new Dictionary<int, FremdViewJoin>(),
+            DatumsVars: new HashSet<int>());
 
         /// <summary>
         /// Passes every optional argument, including int.MaxValue as maxFeld and a trailing 0,
         /// where most bases use the defaults.
         /// </summary>
         public static readonly WinLineFilterBasis Kontakte = new("Kontakte", 45,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [50] = new FremdViewJoin("V050", "C002 = {0}.C039") // Zugeordnete Firma
             },
-            datumFelder: new HashSet<int>(),
-            gruppierungsFeld: null,
-            wiedervorlageFeld: null,
-            maxFeld: int.MaxValue,
+            DatumsVars: new HashSet<int>(),
+            BenutzerVar: null,
+            GruppenVar: null,
+            MaxVar: int.MaxValue,
             0);
 
         public static readonly WinLineFilterBasis Projekterfassung = new("Projekterfassung", 77,
-            joins: new Dictionary<int, FremdViewJoin>(),
-            datumFelder: new HashSet<int>());
+            Joins: new Dictionary<int, FremdViewJoin>(),
+            DatumsVars: new HashSet<int>());
 
         public static readonly WinLineFilterBasis Projekte = new("Projekte", 60,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [239] = new FremdViewJoin("V239", "C002 = {0}.C007"), // Verrechnungsart
                 [50] = new FremdViewJoin("V050", "C002 = {0}.C004")   // Abweichender Rechnungsempfaenger
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         /// <summary>
         /// Same class 60 as Projekte but without its joins. FuerTyp tells them apart by workflow
         /// type (2021, 2022), not by class.
         /// </summary>
         public static readonly WinLineFilterBasis Kampagnen = new("Kampagnen", 60,
-            joins: new Dictionary<int, FremdViewJoin>(),
-            datumFelder: new HashSet<int>(),
-            gruppierungsFeld: null,
-            wiedervorlageFeld: null,
-            maxFeld: int.MaxValue,
+            Joins: new Dictionary<int, FremdViewJoin>(),
+            DatumsVars: new HashSet<int>(),
+            BenutzerVar: null,
+            GruppenVar: null,
+            MaxVar: int.MaxValue,
             0);
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace SelviRo.Business.System.WinLineFilter
         /// get a matching employee.
         /// </summary>
         public static readonly WinLineFilterBasis Belegzeilen = new("Belegzeilen", 26,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 // ICWArtikelAlias.ADatenbankID-Bedingung des Core.ini-Feldes 103 (Artikelbezeichnung)
                 [25] = new FremdViewJoin("T025", "C021 = {0}.C044 AND C022 = {0}.C045", false),
@@ -144,31 +144,31 @@ namespace SelviRo.Business.System.WinLineFilter
                 [60] = new FremdViewJoin("T060", "C000 = {0}.C103", false),   // Artikelbeistelliste
                 [50] = new FremdViewJoin("V050", "C002 = {0}.C044")           // Kunde
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         /// <summary>
         /// Same T025 column pair as in Belegzeilen (C021/C022), fed here from base columns C023 and
         /// C024.
         /// </summary>
         public static readonly WinLineFilterBasis Produktion = new("Produktion", 324,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 [21] = new FremdViewJoin("V021", "C002 = {0}.C004"), // Zugeordneter Mitarbeiter
                 [25] = new FremdViewJoin("T025", "C021 = {0}.C023 AND C022 = {0}.C024", false) // Artikelbezeichnung
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         /// <summary>
         /// View 400 shares its number with the Arbeitnehmer class. The join only matches base rows
         /// with C023 = 64 and V400 rows with C072 = 0.
         /// </summary>
         public static readonly WinLineFilterBasis Anwesenheit = new("Anwesenheit", 160,
-            joins: new Dictionary<int, FremdViewJoin>
+            Joins: new Dictionary<int, FremdViewJoin>
             {
                 // Vorgeplanungszeiten -> an-Aktiv: gueltige INNER-JOIN-Bedingung (Anwesenheitsbezogene Auswertungen.md)
                 [400] = new FremdViewJoin("V400", "C001 = {0}.C028 AND C072 = 0 AND {0}.C023 = 64", false)
             },
-            datumFelder: new HashSet<int>());
+            DatumsVars: new HashSet<int>());
 
         /// <summary>Liefert die Basis fuer einen WinLine-Workflow-Typ.</summary>
         public static WinLineFilterBasis? FuerTyp(int typ) => typ switch

@@ -1,3 +1,5 @@
+using SelviRo.Models.Filtern;
+
 namespace SelviRo.Business.System.WinLineFilter;
 
 public static class WinLineFilterParser

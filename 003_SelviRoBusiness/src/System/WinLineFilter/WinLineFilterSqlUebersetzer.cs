@@ -1,3 +1,4 @@
+using SelviRo.Models.Filtern;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -125,7 +126,7 @@ namespace SelviRo.Business.System.WinLineFilter {
                     return "1=1";
                 }
 
-                var trennzeichen = gruppe.Verknuepfung == Verknuepfung.Und ? " AND " : " OR ";
+                var trennzeichen = gruppe.Verknuepfung == FilterVerknuepfung.Und ? " AND " : " OR ";
                 // Select is lazy and runs inside string.Join, so parameters and warnings are
                 // created in element order. Only Und gives AND; any other value gives OR.
                 var teile = gruppe.Elemente.Select(element => element switch {

@@ -3,7 +3,6 @@ using System.Text.Json;
 using Anthropic;
 using Anthropic.Core;
 using Anthropic.Models.Messages;
-using SelviRo.Business.Content;
 
 namespace SelviRo.Business.Stammdaten.Matching.Semantik;
 
@@ -84,7 +83,7 @@ public class ClaudeKontaktReranker : IKontaktReranker
 
     private record Ergebnis
     {
-        [System.Text.Json.Serialization.JsonPropertyName("key")]
+        [global::System.Text.Json.Serialization.JsonPropertyName("key")]
         public int Key { get; init; }
     }
 }

@@ -1,7 +1,6 @@
 using System.Text;
 using System.Text.Json;
 using Microsoft.Extensions.Logging;
-using SelviRo.Business.Contracts.Telefon;
 
 namespace SelviRo.Business.Stammdaten.Matching.Semantik;
 
@@ -71,7 +70,7 @@ public class OpenAiKompatiblerKontaktReranker : IKontaktReranker {
     }
 
     private record Ergebnis {
-        [System.Text.Json.Serialization.JsonPropertyName("key")]
+        [global::System.Text.Json.Serialization.JsonPropertyName("key")]
         public int Key { get; init; }
     }
 }

@@ -1,0 +1,29 @@
+// Fehlende Hälften der verschachtelten Teilklassen SchrittBatchAbfrage (WorkflowBusiness.15.cs) und
+// FallZuordnung (WorkflowBusiness.16.cs): nur die Felder, die ihre vorhandenen Hälften lesen.
+#nullable disable
+namespace SelviRo.Business.System
+{
+    public partial class WorkflowBusiness
+    {
+        private sealed partial class SchrittBatchAbfrage
+        {
+            public MesoDataUnitOfWork uow;
+            public string company;
+            public bool nurAktuelleSchritte;
+        }
+
+        private sealed partial class FallZuordnung
+        {
+            public MesoDataUnitOfWork uow;
+            public string company;
+            public WorkflowBusiness fll;
+            public Dictionary<string, string> kontenMap;
+            public Dictionary<string, string> projektMap;
+            public Dictionary<string, string> koststellenMap;
+            public Dictionary<string, string> artikelMap;
+            public Dictionary<int, string> benutzerMap;
+            public Dictionary<int, string> workflowMap;
+            public Dictionary<int, string> gruppenMap;
+        }
+    }
+}

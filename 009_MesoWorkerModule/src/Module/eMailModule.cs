@@ -1,0 +1,13 @@
+// The project's e-mail module, missing from the snapshot; only what 009 uses of it (the module type, which
+// MesoWorkerModule requires, and SmtpAccount).
+using DevExpress.ExpressApp;
+
+namespace eMail
+{
+    /// <summary>
+    /// Module of the e-mail part (SMTP accounts). 009 lists it in RequiredModuleTypes; it requires nothing itself.
+    /// </summary>
+    public sealed class eMailModule : ModuleBase
+    {
+    }
+}
