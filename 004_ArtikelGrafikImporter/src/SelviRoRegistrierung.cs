@@ -24,7 +24,6 @@ public static class SelviRoRegistrierung
         {
             options.SystemConnectionStringName = SystemVerbindungsName;
             // Only the system connection is named; no data connection name is configured here.
-            options.DataConnectionStringName = null;
             options.UseThreadSafeDataLayer = true;
             // With SchemaAlreadyExists, XPO does not create or alter the database or its tables.
             options.AutoCreateOption = AutoCreateOption.SchemaAlreadyExists;

@@ -190,7 +190,7 @@ public sealed class UeberwachungsDienst : BackgroundService
                         verschieber,
                         File.ReadAllBytes,
                         () => _lizenz.DemoModus,
-                        entwurfsstempel: () => DateTime.Now);
+                        uhr: () => DateTime.Now);
 
                     verarbeiter.Verarbeite(datei);
                 },

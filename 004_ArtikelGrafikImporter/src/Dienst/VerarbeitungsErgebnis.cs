@@ -14,6 +14,9 @@ public enum VerarbeitungsErgebnis
     /// <summary>Verarbeitung fehlgeschlagen.</summary>
     Fehler,
 
+    /// <summary>Geprueft und abgewiesen.</summary>
+    Fehlerhaft,
+
     /// <summary>Datei ist noch gesperrt.</summary>
     NochGesperrt,
 }

@@ -1,6 +1,7 @@
 using DevExpress.Xpo;
 using GalreLio.Services;
 using SelviRo.Business.Contracts.Data;
+using SelviRo.Business.Contracts.Parameter;
 using SelviRo.Business.System;
 using Microsoft.Extensions.Logging;
 
@@ -32,7 +33,7 @@ internal sealed class ArchivRepository : IArchivRepository
     {
         int benutzernummer = dokument.Benutzernummer;
         int formularnummer = dokument.Formular;
-        string schlagworte = dokument.Schlagworte;
+        List<SchlagwortWertParameter>? schlagworte = dokument.Schlagworte;
 
         return _datenbankProvider.ArchivBusiness.ErzeugeArchivdatei(
             dokument,
@@ -47,8 +48,8 @@ internal sealed class ArchivRepository : IArchivRepository
     /// The archive document becomes the main document of the given record id; arguments are passed
     /// to SetzeHauptdokumentId in reverse order.
     /// </summary>
-    public void VerknuepfeArchivDokument(int dokId, int archivDokumentId)
+    public void VerknuepfeArchivDokument(int dokId, int archivDokumentId, string company)
     {
-        _datenbankProvider.ArchivBusiness.SetzeHauptdokumentId(archivDokumentId, dokId);
+        _datenbankProvider.ArchivBusiness.SetzeHauptdokumentId(archivDokumentId, dokId, company);
     }
 }

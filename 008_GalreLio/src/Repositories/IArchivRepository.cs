@@ -10,6 +10,6 @@ namespace GalreLio.Repositories
         /// </summary>
         int? SucheFormularnummer(string verzeichnisName);
         int? ErzeugeArchivdatei(ErzeugeDokument dokument, string company);
-        void VerknuepfeArchivDokument(int dokId, int archivDokumentId);
+        void VerknuepfeArchivDokument(int dokId, int archivDokumentId, string company);
     }
 }

@@ -50,14 +50,14 @@ internal sealed class ObjektRepository(DatenbankProvider datenbankProvider, ILog
                 _logger.LogInformation("Kein Beleg mit Belegkey '{BelegKey}' gefunden. Versuche Fallback via LadeBeleg", identifier);
                 // The fallback runs only when enabled; otherwise a missed dash key returns null
                 // without further search.
-                beleg = BestelldateiKopf.LadeBeleg(uow, company, identifier, false, VoucherTypeEnum.Bestellung).GetAwaiter().GetResult();
+                beleg = BestelldateiKopf.LadeBeleg(uow, company, identifier, false).GetAwaiter().GetResult();
             }
         }
         else
         {
             // Identifiers without a dash always go through LadeBeleg as an order voucher; the call
             // blocks on the async result.
-            beleg = BestelldateiKopf.LadeBeleg(uow, company, identifier, false, VoucherTypeEnum.Bestellung).GetAwaiter().GetResult();
+            beleg = BestelldateiKopf.LadeBeleg(uow, company, identifier, false).GetAwaiter().GetResult();
         }
 
         if (beleg is not null)

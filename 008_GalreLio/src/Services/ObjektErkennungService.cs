@@ -13,7 +13,7 @@ internal sealed class ObjektErkennungService(ILogger<ObjektErkennungService> log
     private readonly IOptionsMonitor<ImportKonfiguration> _configMonitor = configMonitor;
     private ImportKonfiguration _config => _configMonitor.CurrentValue;
 
-    public (ObjektErkennung Config, ObjektTyp Typ)? ErmittleErkennung(string directoryName)
+    public (ObjektErkennung Erkennung, ObjektTyp Typ)? ErmittleErkennung(string directoryName)
     {
         // Folders are checked in a fixed order, Belege, Artikel, Personenkonten; if two share a
         // name, the first wins. An empty folder name never matches.

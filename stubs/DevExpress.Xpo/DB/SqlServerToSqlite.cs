@@ -14,7 +14,11 @@ namespace DevExpress.Xpo.DB
             (new(@"(?i)(\[dbo\]|\bdbo)\."), ""),                        // dbo.T, [dbo].[T]
             (new(@"(?i)\bISNULL\s*\("), "IFNULL("),
             (new(@"(?i)\bLEN\s*\("), "LENGTH("),
+            (new(@"(?i)\bOFFSET\s+(\d+)\s+ROWS\s+FETCH\s+NEXT\s+(\d+)\s+ROWS\s+ONLY\b"), "LIMIT $2 OFFSET $1"), // paging
+            (new(@"(?i)\bOFFSET\s+(\d+)\s+ROWS\b"), "LIMIT -1 OFFSET $1"),
             (new(@"(?i)\bAS\s+N?VARCHAR\b(\s*\(\s*(MAX|\d+)\s*\))?"), "AS TEXT"), // CAST(x AS NVARCHAR(MAX)), AS varchar(10), AS VARCHAR
+            (new(@"(?i)@@SERVERNAME\b"), "'localhost'"),               // only logged by the callers
+            (new(@"(?i)\bDB_NAME\s*\(\s*\)"), "'main'"),
         ];
 
         private static readonly Regex top = new(@"(?i)\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*(?<n>\d+)\s*\)|(?<n>\d+))\s*", RegexOptions.Compiled);
@@ -40,7 +44,28 @@ namespace DevExpress.Xpo.DB
                 pos = literal ? EndOfLiteral(sql, next) : (sql.IndexOf('\n', next) is >= 0 and var nl ? nl : sql.Length);
                 result.Append(sql, next, pos - next);
             }
-            return RewriteTop(result.ToString());
+            return RewriteDateParts(RewriteTop(result.ToString()));
+        }
+
+        private static readonly (Regex Pattern, string Format)[] dateParts =
+            [(new(@"(?i)\bYEAR\s*\("), "%Y"), (new(@"(?i)\bMONTH\s*\("), "%m")];
+
+        /// <summary>YEAR(x) / MONTH(x) → CAST(strftime('%Y' / '%m', x) AS INTEGER) (dates are stored as ISO text).</summary>
+        private static string RewriteDateParts(string sql)
+        {
+            foreach (var (pattern, format) in dateParts)
+            {
+                Match m;
+                int start = 0;
+                while ((m = pattern.Match(sql, start)).Success)
+                {
+                    int argStart = m.Index + m.Length, close = argStart + EndOfStatement(sql[argStart..]);
+                    var replacement = $"CAST(strftime('{format}', {sql[argStart..close]}) AS INTEGER)";
+                    sql = sql[..m.Index] + replacement + sql[Math.Min(close + 1, sql.Length)..];
+                    start = m.Index + replacement.Length;
+                }
+            }
+            return sql;
         }
 
         /// <summary>Index after the literal that starts at <paramref name="quote"/> ('' inside it is a quote).</summary>

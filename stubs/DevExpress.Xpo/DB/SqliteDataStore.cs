@@ -69,7 +69,7 @@ namespace DevExpress.Xpo.DB
                     {
                         var values = new object?[reader.FieldCount];
                         for (int i = 0; i < values.Length; i++)
-                            values[i] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                            values[i] = reader.IsDBNull(i) ? null : WieSqlServer(reader.GetValue(i));
                         rows.Add(new SelectStatementResultRow(values));
                     }
                     results.Add(new SelectStatementResult(rows.ToArray())
@@ -96,9 +96,12 @@ namespace DevExpress.Xpo.DB
             {
                 using var command = CreateCommand(sql, parameterNames, parameterValues);
                 var value = command.ExecuteScalar();
-                return value is DBNull ? null : value;
+                return value is DBNull ? null : WieSqlServer(value);
             }
         }
+
+        /// <summary>SQLite gives every integer as Int64; SQL Server gives int for int columns and int arithmetic, which callers unbox as (int).</summary>
+        private static object WieSqlServer(object value) => value is long l && l >= int.MinValue && l <= int.MaxValue ? (int)l : value;
 
         /// <summary>Names with or without '@' (or ':'/'$'); without names the values are @p0, @p1, ...</summary>
         private SqliteCommand CreateCommand(string sql, string[]? names, object?[]? values)

@@ -29,7 +29,7 @@ public static class Periodenfenster
             .Select((periode, index) => (Periode: periode, Bit: 1 << index))
             .Where(p => periodenmaske == 0 || (periodenmaske & p.Bit) == p.Bit)
             .Select(p => p.Periode)
-            .Where(p => p.Art is global::SelviRo.Business.Fibu.Perioden.Periodenart.Regulaer or global::SelviRo.Business.Fibu.Perioden.Periodenart.Abschluss_vorlaeufig or global::SelviRo.Business.Fibu.Perioden.Periodenart.Abschluss_endgueltig)
+            .Where(p => p.Art is global::SelviRo.Business.Fibu.Perioden.Periodenart.ErstePeriode or global::SelviRo.Business.Fibu.Perioden.Periodenart.Periode or global::SelviRo.Business.Fibu.Perioden.Periodenart.LetztePeriode or global::SelviRo.Business.Fibu.Perioden.Periodenart.Abschlussperiode)
             .ToList();
 
         DateTime? unterstich = gewaehlt.Min(p => p.DatumVon);

@@ -180,6 +180,9 @@ public static class OffenePostenRechner
                 TageUeberfaellig = TageUeberfaellig(faelligkeit, stichtag),
                 AnzahlZahlungen = aus.Anzahl,
                 LetzteZahlung = aus.LetzteZahlung,
+                BelegKey = op.Key,
+                // Payments are grouped under the item's key, so the last payment is booked on it.
+                LetzteZahlungKey = aus.Anzahl > 0 ? op.Key : null,
                 OpText = string.IsNullOrWhiteSpace(op.OpText) ? null : op.OpText.Trim(),
             });
         }

@@ -3,8 +3,7 @@ namespace SelviRo.Business.Fibu.Perioden;
 
 /// <summary>
 /// Art einer Periode: Eroeffnung (Nummer 0), Abschluss (Nummer 13), erste und letzte Periode des
-/// Wirtschaftsjahrs, sonstige Periode mit Datum, oder nicht definiert. Die Namen Regulaer und
-/// Abschluss_vorlaeufig/Abschluss_endgueltig sind weitere Namen fuer Periode und Abschlussperiode.
+/// Wirtschaftsjahrs, sonstige Periode mit Datum, oder nicht definiert.
 /// </summary>
 public enum Periodenart
 {
@@ -13,9 +12,5 @@ public enum Periodenart
     ErstePeriode = 2,
     Periode = 3,
     LetztePeriode = 4,
-    Abschlussperiode = 5,
-
-    Regulaer = Periode,
-    Abschluss_vorlaeufig = Abschlussperiode,
-    Abschluss_endgueltig = Abschlussperiode
+    Abschlussperiode = 5
 }

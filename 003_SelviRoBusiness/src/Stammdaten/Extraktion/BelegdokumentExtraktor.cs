@@ -71,7 +71,7 @@ public class BelegdokumentExtraktor : IBelegdokumentExtraktor
 
         var roh = await ExtrahiereEinmalAsync(endgueltigeTeile, prompt, ct);
 
-        if (_optionen.PositionsanzahlPruefen)
+        if (_optionen.PositionsanzahlPruefen && _optionen.PositionsanzahlToleranz >= 0)
         {
             var gezaehlt = await ZaehlePositionenAsync(endgueltigeTeile, mail, ct);
             // A null count skips the check. Example: 5 counted, 3 extracted, tolerance 1 gives a

@@ -1,0 +1,43 @@
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using SelviRo.Business.Extensions;
+using SelviRo.Helper.Extensions;
+
+namespace Backend.Tests.Jobs11a;
+
+/// <summary>
+/// The business classes as a caller gets them: AddSelviRoServices on the test databases, then
+/// AddSelviRoBusiness with the business registrations, one scope per test.
+/// </summary>
+public sealed class Jobs11aUmgebung : IDisposable
+{
+    public TestDatenbanken Db { get; } = new();
+    private readonly ServiceProvider _provider;
+    private readonly IServiceScope _scope;
+
+    public Jobs11aUmgebung()
+    {
+        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
+        {
+            ["ConnectionStrings:WinLineXPOSystemConnection"] = Db.SystemVerbindung,
+            ["ConnectionStrings:WinLineXPODataConnection"] = Db.SystemVerbindung,
+        }).Build();
+        _provider = new ServiceCollection()
+            .AddSelviRoServices(konfiguration, _ => { })
+            .AddSelviRoBusiness(true)
+            .BuildServiceProvider();
+        _scope = _provider.CreateScope();
+    }
+
+    public T Hole<T>() where T : notnull => _scope.ServiceProvider.GetRequiredService<T>();
+
+    public void Dispose()
+    {
+        _scope.Dispose();
+        _provider.Dispose();
+        Db.Dispose();
+    }
+}
+
+[CollectionDefinition("Jobs11a", DisableParallelization = true)]
+public class Jobs11aSammlung;
