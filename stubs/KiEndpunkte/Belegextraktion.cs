@@ -30,6 +30,8 @@ public static class Belegextraktion
             return Extrahiere(Dokument(text)).ToJsonString();
         if (text.Contains("zuordnungen"))
             return Rerank(text).ToJsonString();
+        if (text.Contains("Gesuchter Name:"))
+            return KontaktRerank(text).ToJsonString();
         throw new InvalidOperationException("Anfrage nicht erkannt: weder Belegschema noch Rerank-Format im Prompt.");
     }
 
@@ -101,6 +103,19 @@ public static class Belegextraktion
     }
 
     /// <summary>Per position the candidate whose number equals the named one, else the nearest name.</summary>
+    private static readonly Regex GesuchterName = new(@"^Gesuchter Name: ""(?<name>[^""]*)""", RegexOptions.Compiled | RegexOptions.Multiline);
+    private static readonly Regex KontaktKandidat = new(@"^  - (?<key>\d+): (?<person>[^<\r\n]*)", RegexOptions.Compiled | RegexOptions.Multiline);
+
+    /// <summary>The contact whose name is nearest to the one sought, if it is near enough to be clear; else key 0.</summary>
+    private static JsonObject KontaktRerank(string text)
+    {
+        var name = GesuchterName.Match(text).Groups["name"].Value;
+        var beste = KontaktKandidat.Matches(text)
+            .Select(m => (Key: int.Parse(m.Groups["key"].Value), Wert: Aehnlichkeit(name, m.Groups["person"].Value.Trim())))
+            .OrderByDescending(k => k.Wert).FirstOrDefault();
+        return new JsonObject { ["key"] = beste.Wert >= 0.5f ? beste.Key : 0 };
+    }
+
     private static JsonObject Rerank(string text)
     {
         var zuordnungen = new JsonArray();
