@@ -1,4 +1,8 @@
 using DevExpress.Xpo;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using SelviRo.Business.Extensions;
+using SelviRo.Helper.Extensions;
 using DevExpress.Xpo.DB;
 using SelviRo;
 using SelviRo.Models;
@@ -45,6 +49,17 @@ public sealed class TestDatenbanken : IDisposable
         using var uow = new UnitOfWork(firma);
         _ = new Mandantenstamm(uow) { Mesocomp = Mandant, Mesoyear = Wirtschaftsjahr, Zennelio = Mandant };
         uow.CommitChanges();
+    }
+
+    /// <summary>The services as a caller gets them: AddSelviRoServices on this system database, then AddSelviRoBusiness(true).</summary>
+    public ServiceProvider Dienste()
+    {
+        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
+        {
+            ["ConnectionStrings:WinLineXPOSystemConnection"] = SystemVerbindung,
+            ["ConnectionStrings:WinLineXPODataConnection"] = SystemVerbindung,
+        }).Build();
+        return new ServiceCollection().AddSelviRoServices(konfiguration, _ => { }).AddSelviRoBusiness(true).BuildServiceProvider();
     }
 
     public void Dispose()

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using SelviRo.Business.Contracts.Parameter;
 using SelviRo.Business.Extensions;
@@ -24,12 +23,7 @@ public sealed class AppServerUmgebung : IDisposable
 
     public AppServerUmgebung()
     {
-        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
-        {
-            ["ConnectionStrings:WinLineXPOSystemConnection"] = Datenbanken.SystemVerbindung,
-            ["ConnectionStrings:WinLineXPODataConnection"] = Datenbanken.SystemVerbindung,
-        }).Build();
-        Dienste = new ServiceCollection().AddSelviRoServices(konfiguration, _ => { }).AddSelviRoBusiness(true).BuildServiceProvider();
+        Dienste = Datenbanken.Dienste();
     }
 
     /// <summary>A template with groups of fields (name, data type); the first field of each group is its key.</summary>

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using Mesospool;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Contracts.Parameter;
@@ -26,12 +25,7 @@ public class ArchivTests : IDisposable
 
     public ArchivTests()
     {
-        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
-        {
-            ["ConnectionStrings:WinLineXPOSystemConnection"] = _db.SystemVerbindung,
-            ["ConnectionStrings:WinLineXPODataConnection"] = _db.SystemVerbindung,
-        }).Build();
-        _provider = new ServiceCollection().AddSelviRoServices(konfiguration, _ => { }).AddSelviRoBusiness(true).BuildServiceProvider();
+        _provider = _db.Dienste();
         _scope = _provider.CreateScope();
     }
 

@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using SelviRo.Business.Extensions;
 using SelviRo.Helper.Extensions;
@@ -17,15 +16,7 @@ public sealed class Jobs11aUmgebung : IDisposable
 
     public Jobs11aUmgebung()
     {
-        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
-        {
-            ["ConnectionStrings:WinLineXPOSystemConnection"] = Db.SystemVerbindung,
-            ["ConnectionStrings:WinLineXPODataConnection"] = Db.SystemVerbindung,
-        }).Build();
-        _provider = new ServiceCollection()
-            .AddSelviRoServices(konfiguration, _ => { })
-            .AddSelviRoBusiness(true)
-            .BuildServiceProvider();
+        _provider = Db.Dienste();
         _scope = _provider.CreateScope();
     }
 

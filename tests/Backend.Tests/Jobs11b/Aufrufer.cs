@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using SelviRo;
 using SelviRo.Business.Extensions;
@@ -19,15 +18,7 @@ public abstract class Aufrufer : IDisposable
 
     protected Aufrufer()
     {
-        var konfiguration = new ConfigurationBuilder().AddInMemoryCollection(new Dictionary<string, string?>
-        {
-            ["ConnectionStrings:WinLineXPOSystemConnection"] = Db.SystemVerbindung,
-            ["ConnectionStrings:WinLineXPODataConnection"] = Db.SystemVerbindung,
-        }).Build();
-        _provider = new ServiceCollection()
-            .AddSelviRoServices(konfiguration, _ => { })
-            .AddSelviRoBusiness(true)
-            .BuildServiceProvider();
+        _provider = Db.Dienste();
         Scope = _provider.CreateScope();
     }
 
