@@ -23,7 +23,7 @@ namespace DevExpress.Xpo.DB
 
         private static readonly Regex top = new(@"(?i)\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*(?<n>\d+)\s*\)|(?<n>\d+))\s*", RegexOptions.Compiled);
 
-        /// <summary>The statement with the table's forms rewritten outside literals and comments, N'text' as 'text', TOP n as LIMIT n.</summary>
+        /// <summary>The statement with the table's forms rewritten outside literals, comments dropped, N'text' as 'text', TOP n as LIMIT n.</summary>
         public static string Rewrite(string sql)
         {
             var result = new StringBuilder(sql.Length);
@@ -42,9 +42,89 @@ namespace DevExpress.Xpo.DB
                 result.Append(code);
                 if (next == sql.Length) break;
                 pos = literal ? EndOfLiteral(sql, next) : (sql.IndexOf('\n', next) is >= 0 and var nl ? nl : sql.Length);
-                result.Append(sql, next, pos - next);
+                if (literal) result.Append(sql, next, pos - next);
             }
-            return RewriteDateParts(RewriteTop(result.ToString()));
+            return RewriteConvert(RewriteCrossApply(RewriteDateParts(RewriteTop(result.ToString()))));
+        }
+
+        private static readonly Regex crossApply = new(@"(?i)\bCROSS\s+APPLY\s*\(\s*SELECT\s+", RegexOptions.Compiled);
+
+        /// <summary>
+        /// CROSS APPLY (SELECT e1 AS a, e2 AS b) AS X, which has no FROM and only names values for the row, is dropped
+        /// and each X.a in the statement becomes (e1); a CROSS APPLY over a table stays as it is.
+        /// </summary>
+        private static string RewriteCrossApply(string sql)
+        {
+            Match m;
+            int start = 0;
+            while ((m = crossApply.Match(sql, start)).Success)
+            {
+                int listStart = m.Index + m.Length, close = listStart + EndOfStatement(sql[listStart..]);
+                var list = sql[listStart..Math.Min(close, sql.Length)];
+                var alias = Regex.Match(sql[Math.Min(close + 1, sql.Length)..], @"^\s*(?i:AS\s+)?(\w+)");
+                var columns = SplitTopLevel(list).Select(c => Regex.Match(c, @"(?is)^\s*(.*?)\s+AS\s+(\w+)\s*$")).ToList();
+                if (close >= sql.Length || Regex.IsMatch(list, @"(?i)\bFROM\b") || !alias.Success || columns.Any(c => !c.Success))
+                {
+                    start = listStart;
+                    continue;
+                }
+                sql = sql[..m.Index] + sql[(close + 1 + alias.Length)..];
+                foreach (var column in columns)
+                    sql = Regex.Replace(sql, $@"(?i)\b{alias.Groups[1].Value}\.{column.Groups[2].Value}\b", _ => "(" + column.Groups[1].Value + ")");
+                start = m.Index;
+            }
+            return sql;
+        }
+
+        private static readonly Regex convert = new(@"(?i)\bCONVERT\s*\(", RegexOptions.Compiled);
+
+        /// <summary>
+        /// CONVERT(type, x[, style]) in the forms the code uses: to text (style 104 gives dd.mm.yyyy), to DATETIME from
+        /// dd.mm.yyyy text (style 104) or from a day count since 1900-01-01, to INT; dates as the store keeps them.
+        /// Inner calls are rewritten first; other forms stay as they are.
+        /// </summary>
+        private static string RewriteConvert(string sql)
+        {
+            foreach (var m in convert.Matches(sql).Reverse())
+            {
+                int argStart = m.Index + m.Length, close = argStart + EndOfStatement(sql[argStart..]);
+                if (close >= sql.Length) continue;
+                var args = SplitTopLevel(sql[argStart..close]).Select(a => a.Trim()).ToArray();
+                var type = Regex.Replace(args[0], @"\s*\(.*\)$", "").ToUpperInvariant();
+                var style = args.Length > 2 ? args[2] : null;
+                string? replacement = (type, style) switch
+                {
+                    ("VARCHAR" or "NVARCHAR", "104") => $"strftime('%d.%m.%Y', {args[1]})",
+                    ("VARCHAR" or "NVARCHAR", null) => $"CAST({args[1]} AS TEXT)",
+                    ("DATETIME", "104") => $"datetime(substr({args[1]}, 7, 4) || '-' || substr({args[1]}, 4, 2) || '-' || substr({args[1]}, 1, 2))",
+                    ("DATETIME", null) when int.TryParse(args[1], out var tage) => $"datetime('1900-01-01', '{tage:+0;-0} days')",
+                    ("INT", null) => $"CAST({args[1]} AS INTEGER)",
+                    _ => null,
+                };
+                if (replacement != null) sql = sql[..m.Index] + replacement + sql[(close + 1)..];
+            }
+            return sql;
+        }
+
+        /// <summary>The parts of a list separated by commas at its own level (not inside parentheses or literals).</summary>
+        private static List<string> SplitTopLevel(string list)
+        {
+            var parts = new List<string>();
+            int depth = 0, from = 0;
+            for (int i = 0; i < list.Length; i++)
+            {
+                char c = list[i];
+                if (c == '\'') i = EndOfLiteral(list, i) - 1;
+                else if (c == '(') depth++;
+                else if (c == ')') depth--;
+                else if (c == ',' && depth == 0)
+                {
+                    parts.Add(list[from..i]);
+                    from = i + 1;
+                }
+            }
+            parts.Add(list[from..]);
+            return parts;
         }
 
         private static readonly (Regex Pattern, string Format)[] dateParts =
