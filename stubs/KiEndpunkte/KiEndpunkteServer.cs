@@ -4,63 +4,48 @@
 // text in the request (Belegextraktion.cs), embeddings are hashed character trigrams (Textvektor.cs).
 // Start: dotnet run --project stubs/KiEndpunkte -- [port]   (prints the base URL; Ctrl+C stops it)
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using Gemeinsam;
 
 namespace KiEndpunkte;
 
 public sealed class KiEndpunkteServer : IDisposable
 {
-    private readonly HttpListener _listener = new();
+    private readonly HttpListener _listener;
 
     /// <summary>Base URL as the code's options take it (ExtraktionBaseUrl, EmbeddingBaseUrl, RerankBaseUrl).</summary>
     public string BaseUrl { get; }
 
     public KiEndpunkteServer(int port = 0)
     {
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        BaseUrl = $"http://127.0.0.1:{port}/v1";
-        _listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        _listener.Start();
-        _ = Task.Run(Schleife);
+        (_listener, var basis) = Hoerer.Starte(port, BeantworteAnfrage);
+        BaseUrl = basis + "v1";
     }
 
-    private async Task Schleife()
+    private static async Task BeantworteAnfrage(HttpListenerContext context)
     {
-        while (_listener.IsListening)
+        int status = 200;
+        string antwort;
+        try
         {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-            int status = 200;
-            string antwort;
-            try
-            {
-                using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
-                var anfrage = JsonNode.Parse(await reader.ReadToEndAsync())!;
-                var pfad = context.Request.Url!.AbsolutePath.TrimEnd('/');
-                if (pfad.EndsWith("/chat/completions")) antwort = ChatAntwort(anfrage);
-                else if (pfad.EndsWith("/embeddings")) antwort = EmbeddingAntwort(anfrage);
-                else { status = 404; antwort = "{\"error\":{\"message\":\"unbekannter Pfad " + pfad + "\"}}"; }
-            }
-            catch (Exception ex)
-            {
-                status = 400;
-                antwort = new JsonObject { ["error"] = new JsonObject { ["message"] = ex.Message } }.ToJsonString();
-            }
-            context.Response.StatusCode = status;
-            context.Response.ContentType = "application/json";
-            await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes(antwort));
-            context.Response.Close();
+            using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
+            var anfrage = JsonNode.Parse(await reader.ReadToEndAsync())!;
+            var pfad = context.Request.Url!.AbsolutePath.TrimEnd('/');
+            if (pfad.EndsWith("/chat/completions")) antwort = ChatAntwort(anfrage);
+            else if (pfad.EndsWith("/embeddings")) antwort = EmbeddingAntwort(anfrage);
+            else { status = 404; antwort = "{\"error\":{\"message\":\"unbekannter Pfad " + pfad + "\"}}"; }
         }
+        catch (Exception ex)
+        {
+            status = 400;
+            antwort = new JsonObject { ["error"] = new JsonObject { ["message"] = ex.Message } }.ToJsonString();
+        }
+        context.Response.StatusCode = status;
+        context.Response.ContentType = "application/json";
+        await context.Response.OutputStream.WriteAsync(Encoding.UTF8.GetBytes(antwort));
+        context.Response.Close();
     }
 
     /// <summary>All text of the messages: strings and the text blocks of a content array.</summary>

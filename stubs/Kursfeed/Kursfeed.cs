@@ -2,13 +2,13 @@
 // can't reach). It serves the rates file that a run gives it, unchanged, on 127.0.0.1.
 // Start: dotnet run --project stubs/Kursfeed -- <rates.xml> [port]   (prints the URL; Ctrl+C stops it)
 using System.Net;
-using System.Net.Sockets;
+using Gemeinsam;
 
 namespace Kursfeed;
 
 public sealed class KursfeedServer : IDisposable
 {
-    private readonly HttpListener _listener = new();
+    private readonly HttpListener _listener;
     private readonly string _datei;
 
     public string Url { get; }
@@ -16,31 +16,16 @@ public sealed class KursfeedServer : IDisposable
     public KursfeedServer(string datei, int port = 0)
     {
         _datei = datei;
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        Url = $"http://127.0.0.1:{port}/eurofxref-daily.xml";
-        _listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        _listener.Start();
-        _ = Task.Run(BeantworteAnfragen);
+        (_listener, var basis) = Hoerer.Starte(port, BeantworteAnfrage);
+        Url = basis + "eurofxref-daily.xml";
     }
 
-    private async Task BeantworteAnfragen()
+    private async Task BeantworteAnfrage(HttpListenerContext context)
     {
-        while (_listener.IsListening)
-        {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-            var inhalt = await File.ReadAllBytesAsync(_datei);
-            context.Response.ContentType = "text/xml";
-            await context.Response.OutputStream.WriteAsync(inhalt);
-            context.Response.Close();
-        }
+        var inhalt = await File.ReadAllBytesAsync(_datei);
+        context.Response.ContentType = "text/xml";
+        await context.Response.OutputStream.WriteAsync(inhalt);
+        context.Response.Close();
     }
 
     public void Dispose() => _listener.Close();

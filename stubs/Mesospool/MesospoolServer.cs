@@ -5,8 +5,8 @@
 // without readable spool data gets HTTP 502, as the client expects for a file it cannot convert.
 // Start: dotnet run --project stubs/Mesospool -- [port]   (port 0 or none: a free one; prints the URL)
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
+using Gemeinsam;
 using UglyToad.PdfPig.Content;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Fonts.Standard14Fonts;
@@ -20,36 +20,20 @@ public sealed class MesospoolServer : IDisposable
     private const double Zeilenabstand = 12;
     private const double Rand = 40;
 
-    private readonly HttpListener _listener = new();
+    private readonly HttpListener _listener;
 
     /// <summary>The base address to give the client (MesospoolOptions.BaseUrl / mesospoolServiceUrl).</summary>
     public string Url { get; }
 
     public MesospoolServer(int port = 0)
     {
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        Url = $"http://127.0.0.1:{port}/";
-        _listener.Prefixes.Add(Url);
-        _listener.Start();
-        _ = Task.Run(BeantworteAnfragen);
+        (_listener, Url) = Hoerer.Starte(port, BeantworteAnfrage);
     }
 
-    private async Task BeantworteAnfragen()
+    private static async Task BeantworteAnfrage(HttpListenerContext context)
     {
-        while (_listener.IsListening)
-        {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-            try { await Beantworte(context); }
-            catch (Exception ex) { Antworte(context, 500, "text/plain", Encoding.UTF8.GetBytes(ex.Message)); }
-        }
+        try { await Beantworte(context); }
+        catch (Exception ex) { Antworte(context, 500, "text/plain", Encoding.UTF8.GetBytes(ex.Message)); }
     }
 
     private static async Task Beantworte(HttpListenerContext context)

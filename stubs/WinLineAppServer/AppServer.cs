@@ -7,17 +7,17 @@
 // Start: dotnet run --project stubs/WinLineAppServer -- [port]   (prints the URL; Ctrl+C stops it)
 using System.Collections.Specialized;
 using System.Net;
-using System.Net.Sockets;
 using System.Security;
 using System.Text;
 using System.Web;
 using System.Xml;
+using Gemeinsam;
 
 namespace WinLineAppServer;
 
 public sealed class AppServer : IDisposable
 {
-    private readonly HttpListener _listener = new();
+    private readonly HttpListener _listener;
     private readonly object _sperre = new();
     private readonly Dictionary<string, string> _sessions = [];                       // id -> user@company
     private readonly Dictionary<(string Vorlage, string Schluessel), List<string>> _daten = [];
@@ -27,48 +27,25 @@ public sealed class AppServer : IDisposable
 
     public string Url { get; }
 
-    private AppServer(int port)
-    {
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        Url = $"http://127.0.0.1:{port}/";
-        _listener.Prefixes.Add(Url);
-    }
+    private AppServer(int port) => (_listener, Url) = Hoerer.Starte(port, BeantworteAnfrage);
 
     /// <summary>Starts the stand-in on 127.0.0.1 at that port (0 = a free one).</summary>
-    public static AppServer Start(int port = 0)
-    {
-        var server = new AppServer(port);
-        server._listener.Start();
-        _ = Task.Run(server.Schleife);
-        return server;
-    }
+    public static AppServer Start(int port = 0) => new(port);
 
     public void Dispose() => _listener.Close();
 
-    private async Task Schleife()
+    private async Task BeantworteAnfrage(HttpListenerContext context)
     {
-        while (_listener.IsListening)
-        {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-            using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
-            var werte = HttpUtility.ParseQueryString(context.Request.Url!.Query);
-            werte.Add(HttpUtility.ParseQueryString(await reader.ReadToEndAsync()));
-            var operation = context.Request.Url.AbsolutePath.TrimEnd('/').Split('/')[^1].ToLowerInvariant();
-            (int status, string typ, byte[] inhalt) antwort;
-            lock (_sperre) antwort = Beantworte(operation, werte);
-            context.Response.StatusCode = antwort.status;
-            context.Response.ContentType = antwort.typ;
-            await context.Response.OutputStream.WriteAsync(antwort.inhalt);
-            context.Response.Close();
-        }
+        using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
+        var werte = HttpUtility.ParseQueryString(context.Request.Url!.Query);
+        werte.Add(HttpUtility.ParseQueryString(await reader.ReadToEndAsync()));
+        var operation = context.Request.Url.AbsolutePath.TrimEnd('/').Split('/')[^1].ToLowerInvariant();
+        (int status, string typ, byte[] inhalt) antwort;
+        lock (_sperre) antwort = Beantworte(operation, werte);
+        context.Response.StatusCode = antwort.status;
+        context.Response.ContentType = antwort.typ;
+        await context.Response.OutputStream.WriteAsync(antwort.inhalt);
+        context.Response.Close();
     }
 
     private static (int, string, byte[]) Text(string text, int status = 200, string typ = "text/plain; charset=utf-8")

@@ -1,6 +1,6 @@
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
+using Gemeinsam;
 
 namespace Backend.Tests;
 
@@ -15,7 +15,7 @@ public sealed class TestHttpServer : IDisposable
 
     public record Anfrage(string Pfad, string Query, string Body);
 
-    private readonly HttpListener _listener = new();
+    private readonly HttpListener _listener;
     private readonly Func<Anfrage, Antwort> _beantworte;
     public List<Anfrage> Anfragen { get; } = [];
     public string Url { get; }
@@ -23,32 +23,19 @@ public sealed class TestHttpServer : IDisposable
     public TestHttpServer(Func<Anfrage, Antwort> beantworte)
     {
         _beantworte = beantworte;
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        Url = $"http://127.0.0.1:{port}/";
-        _listener.Prefixes.Add(Url);
-        _listener.Start();
-        _ = Task.Run(Schleife);
+        (_listener, Url) = Hoerer.Starte(0, BeantworteAnfrage);
     }
 
-    private async Task Schleife()
+    private async Task BeantworteAnfrage(HttpListenerContext context)
     {
-        while (_listener.IsListening)
-        {
-            HttpListenerContext context;
-            try { context = await _listener.GetContextAsync(); }
-            catch (Exception) { return; }
-            using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
-            var anfrage = new Anfrage(context.Request.Url!.AbsolutePath, context.Request.Url.Query, await reader.ReadToEndAsync());
-            lock (Anfragen) Anfragen.Add(anfrage);
-            var antwort = _beantworte(anfrage);
-            context.Response.StatusCode = antwort.Status;
-            context.Response.ContentType = antwort.ContentType;
-            await context.Response.OutputStream.WriteAsync(antwort.Body);
-            context.Response.Close();
-        }
+        using var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8);
+        var anfrage = new Anfrage(context.Request.Url!.AbsolutePath, context.Request.Url.Query, await reader.ReadToEndAsync());
+        lock (Anfragen) Anfragen.Add(anfrage);
+        var antwort = _beantworte(anfrage);
+        context.Response.StatusCode = antwort.Status;
+        context.Response.ContentType = antwort.ContentType;
+        await context.Response.OutputStream.WriteAsync(antwort.Body);
+        context.Response.Close();
     }
 
     public void Dispose() => _listener.Close();
