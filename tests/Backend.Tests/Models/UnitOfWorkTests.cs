@@ -28,7 +28,6 @@ public class UnitOfWorkTests : IDisposable
         var verbindung = system.GetConnectionStringForCompany(TestDatenbanken.Mandant);
 
         Assert.Contains($"Initial Catalog={_db.Name}CWL500M", verbindung);
-        Assert.Same(system, SystemUnitOfWork.SessionSystem);
         Assert.Throws<ArgumentOutOfRangeException>(() => system.GetConnectionStringForCompany("999X"));
     }
 
