@@ -60,10 +60,11 @@ namespace DevExpress.Xpo.DB
             while ((m = crossApply.Match(sql, start)).Success)
             {
                 int listStart = m.Index + m.Length, close = listStart + EndOfStatement(sql[listStart..]);
-                var list = sql[listStart..Math.Min(close, sql.Length)];
-                var alias = Regex.Match(sql[Math.Min(close + 1, sql.Length)..], @"^\s*(?i:AS\s+)?(\w+)");
+                if (close >= sql.Length) break;
+                var list = sql[listStart..close];
+                var alias = Regex.Match(sql[(close + 1)..], @"^\s*(?i:AS\s+)?(\w+)");
                 var columns = SplitTopLevel(list).Select(c => Regex.Match(c, @"(?is)^\s*(.*?)\s+AS\s+(\w+)\s*$")).ToList();
-                if (close >= sql.Length || Regex.IsMatch(list, @"(?i)\bFROM\b") || !alias.Success || columns.Any(c => !c.Success))
+                if (Regex.IsMatch(list, @"(?i)\bFROM\b") || !alias.Success || columns.Any(c => !c.Success))
                 {
                     start = listStart;
                     continue;
@@ -110,21 +111,13 @@ namespace DevExpress.Xpo.DB
         private static List<string> SplitTopLevel(string list)
         {
             var parts = new List<string>();
-            int depth = 0, from = 0;
-            for (int i = 0; i < list.Length; i++)
+            for (int from = 0; ; )
             {
-                char c = list[i];
-                if (c == '\'') i = EndOfLiteral(list, i) - 1;
-                else if (c == '(') depth++;
-                else if (c == ')') depth--;
-                else if (c == ',' && depth == 0)
-                {
-                    parts.Add(list[from..i]);
-                    from = i + 1;
-                }
+                int end = from + EndOfStatement(list[from..], ',');
+                parts.Add(list[from..end]);
+                if (end >= list.Length) return parts;
+                from = end + 1;
             }
-            parts.Add(list[from..]);
-            return parts;
         }
 
         private static readonly (Regex Pattern, string Format)[] dateParts =
@@ -174,8 +167,9 @@ namespace DevExpress.Xpo.DB
             return sql;
         }
 
-        /// <summary>Index of the ')' that closes the enclosing parenthesis, or of ';' at this level, or the text's length; skips literals and [names].</summary>
-        private static int EndOfStatement(string s)
+        /// <summary>Index of the ')' that closes the enclosing parenthesis, or of <paramref name="stop"/> at this level, or the text's length;
+        /// skips literals and [names] (comments are gone by then).</summary>
+        private static int EndOfStatement(string s, char stop = ';')
         {
             int depth = 0;
             for (int i = 0; i < s.Length; i++)
@@ -187,14 +181,9 @@ namespace DevExpress.Xpo.DB
                     i = s.IndexOf(close, i + 1);
                     if (i < 0) return s.Length;
                 }
-                else if (c == '-' && i + 1 < s.Length && s[i + 1] == '-')
-                {
-                    i = s.IndexOf('\n', i);
-                    if (i < 0) return s.Length;
-                }
                 else if (c == '(') depth++;
                 else if (c == ')' && depth-- == 0) return i;
-                else if (c == ';' && depth == 0) return i;
+                else if (c == stop && depth == 0) return i;
             }
             return s.Length;
         }
