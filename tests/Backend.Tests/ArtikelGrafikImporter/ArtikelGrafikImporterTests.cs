@@ -24,6 +24,8 @@ public class ArtikelGrafikImporterTests : IDisposable
     private static readonly byte[] Png = [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 1, 2, 3];
     private readonly TestDatenbanken _db = new();
     private readonly string _ordner;
+    // The licence variables as they were before a test set them; Dispose puts them back.
+    private readonly string? _lizenzNr = Environment.GetEnvironmentVariable("LICENSE_LICENSE_NR"), _kundenNr = Environment.GetEnvironmentVariable("LICENSE_CUSTOMER_NR");
 
     public ArtikelGrafikImporterTests()
     {
@@ -33,7 +35,12 @@ public class ArtikelGrafikImporterTests : IDisposable
         uow.CommitChanges();
     }
 
-    public void Dispose() => _db.Dispose();
+    public void Dispose()
+    {
+        Environment.SetEnvironmentVariable("LICENSE_LICENSE_NR", _lizenzNr);
+        Environment.SetEnvironmentVariable("LICENSE_CUSTOMER_NR", _kundenNr);
+        _db.Dispose();
+    }
 
     private UnitOfWork Firma() => new(DataLayerManager.CreateDataLayer(
         _db.System.GetConnectionStringForCompany(TestDatenbanken.Mandant), dontUseDataLayerCache: true));

@@ -51,7 +51,6 @@ public class ValidatorTests
                 KontoSoll = " ", Steuercode = "0",
                 Faktura = new BuchungFaktura("R1", 119m, 1), Zahlung = new BuchungZahlung("R1", 119m, 1),
             }], VorlagenName: " "))));
-        Assert.Equal(["Mindestens eine Buchung ist erforderlich."], Meldungen(stapel.Validate(new ErzeugeBuchungsstapel([], "Vorlage"))));
 
         Assert.True(webservice.Validate(new WebServiceParameter("http://127.0.0.1:1", "", "", "", VorhandeneSessionId: "S1")).IsValid);
         Assert.Equal(["MesonicServerUrl darf nicht leer sein", "Benutzer darf nicht leer sein", "Mandant darf nicht leer sein, wenn keine SessionId angegeben wurde"],

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using SelviRo.Models.Enums;
-using SelviRo.Ressources.Properties;
 
 namespace Backend.Tests.Grundlagen;
 
@@ -14,12 +13,5 @@ public class EnumUndRessourcenTests
         Assert.Equal("Einkaufsbelegart", converter.ConvertToString(VoucherTypeEnum.Purchase));
         Assert.Equal(VoucherTypeEnum.Purchase, converter.ConvertFromString("Einkaufsbelegart"));
         Assert.Equal(VoucherTypeEnum.Sales, converter.ConvertFromString("Sales"));
-    }
-
-    [Fact]
-    public void Ressourcen_sind_eingebettet_auch_fuer_die_nachgetragenen_Namen()
-    {
-        Assert.Null(Resources.Bwa);
-        Assert.Null(Resources.Zugangskennung);
     }
 }

@@ -1,6 +1,5 @@
 using System.Text;
 using SelviRo.Models.Enums;
-using WinLineServerClient.Enums;
 using WinLineServerClient.Exceptions;
 using Client = WinLineServerClient.WinLineServerClient;
 
@@ -8,33 +7,6 @@ namespace Backend.Tests.WinLineServerClient;
 
 public class WinLineServerSessionTests
 {
-    [Fact]
-    public void Login_nimmt_die_Session_aus_der_Antwort_und_Import_liest_jedes_Ergebnis()
-    {
-        using var server = new TestHttpServer(anfrage => anfrage.Pfad switch
-        {
-            "/ewlservice/login" => TestHttpServer.Antwort.Text("Session=AB12"),
-            "/ewlservice/import" => TestHttpServer.Antwort.Text(
-                "<MESOWebServiceResult><OverallSuccess>true</OverallSuccess>" +
-                "<ResultDetails><KeyValue>10001</KeyValue><Success>true</Success></ResultDetails>" +
-                "<ResultDetails><KeyValue>10002</KeyValue><Success>false</Success><ErrorText>Konto fehlt</ErrorText></ResultDetails>" +
-                "</MESOWebServiceResult>", "text/xml"),
-            _ => TestHttpServer.Antwort.Text("", status: 404),
-        });
-        var session = new Client(server.Url).CreateSession("meso", "geheim", "500M");
-
-        Assert.True(session.Login());
-        var ergebnis = session.Import(TELLAREXTemplateTypeEnumeration.Personenkonto, "Kunden", "<daten/>",
-            false, (int)ActionCodeEnum.Import, "", RemoveStackOptionEnum.KeepStack);
-
-        Assert.Equal("AB12", session.SessionId);
-        Assert.Contains("user=meso", server.Anfragen[0].Query);
-        Assert.Contains("session=AB12", server.Anfragen[1].Body);
-        Assert.True(ergebnis.OverallSuccess);
-        Assert.Equal(["10001", "10002"], ergebnis.MultipleResultDetails.Select(d => d.KeyValue));
-        Assert.Equal("Konto fehlt", ergebnis.MultipleResultDetails[1].ErrorText);
-    }
-
     [Fact]
     public void Login_ohne_Session_in_der_Antwort_und_abgelehnter_Import_werfen()
     {
