@@ -23,7 +23,7 @@ public class SystemJobsTests : IDisposable
         system.CommitChanges();
         system.ExecuteNonQuery("CREATE TABLE t003srv (C000 TEXT)");
         foreach (var key in new[] { "7APP001COMP500MYEAR1500", "7COMP600M", "70COMP500M" })
-            system.ExecuteNonQuery($"INSERT INTO t003srv (C000) VALUES ('{key}')");
+            system.ExecuteNonQuery("INSERT INTO t003srv (C000) VALUES (@p0)", key);
         var rechte = _u.Hole<BerechtigungsBusiness>();
 
         Assert.Equal(["500M", "600M"], rechte.GetZugelasseneMandanten(7).Werte);
@@ -53,8 +53,8 @@ public class SystemJobsTests : IDisposable
         var system = _u.Db.System;
         // filter F1: user 7 level 0 (denied); filter F2: schema 50 with group 4 at level 1
         // the model has no key, so the rows go in as the ERP writes them (C001 key, C002 object type, C003 company, C004 person, C005 group, C006 level)
-        foreach (var werte in new[] { "NULL, 'F1', 2, '*', 7, -1, 0", "NULL, 'F2', 2, '500M', 0, 0, 50", "50, NULL, 999, '*', -2, 4, 100" })
-            system.ExecuteNonQuery("INSERT INTO T550CMP (C000, C001, C002, C003, C004, C005, C006) VALUES (" + werte + ")");
+        foreach (var werte in new object?[][] { [null, "F1", 2, "*", 7, -1, 0], [null, "F2", 2, "500M", 0, 0, 50], [50, null, 999, "*", -2, 4, 100] })
+            system.ExecuteNonQuery("INSERT INTO T550CMP (C000, C001, C002, C003, C004, C005, C006) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", werte);
         var filter = _u.Hole<WinLineFilterBusiness>();
 
         Assert.False(filter.DarfFilterLesen("F1", TestDatenbanken.Mandant, 7, []));

@@ -17,6 +17,8 @@ namespace Backend.Tests.ZenraRel;
 public class WaehrungskursImportTests : IDisposable
 {
     private static readonly Type ProgrammTyp = typeof(CurrencyService).Assembly.GetType("ZenraRel.Program")!;
+    private static readonly string[] Variablen = ["CurrencyRates__Url", "ConnectionStrings__WinLineSystemConnectionString", "License__LicenseNr", "License__CustomerNr"];
+    private readonly string?[] _vorher = Variablen.Select(Environment.GetEnvironmentVariable).ToArray();
     private readonly TestDatenbanken _db = new();
     private readonly KursfeedServer _feed;
 
@@ -42,6 +44,7 @@ public class WaehrungskursImportTests : IDisposable
 
     public void Dispose()
     {
+        for (var i = 0; i < Variablen.Length; i++) Environment.SetEnvironmentVariable(Variablen[i], _vorher[i]);
         _feed.Dispose();
         _db.Dispose();
     }
