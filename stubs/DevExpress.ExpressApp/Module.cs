@@ -28,7 +28,6 @@ namespace DevExpress.ExpressApp.Updating
     public class ModuleUpdater(IObjectSpace objectSpace, Version currentDBVersion)
     {
         public IObjectSpace ObjectSpace { get; } = objectSpace;
-        public Version CurrentDBVersion { get; } = currentDBVersion;
         public virtual void UpdateDatabaseBeforeUpdateSchema() { }
         public virtual void UpdateDatabaseAfterUpdateSchema() { }
     }

@@ -43,6 +43,7 @@ using System.Xml.Serialization;
 using UglyToad.PdfPig.Graphics;
 using Microsoft.Extensions.DependencyInjection;
 using WinLineServerClient;
+using TesseractOCR.Renderers;
 using UglyToad.PdfPig.Logging;
 
 using Newtonsoft.Json;

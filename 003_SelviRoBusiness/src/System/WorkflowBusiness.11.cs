@@ -7,6 +7,7 @@ using SelviRo;
 using SelviRo.Business.Crm;
 using SelviRo.Business.Helper;
 using SelviRo.Models;
+using WinLineServerClient.Runtime;
 using DevExpress.Xpo;
 using Microsoft.Data.SqlClient;
 using Microsoft.Extensions.Logging;

@@ -73,7 +73,6 @@ public partial class WorkflowBusiness : SystemBasis
 
         var mandant = uow.CompanyNr;
 
-        // Erlaubte Startschritte = alle Übergänge TO folgeschrittNr
         var startSchritteWithData = InBatches(idList, ids =>
         {
             // Aktueller Schritt (WorkflowNummer) und Startschritt je Fall: die Kante (X → folgeschrittNr)
@@ -94,8 +93,8 @@ public partial class WorkflowBusiness : SystemBasis
                 .ToList();
         }, 1000);
 
-        // Without any transition into folgeschrittNr, no case can qualify, so the remaining
-        // queries are skipped.
+        // Without a current row (flag 1 or -1) for any of the cases, none can qualify, so the
+        // remaining queries are skipped.
         if (startSchritteWithData.Count == 0)
             return new HashSet<int>();
 

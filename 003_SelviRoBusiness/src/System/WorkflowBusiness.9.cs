@@ -7,6 +7,7 @@ using System.Linq;
 using SelviRo.Models;
 using SelviRo.PID;
 using SelviRo.PID.Models;
+using WinLineServerClient.Models;
 
 namespace SelviRo.Business.System
 {

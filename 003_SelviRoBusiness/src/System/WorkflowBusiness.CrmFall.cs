@@ -18,6 +18,7 @@ using System.Linq;
 using System.Text.Json;
 using DevExpress.Xpo;
 using WinLine.Lib;
+using WinLine.Lib.Business.Treuhand;
 using WinLineServerClient.Enums;
 
 namespace SelviRo.Business.System
