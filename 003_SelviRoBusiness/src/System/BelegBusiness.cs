@@ -106,7 +106,7 @@ public partial class BelegBusiness : SystemBasis
         _archivBusiness = new ArchivBusiness(SystemUnitOfWork);
     }
 
-#if ALTE_FASSUNG // gebaut wird ErzeugeBelegMitVorlageAsync in BelegBusiness.7.cs
+#if ALTE_FASSUNG // nicht gebaut: braucht Anfragefelder und Hilfen, die es nirgends gibt; nichts ruft sie auf
     /// <summary>
     /// Erzeugt einen Beleg. Erzeugt Inhalte anhand eines vorhandenen Belegs als Vorlage.
     /// </summary>
@@ -620,7 +620,7 @@ public partial class BelegBusiness : SystemBasis
             lieferschein.Rechnungsnummer is { } nummer ? LiesFakturen(mandant, konto, nummer)
                 : Array.Empty<FakturaStand>());
 
-#if ALTE_FASSUNG // gebaut wird ImportiereMitVorlageAsync in BelegBusiness.9.cs (gleiche Parameter, Anlage per Rechnungs-Feldliste)
+#if ALTE_FASSUNG // nicht gebaut: braucht Anfragefelder und Hilfen, die es nirgends gibt; nichts ruft sie auf
     /// <summary>
     /// Neue Rechnung als Ausgangsrechnung oder Gutschrift, erzeugt über <see cref="ErzeugeBelegMitFeldliste"/>.
     /// </summary>

@@ -5,7 +5,7 @@ using SelviRo.Business.Fakt.Erloeskonten;
 using SelviRo.Business.Fakt.Kostenrechnungen;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 /// <summary>Voucher types and what is derived from them: revenue account, cost accounting, drafts.</summary>
 public class FaktStammTests : Aufrufer

@@ -2,19 +2,19 @@ using Microsoft.Extensions.DependencyInjection;
 using SelviRo.Business.Extensions;
 using SelviRo.Helper.Extensions;
 
-namespace Backend.Tests.Jobs11a;
+namespace Backend.Tests.SystemBusiness;
 
 /// <summary>
 /// The business classes as a caller gets them: AddSelviRoServices on the test databases, then
 /// AddSelviRoBusiness with the business registrations, one scope per test.
 /// </summary>
-public sealed class Jobs11aUmgebung : IDisposable
+public sealed class SystemBusinessUmgebung : IDisposable
 {
     public TestDatenbanken Db { get; } = new();
     private readonly ServiceProvider _provider;
     private readonly IServiceScope _scope;
 
-    public Jobs11aUmgebung()
+    public SystemBusinessUmgebung()
     {
         _provider = Db.Dienste();
         _scope = _provider.CreateScope();
@@ -30,5 +30,5 @@ public sealed class Jobs11aUmgebung : IDisposable
     }
 }
 
-[CollectionDefinition("Jobs11a", DisableParallelization = true)]
-public class Jobs11aSammlung;
+[CollectionDefinition("SystemBusiness", DisableParallelization = true)]
+public class SystemBusinessSammlung;

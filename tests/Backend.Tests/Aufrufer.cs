@@ -3,7 +3,7 @@ using SelviRo;
 using SelviRo.Business.Extensions;
 using SelviRo.Helper.Extensions;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests;
 
 /// <summary>
 /// The services as a caller gets them: AddSelviRoServices on the test's system database, then

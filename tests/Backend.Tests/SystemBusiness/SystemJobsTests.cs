@@ -6,13 +6,13 @@ using SelviRo.Models;
 using SelviRo.Models.Enums;
 using SelviRo.Models.SystemData;
 
-namespace Backend.Tests.Jobs11a;
+namespace Backend.Tests.SystemBusiness;
 
 /// <summary>Permissions, properties, forms, graphics and user pictures, reports, text transformation.</summary>
-[Collection("Jobs11a")]
+[Collection("SystemBusiness")]
 public class SystemJobsTests : IDisposable
 {
-    private readonly Jobs11aUmgebung _u = new();
+    private readonly SystemBusinessUmgebung _u = new();
     public void Dispose() => _u.Dispose();
 
     [Fact]

@@ -4,7 +4,7 @@ using SelviRo.Business.Stammdaten.Matching;
 using SelviRo.Models;
 using SelviRo.Services;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 public class PartnerbelegTests : Aufrufer
 {

@@ -1,7 +1,7 @@
 using SelviRo.Business.System.WinLineListe;
 using SelviRo.Services;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.SystemBusiness;
 
 public class WinLineListeTests : Aufrufer
 {

@@ -7,13 +7,13 @@ using SelviRo.Models;
 using SelviRo.Models.SystemData;
 using SelviRo.Models.Enums;
 
-namespace Backend.Tests.Jobs11a;
+namespace Backend.Tests.SystemBusiness;
 
 /// <summary>Stock bookings and posting batches through their business classes as the DI registration builds them.</summary>
-[Collection("Jobs11a")]
+[Collection("SystemBusiness")]
 public class BuchungenTests : IDisposable
 {
-    private readonly Jobs11aUmgebung _u = new();
+    private readonly SystemBusinessUmgebung _u = new();
     public void Dispose() => _u.Dispose();
 
     [Fact]

@@ -7,7 +7,7 @@ using SelviRo.Business.Shared;
 using SelviRo.Business.Stammdaten.Matching;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 public class FibuTests : Aufrufer
 {

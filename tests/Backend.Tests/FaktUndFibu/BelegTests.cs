@@ -5,7 +5,7 @@ using SelviRo.Business.Fakt.Belegbuchungen;
 using SelviRo;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 /// <summary>Voucher selection, amounts and postings through their SQL on the company database.</summary>
 public class BelegTests : Aufrufer

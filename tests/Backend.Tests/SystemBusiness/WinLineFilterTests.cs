@@ -1,7 +1,7 @@
 using SelviRo.Business.System;
 using SelviRo.Models.SystemData;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.SystemBusiness;
 
 public class WinLineFilterTests : Aufrufer
 {

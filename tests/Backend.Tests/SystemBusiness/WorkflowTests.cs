@@ -5,13 +5,13 @@ using SelviRo.Business.Contracts.Requests;
 using SelviRo.Business.System;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11a;
+namespace Backend.Tests.SystemBusiness;
 
 /// <summary>CRM cases and workflow steps through WorkflowBusiness as the DI registration builds it.</summary>
-[Collection("Jobs11a")]
+[Collection("SystemBusiness")]
 public class WorkflowTests : IDisposable
 {
-    private readonly Jobs11aUmgebung _u = new();
+    private readonly SystemBusinessUmgebung _u = new();
     public void Dispose() => _u.Dispose();
 
     private static readonly WebServiceParameter Parameter = new("http://127.0.0.1:1/", "meso", "geheim", TestDatenbanken.Mandant);

@@ -3,7 +3,7 @@ using SelviRo.Business.Contracts.Requests;
 using SelviRo.Business.Fakt;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 public class DispoTests : Aufrufer
 {

@@ -1,7 +1,7 @@
 using SelviRo.Business.Fakt;
 using SelviRo.Models;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 public class ArtikelGrafikpfadTests : Aufrufer
 {

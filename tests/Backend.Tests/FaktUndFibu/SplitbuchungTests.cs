@@ -1,7 +1,7 @@
 using SelviRo.Business.Contracts.Requests;
 using SelviRo.Business.Fibu.Splitbuchungen;
 
-namespace Backend.Tests.Jobs11b;
+namespace Backend.Tests.FaktUndFibu;
 
 public class SplitbuchungTests : Aufrufer
 {
