@@ -1,11 +1,8 @@
 using DevExpress.Xpo;
 using Mesospool;
-using Microsoft.Extensions.DependencyInjection;
 using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Contracts.Parameter;
-using SelviRo.Business.Extensions;
 using SelviRo.Business.System;
-using SelviRo.Helper.Extensions;
 using SelviRo.Models.SystemData;
 
 namespace Backend.Tests.Archiv;
@@ -16,27 +13,9 @@ namespace Backend.Tests.Archiv;
 /// Runs alone: the registration keeps the archive service in a static provider, which other tests' registrations also set.
 /// </summary>
 [Collection(nameof(ArchivTests))]
-public class ArchivTests : IDisposable
+public class ArchivTests : Aufrufer
 {
-    private const string Mandant = TestDatenbanken.Mandant;
-    private readonly TestDatenbanken _db = new();
-    private readonly ServiceProvider _provider;
-    private readonly IServiceScope _scope;
-
-    public ArchivTests()
-    {
-        _provider = _db.Dienste();
-        _scope = _provider.CreateScope();
-    }
-
-    public void Dispose()
-    {
-        _scope.Dispose();
-        _provider.Dispose();
-        _db.Dispose();
-    }
-
-    private ArchivBusiness Archiv() => _scope.ServiceProvider.GetRequiredService<ArchivBusiness>();
+    private ArchivBusiness Archiv() => Dienst<ArchivBusiness>();
 
     [Fact]
     public void Ein_gescanntes_Bild_wird_mit_OCR_archiviert_und_per_Schlagwort_und_OCR_Text_gefunden()
@@ -66,17 +45,17 @@ public class ArchivTests : IDisposable
     public void Das_Journal_eines_revisionssicheren_Formulars_verkettet_zwei_Eintraege_per_Hash()
     {
         // Journal active for the company (option 21 of ARCHIVEPATH-500M), form type 7 revision-proof (T020SRV C003 = -3).
-        _ = new GlobaleParameter(_db.System) { Key = "ARCHIVEPATH-" + Mandant, Beschreibung = new string('0', 20) + "1" };
-        _db.System.CommitChanges();
-        _db.System.ExecuteNonQuery("CREATE TABLE T020SRV (C001 TEXT, C002 INTEGER, C003 INTEGER, C004 INTEGER, ELSANO INTEGER)");
-        _db.System.ExecuteNonQuery("INSERT INTO T020SRV (C001, C002, C003, C004, ELSANO) VALUES (@p0, @p1, @p2, @p3, 0)",
+        _ = new GlobaleParameter(Db.System) { Key = "ARCHIVEPATH-" + Mandant, Beschreibung = new string('0', 20) + "1" };
+        Db.System.CommitChanges();
+        Db.System.ExecuteNonQuery("CREATE TABLE T020SRV (C001 TEXT, C002 INTEGER, C003 INTEGER, C004 INTEGER, ELSANO INTEGER)");
+        Db.System.ExecuteNonQuery("INSERT INTO T020SRV (C001, C002, C003, C004, ELSANO) VALUES (@p0, @p1, @p2, @p3, 0)",
             ["@p0", "@p1", "@p2", "@p3"], ["##.007", -1, -3, 7]);
 
         var archiv = Archiv();
         archiv.ErzeugeArchivdatei(new ErzeugeDokument("a.txt", "erstes"u8.ToArray()), Mandant, formular: 7);
         archiv.ErzeugeArchivdatei(new ErzeugeDokument("b.txt", "zweites"u8.ToArray()), Mandant, formular: 7);
 
-        using var uow = new UnitOfWork(_db.System.DataLayer);
+        using var uow = new UnitOfWork(Db.System.DataLayer);
         var journal = uow.Query<Archivjournal>().OrderBy(j => j.Mesokey).ToList();
         Assert.Equal(2, journal.Count);
         var (erster, zweiter) = (journal[0], journal[1]);
@@ -132,7 +111,7 @@ public class ArchivTests : IDisposable
         var bei = archiv.ErzeugeArchivdatei(new ErzeugeDokument("bei.txt", "bei"u8.ToArray()), Mandant);
 
         archiv.SetzeHauptdokumentId(bei.Id, haupt.Id, Mandant);
-        using (var uow = new UnitOfWork(_db.System.DataLayer))
+        using (var uow = new UnitOfWork(Db.System.DataLayer))
             Assert.All(uow.Query<Archivtabelle>().Where(t => t.DokId == bei.Id).ToList(), t => Assert.Equal(haupt.Id, t.VerweisId));
 
         Assert.ThrowsAny<Exception>(() => archiv.LoescheArchivdatei(bei.Id, "999X"));

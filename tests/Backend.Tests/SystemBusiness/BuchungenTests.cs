@@ -11,25 +11,22 @@ namespace Backend.Tests.SystemBusiness;
 
 /// <summary>Stock bookings and posting batches through their business classes as the DI registration builds them.</summary>
 [Collection("SystemBusiness")]
-public class BuchungenTests : IDisposable
+public class BuchungenTests : Aufrufer
 {
-    private readonly SystemBusinessUmgebung _u = new();
-    public void Dispose() => _u.Dispose();
-
     [Fact]
     public void Lagerbestand_je_Lagerort_und_Lagerbuchung_ueber_den_Applikationsserver()
     {
-        using (var uow = _u.Db.System.GetDataUnitOfWorkForCompany(TestDatenbanken.Mandant))
+        using (var uow = Db.System.GetDataUnitOfWorkForCompany(TestDatenbanken.Mandant))
         {
             string m = uow.CompanyNr;
             _ = new LagerorteStamm(uow) { Zennelio = "HL-" + m, Mesocomp = m, Mesoyear = uow.MesoYear, Sort1 = 1, Nummer = 1, Kurzcode = "HL", Bezeichnung = "Hauptlager" };
             _ = new ArtikelstammLagerorte(uow) { Mesocomp = m, Mesoyear = uow.MesoYear, Artikelnummer = "A1", Lagerort1 = 1, Lagerstand1 = 12 };
             uow.CommitChanges();
         }
-        _ = new TemplateDefinition(_u.Db.System) { Key = "38-4", TemplateTyp = TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport, TemplateNummer = 4, TemplateBezeichnung = "SelviRo_Lagerbuchung", XmlSchema = "<xs:schema/>" };
-        _u.Db.System.CommitChanges();
+        _ = new TemplateDefinition(Db.System) { Key = "38-4", TemplateTyp = TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport, TemplateNummer = 4, TemplateBezeichnung = "SelviRo_Lagerbuchung", XmlSchema = "<xs:schema/>" };
+        Db.System.CommitChanges();
         using var server = global::WinLineAppServer.AppServer.Start();
-        var lager = _u.Hole<LagerbuchungBusiness>();
+        var lager = Dienst<LagerbuchungBusiness>();
 
         var bestand = Assert.Single(lager.LagerbestandNachLagerKurzcode(TestDatenbanken.Mandant, "HL"));
         var gebucht = lager.ErzeugeLagerbuchung(new ErzeugeLagerbuchung("A1", 5, "Zugang", new DateTime(2026, 3, 1), 2.5, LagerortNummer: 1),
@@ -48,7 +45,7 @@ public class BuchungenTests : IDisposable
     [Fact]
     public void Buchungsstapel_aus_Parametern_und_aus_JSON_pruefen_Anfrage_und_Vorlage()
     {
-        var stapel = _u.Hole<FibuBuchungsstapelBusiness>();
+        var stapel = Dienst<FibuBuchungsstapelBusiness>();
         var parameter = new WebServiceParameter("http://127.0.0.1:1/", "meso", "geheim", TestDatenbanken.Mandant);
         var buchung = new BuchungsstapelBuchung("1", new DateTime(2026, 3, 1), "4400", "2000", 119m, 1, "B", 0, 1);
 

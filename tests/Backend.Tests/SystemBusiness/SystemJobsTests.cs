@@ -10,21 +10,18 @@ namespace Backend.Tests.SystemBusiness;
 
 /// <summary>Permissions, properties, forms, graphics and user pictures, reports, text transformation.</summary>
 [Collection("SystemBusiness")]
-public class SystemJobsTests : IDisposable
+public class SystemJobsTests : Aufrufer
 {
-    private readonly SystemBusinessUmgebung _u = new();
-    public void Dispose() => _u.Dispose();
-
     [Fact]
     public void Berechtigungen_ergeben_Mandanten_Jahre_und_Module_aus_t003srv()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         _ = new Benutzerstamm(system) { Nummer = 7, Name = "Anna" };
         system.CommitChanges();
         system.ExecuteNonQuery("CREATE TABLE t003srv (C000 TEXT)");
         foreach (var key in new[] { "7APP001COMP500MYEAR1500", "7COMP600M", "70COMP500M" })
             system.ExecuteNonQuery("INSERT INTO t003srv (C000) VALUES (@p0)", key);
-        var rechte = _u.Hole<BerechtigungsBusiness>();
+        var rechte = Dienst<BerechtigungsBusiness>();
 
         Assert.Equal(["500M", "600M"], rechte.GetZugelasseneMandanten(7).Werte);
         Assert.Equal(["1500"], rechte.GetZugelasseneWirtschaftsjahre(7, "500M").Werte);
@@ -50,12 +47,12 @@ public class SystemJobsTests : IDisposable
     [Fact]
     public void Filter_lesen_nach_Objektberechtigung_direkt_und_ueber_ein_Schema()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         // filter F1: user 7 level 0 (denied); filter F2: schema 50 with group 4 at level 1
         // the model has no key, so the rows go in as the ERP writes them (C001 key, C002 object type, C003 company, C004 person, C005 group, C006 level)
         foreach (var werte in new object?[][] { [null, "F1", 2, "*", 7, -1, 0], [null, "F2", 2, "500M", 0, 0, 50], [50, null, 999, "*", -2, 4, 100] })
             system.ExecuteNonQuery("INSERT INTO T550CMP (C000, C001, C002, C003, C004, C005, C006) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)", werte);
-        var filter = _u.Hole<WinLineFilterBusiness>();
+        var filter = Dienst<WinLineFilterBusiness>();
 
         Assert.False(filter.DarfFilterLesen("F1", TestDatenbanken.Mandant, 7, []));
         Assert.True(filter.DarfFilterLesen("F2", TestDatenbanken.Mandant, 7, [4]));
@@ -66,7 +63,7 @@ public class SystemJobsTests : IDisposable
     [Fact]
     public void Eigenschaften_Katalog_und_Zuordnung_eines_Artikels()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         // property 3: a fixed list (id 30) with the values 31 "Rot" and 32 "Blau", for articles
         _ = new Eigenschaftenstamm(system) { Eigenschaftennummer = 3, Eigenschaftenwert = 30, Typ = MesoPropertyTypeEnum.FesteListe, Objekt = MesoPropertyObjectEnum.MesoPropertyObject_DefinitionOrValue, Text1 = "Farbe" };
         _ = new Eigenschaftenstamm(system) { Eigenschaftennummer = 3, Eigenschaftenwert = 30, Typ = MesoPropertyTypeEnum.FesteListe, Objekt = MesoPropertyObjectEnum.MesoPropertyObject_Product, Text1 = "Farbe" };
@@ -79,7 +76,7 @@ public class SystemJobsTests : IDisposable
             _ = new Eigenschaften(uow) { Mesocomp = uow.CompanyNr, Mesoyear = uow.MesoYear, Typ = MesoPropertyObjectEnum.MesoPropertyObject_Product, Objekt = "B2", Eigenschaft = 31 };
             uow.CommitChanges();
         }
-        var eigenschaften = _u.Hole<EigenschaftBusiness>();
+        var eigenschaften = Dienst<EigenschaftBusiness>();
 
         var katalog = eigenschaften.LadeKatalog();
         var artikel = eigenschaften.LadeObjektEigenschaften(TestDatenbanken.Mandant, MesoPropertyObjectEnum.MesoPropertyObject_Product, "A1", katalog);
@@ -94,14 +91,14 @@ public class SystemJobsTests : IDisposable
     [Fact]
     public void Formular_liefert_seine_Elemente_eines_Typs_und_ein_fehlendes_wirft()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         _ = new FormsDefinition(system)
         {
             Id = 5,
             Json = """{"pages":[{"elements":[{"type":"SurveyCombobox","name":"Land"},{"type":"text","name":"Ort"},{"type":"SurveyCombobox","name":"Sprache"}]}]}""",
         };
         system.CommitChanges();
-        var forms = _u.Hole<FormsBusiness>();
+        var forms = Dienst<FormsBusiness>();
 
         var elemente = forms.LiefereFormInhalteAlsJsonDocument(5).ToList();
 
@@ -112,10 +109,10 @@ public class SystemJobsTests : IDisposable
     [Fact]
     public void Benutzerbild_setzen_lesen_und_entfernen()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         _ = new Benutzerstamm(system) { Nummer = 7, Name = "Anna" };
         system.CommitChanges();
-        var grafik = _u.Hole<GrafikBusiness>();
+        var grafik = Dienst<GrafikBusiness>();
 
         grafik.SetzeBenutzerbild(7, [1, 2, 3], [9]);
 
@@ -130,7 +127,7 @@ public class SystemJobsTests : IDisposable
     [Fact]
     public void Report_Datenquelle_ergibt_ihr_Select_und_filtert_nach_Application()
     {
-        var system = _u.Db.System;
+        var system = Db.System;
         _ = new PowerReportDatenquelle(system)
         {
             Name = "Umsatz",
@@ -138,7 +135,7 @@ public class SystemJobsTests : IDisposable
             Json = """{"info":{"application":"FAKT"},"def":[{"name":"Konto","data":"C001"},{"name":"Betrag","data":"C010"}]}""",
         };
         system.CommitChanges();
-        var reports = _u.Hole<PowerReportBusiness>();
+        var reports = Dienst<PowerReportBusiness>();
 
         var select = reports.LiefereSelectStatementFuerDatenquelle("Umsatz");
 
@@ -161,3 +158,6 @@ public class SystemJobsTests : IDisposable
         Assert.Contains("Achtung", TextTransformationService.RtfAlsPlainText(fett));
     }
 }
+
+[CollectionDefinition("SystemBusiness", DisableParallelization = true)]
+public class SystemBusinessSammlung;

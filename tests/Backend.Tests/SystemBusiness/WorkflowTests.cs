@@ -9,17 +9,14 @@ namespace Backend.Tests.SystemBusiness;
 
 /// <summary>CRM cases and workflow steps through WorkflowBusiness as the DI registration builds it.</summary>
 [Collection("SystemBusiness")]
-public class WorkflowTests : IDisposable
+public class WorkflowTests : Aufrufer
 {
-    private readonly SystemBusinessUmgebung _u = new();
-    public void Dispose() => _u.Dispose();
-
     private static readonly WebServiceParameter Parameter = new("http://127.0.0.1:1/", "meso", "geheim", TestDatenbanken.Mandant);
 
     /// <summary>Steps 10 (start) -> 20 -> 30, side step 200 reachable from the start step; case 1 stands at 20, case 2 at 30.</summary>
     private void LegeWorkflowAn()
     {
-        using var uow = _u.Db.System.GetDataUnitOfWorkForCompany(TestDatenbanken.Mandant);
+        using var uow = Db.System.GetDataUnitOfWorkForCompany(TestDatenbanken.Mandant);
         string m = uow.CompanyNr;
         foreach (var (id, typ, text) in new[] { (10, 0, "Eingang"), (20, 0, "Pruefung"), (30, 0, "Freigabe"), (200, 200, "Rueckfrage") })
             _ = new CrmWorkflowSchritte(uow) { Zennelio = $"{id}-{m}", Mesocomp = m, Id = id, Typ = typ, Text = text };
@@ -34,7 +31,7 @@ public class WorkflowTests : IDisposable
     public void Fallliste_und_Workflowgraph_des_Mandanten()
     {
         LegeWorkflowAn();
-        var workflow = _u.Hole<WorkflowBusiness>();
+        var workflow = Dienst<WorkflowBusiness>();
 
         var faelle = workflow.LadeFaelleNachIds(TestDatenbanken.Mandant, [1, 2]);
         var graph = workflow.LadeWorkflowGraph(TestDatenbanken.Mandant);
@@ -50,7 +47,7 @@ public class WorkflowTests : IDisposable
     public void Folgeschritt_ist_erlaubt_ueber_den_aktuellen_Schritt_oder_beim_Nebenschritt_ueber_den_Startschritt()
     {
         LegeWorkflowAn();
-        var workflow = _u.Hole<WorkflowBusiness>();
+        var workflow = Dienst<WorkflowBusiness>();
 
         Assert.True(workflow.IstFolgeschrittErlaubt(TestDatenbanken.Mandant, 1, 30));
         Assert.False(workflow.IstFolgeschrittErlaubt(TestDatenbanken.Mandant, 2, 30));
@@ -62,7 +59,7 @@ public class WorkflowTests : IDisposable
     [Fact]
     public void Fall_anlegen_wird_ohne_Vorlage_abgelehnt_bevor_etwas_gesendet_wird()
     {
-        var workflow = _u.Hole<WorkflowBusiness>();
+        var workflow = Dienst<WorkflowBusiness>();
 
         // the field list form: a missing template comes back as the result's error text
         var ausFeldern = workflow.ErzeugeFall(new ErzeugeFallAnhandFeldliste(20, 99, [new VorlageFeldwert(170, 18, "Test")]), Parameter);
