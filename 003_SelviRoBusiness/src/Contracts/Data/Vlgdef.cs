@@ -17,6 +17,8 @@ public class Vlgdef : ICloneable
     public object Clone()
     {
         var newObj = (Vlgdef)this.MemberwiseClone();
+        if (this.VlgData == null)
+            return newObj;
         // The copy gets its own list, so adding or removing entries leaves the original untouched.
         // The Vlgdata objects stay shared.
         newObj.VlgData = new List<Vlgdata>();
