@@ -66,7 +66,6 @@ namespace SelviRo.Business.Extensions
 				//im Kontenstamm den neuen Zennelio setzen
 				kontostamm.Zennelio = neuerzennelio;
 				kontostamm.Kontonummer = kontonummer;
-				kontostamm.Kontonummer = kontonummerFakt;
 				kontostamm.ZennelioFibu = neuerzennelioFibu;
 				kontostamm.ZennelioFakt = neuerzennelioFakt;
 				kontostamm.Mesocomp = zielmandant;
@@ -110,6 +109,8 @@ namespace SelviRo.Business.Extensions
 					// Each clone is attached only by setting Objekt to the new main account
 					// number.
 					neueEigenschaft.Objekt = kontonummer; //ohne eigener Prüfung wird der setter im Modell auf die neue Kontonummer gesetzt
+					if (!(session is UnitOfWork))
+						session.Save(neueEigenschaft);
 				}
 
 				//Datensätze in die Session ohne Update hinzufügen. Da Zennelio im Key ist, ist hier ein Update anscheined nicht möglich
@@ -120,6 +121,7 @@ namespace SelviRo.Business.Extensions
 				else
 				{
 					kontostamm.Save();
+					kontostammAdresse.Save();
 					kontostammFibu.Save();
 					kontostammFakt.Save();
 					zusatz?.Save();
