@@ -83,7 +83,8 @@ public static class ViewKontenstammExtensions
             // 4) Felder ans Ziel angleichen (neue/vorhandene Instanzen)
             kontostamm.Zennelio = neuerzennelio;
             kontostamm.Kontonummer = kontonummer;
-            kontostamm.Kontonummer = kontonummerFakt;
+            kontostamm.Kontofaktstamm = kontonummerFakt;
+            kontostamm.Kontofibustamm = kontonummerFibu;
             kontostamm.ZennelioFibu = neuerzennelioFibu;
             kontostamm.ZennelioFakt = neuerzennelioFakt;
             kontostamm.Mesocomp = zielmandant;
@@ -124,9 +125,10 @@ public static class ViewKontenstammExtensions
                 var neueEigenschaft = ClonerHelper.Clone(eigenschaft, session) as Eigenschaften;
                 // Each cloned property is attached to the target account number.
                 neueEigenschaft.Objekt = kontonummer;
+                neueEigenschaft.Save();
             }
 
-            // A UnitOfWork commits every changed object at once. Otherwise the master, accounting,
+            // A UnitOfWork commits every changed object at once. Otherwise the master, address, accounting,
             // invoicing and extra-field records are saved individually.
             if (session is UnitOfWork uow)
             {
@@ -135,6 +137,7 @@ public static class ViewKontenstammExtensions
             else
             {
                 kontostamm.Save();
+                kontostammAdresse.Save();
                 kontostammFibu.Save();
                 kontostammFakt.Save();
                 zusatz?.Save();
