@@ -653,12 +653,11 @@ public class ExImXmlFactory
 			}
 
 			default:
-				// Standardmäßig den String-Wert setzen, XML-Zeichen escapen
+				// Standardmäßig den String-Wert setzen, XML-Zeichen escapt der XML-Writer
 				if (value != null)
 				{
-					// SetValue escapes again when the document is written, so "&" ends up as
-					// "&amp;amp;" in the output.
-					formattedValue = SecurityElement.Escape(value.ToString());
+					// SetValue stores the raw text; XML characters are escaped once when the document is written.
+					formattedValue = value.ToString();
 				}
 
 				break;
