@@ -118,9 +118,11 @@ public static class Belegrechnung
             }
         }
 
-        // Brutto: netto + steuer. Bei Belegen in Fremdwährung auch dann, wenn nur Netto
-        // oder Steuer angefordert ist.
+        // Brutto: netto + steuer. Bei Belegen in Fremdwährung und bei Brutto-Preisliste (Netto
+        // wird dort aus dem Brutto zurückgerechnet) auch dann, wenn nur Netto oder Steuer
+        // angefordert ist.
         if (umfang.HasFlag(Berechnungsumfang.Brutto)
+            || (netto && kopf.IstBruttoPreisliste)
             || (umrechnungsfaktor != 1d
                 && (umfang.HasFlag(Berechnungsumfang.Netto) || umfang.HasFlag(Berechnungsumfang.Steuer))))
         {
