@@ -313,6 +313,8 @@ public static class Betragsgruppierung
         // Runs on the complete list, since one FIBU line can spread over several records with
         // different Kostenstelle, Kostenträger or Colli.
         KoreNachrundung(saetze, fibubetraege);
+        // Amounts outside the calculation scope stay zero, as in the other groupings.
+        for (int i = 0; i < saetze.Count; i++) saetze[i] = saetze[i] with { Netto = umfang.HasFlag(Berechnungsumfang.Netto) ? saetze[i].Netto : 0, Steuer = umfang.HasFlag(Berechnungsumfang.Steuer) ? saetze[i].Steuer : 0, Brutto = umfang.HasFlag(Berechnungsumfang.Brutto) ? saetze[i].Brutto : 0 };
         return saetze;
     }
 
