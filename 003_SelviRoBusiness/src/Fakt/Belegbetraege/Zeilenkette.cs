@@ -139,8 +139,8 @@ namespace SelviRo.Business.Fakt.Belegbetraege
             {
                 if (z.Zeile.Datentyp != "1") continue;
                 decimal gesamtwert = Rundung.AufZweiNachkommastellenDezimal(z.GesamtwertNachZeilenrabatt);
-                decimal gespeicherter = Rundung.AufZehnNachkommastellen(z.Zeile.GespeicherterGesamtwertNachZeilenrabatt);
-                // The computed value is compared at cents, the stored one at ten decimals.
+                decimal gespeicherter = Rundung.AufZweiNachkommastellenDezimal(z.Zeile.GespeicherterGesamtwertNachZeilenrabatt);
+                // The computed value and the stored one are both compared at cents.
                 if (gesamtwert == gespeicherter) continue;
 
                 // The price is rederived from the stored total, so 50 over quantity 4 gives 12.5.
