@@ -106,7 +106,7 @@ public sealed class OffenePostenService : IOffenePostenService
         var verhaltenszeitraum = auswertungsstichtag < heute ? offen : Vereinige(
             offen,
             _provider.LadeOpZeilen(new OpZeilenFilter(null, kontoart, auswertungsstichtag.AddDays(-364), auswertungsstichtag, false)));
-        var ausgleiche = _provider.LadeAusgleiche(offen.Select(o => o.Key).Distinct(StringComparer.Ordinal).ToList());
+        var ausgleiche = _provider.LadeAusgleiche(verhaltenszeitraum.Select(o => o.Key).Distinct(StringComparer.Ordinal).ToList());
         var konten = LadeKonten(null, kontoart);
         var offenePosten = OffenePostenRechner.Zusammenfuehren(verhaltenszeitraum, ausgleiche, konten, auswertungsstichtag);
         return ZahlungsverhaltenRechner.Aging(offenePosten, kontoart, auswertungsstichtag, topKonten);
