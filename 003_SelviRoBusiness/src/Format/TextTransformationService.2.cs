@@ -67,6 +67,7 @@ public static class TextTransformationService
 
     static string FormatiereDocument(List<Formatierung> formatierungen, bool alsHtml = false)
     {
+        _wordProcessor.CreateNewDocument();
         foreach (var formatierung in formatierungen)
         {
             AnwendenDerFormatierung(formatierung);
