@@ -698,10 +698,14 @@ namespace SelviRo.Business.Helper
 
       // Vorlagenelement anhand View & Var suchen
       var vorlageData = GetVlgDataByViewAndVar(template, view, var);
+      if (vorlageData == null || string.IsNullOrEmpty(vorlageData.Name))
+        return false;
 
       // Daten ins Xml-Dokument einfügen
       string nodeName = vorlageData.Name;
       XmlNode xmlNode = webServiceNode.SelectSingleNode(nodeName ?? "");
+      if (xmlNode == null)
+        return false;
       string textValue = string.Empty;
 
       if (vorlageData.DataType.ToLower() == "integer")
@@ -830,7 +834,8 @@ namespace SelviRo.Business.Helper
       }
 
       rootElement = resultDocument.DocumentElement;
-      rootElement.RemoveAll();
+      while (rootElement.HasChildNodes)
+        rootElement.RemoveChild(rootElement.FirstChild);
 
       return true;
     }
