@@ -155,8 +155,6 @@ public class BelegVorschlagBuilder
             // the key written is 0.
             if (apFeld is not null && rechnungskontoGleich)
             {
-                // Werte may return null. A dictionary is created so that the contact field can
-                // still be set.
                 if (kopfWerte is null)
                 {
                     kopfWerte = new Dictionary<string, object>();

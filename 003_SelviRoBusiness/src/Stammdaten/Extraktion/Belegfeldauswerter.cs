@@ -80,7 +80,7 @@ public static class Belegfeldauswerter
             // one.
             werte[f.Vorlagenfeld] = wert;
         }
-        return werte!;
+        return werte ?? new Dictionary<string, object>();
     }
 
     /// <summary>Erster Nicht-Leer-Wert vor dem Stammdaten-Ersatz (s. Werte).</summary>
