@@ -200,8 +200,11 @@ namespace SelviRo.Business.System
                     ArchivHierarchieOperator.In => bedingung.Werte is { Count: > 0 }
                         ? SchlagwortEbeneExists($"x.C001 IN ({string.Join(", ", bedingung.Werte.Select(Param))})")
                         : "1 = 0",
-                    ArchivHierarchieOperator.Bereich => SchlagwortEbeneExists(
-                        $"x.C001 >= {Param(bedingung.Wert)} AND x.C001 <= {Param(bedingung.WertBis)}"),
+                    ArchivHierarchieOperator.Bereich => SchlagwortEbeneExists(string.Join(" AND ", new[]
+                    {
+                        string.IsNullOrEmpty(bedingung.Wert) ? null : $"x.C001 >= {Param(bedingung.Wert)}",
+                        string.IsNullOrEmpty(bedingung.WertBis) ? null : $"x.C001 <= {Param(bedingung.WertBis)}",
+                    }.Where(t => t != null))),
                     ArchivHierarchieOperator.DatumBereich => SchlagwortEbeneExists(
                         $"{MitPraefix(SchlagwortDatumsAusdruck, "x.")} >= {Param(IsoDatum(bedingung.Wert))} " +
                         $"AND {MitPraefix(SchlagwortDatumsAusdruck, "x.")} <= {Param(IsoDatum(bedingung.WertBis))}"),
@@ -226,7 +229,11 @@ namespace SelviRo.Business.System
                     ArchivHierarchieOperator.In => bedingung.Werte is { Count: > 0 }
                         ? $"{spalte} IN ({string.Join(", ", bedingung.Werte.Select(Param))})"
                         : "1 = 0",
-                    ArchivHierarchieOperator.Bereich => $"{spalte} >= {Param(bedingung.Wert)} AND {spalte} <= {Param(bedingung.WertBis)}",
+                    ArchivHierarchieOperator.Bereich => string.Join(" AND ", new[]
+                    {
+                        string.IsNullOrEmpty(bedingung.Wert) ? null : $"{spalte} >= {Param(bedingung.Wert)}",
+                        string.IsNullOrEmpty(bedingung.WertBis) ? null : $"{spalte} <= {Param(bedingung.WertBis)}",
+                    }.Where(t => t != null)),
                     ArchivHierarchieOperator.DatumBereich => throw new global::System.ArgumentException(
                         "DatumBereich ist nur auf Schlagwort-Ebenen zulaessig", nameof(bedingung)),
                     _ => throw new global::System.ArgumentOutOfRangeException(nameof(bedingung), bedingung.Operator, "Unbekannter Operator"),
