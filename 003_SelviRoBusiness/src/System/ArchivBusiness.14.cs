@@ -780,13 +780,16 @@ namespace SelviRo.Business.System
                     };
 
                     proc.Start();
+                    var stdoutTask = proc.StandardOutput.ReadToEndAsync(ct);
+                    var stderrTask = proc.StandardError.ReadToEndAsync(ct);
                     await proc.WaitForExitAsync(ct);
+                    await stdoutTask;
 
                     // Success is judged by the output file existing, not by the exit code. stderr
-                    // is read only when no PDF was written.
+                    // is reported only when no PDF was written.
                     if (!File.Exists(pdfPath))
                     {
-                        var stderr = await proc.StandardError.ReadToEndAsync(ct);
+                        var stderr = await stderrTask;
                         throw new InvalidOperationException($"Mesospool erzeugte keine PDF. ExitCode={proc.ExitCode}. {stderr}");
                     }
 
@@ -1076,7 +1079,7 @@ namespace SelviRo.Business.System
 			}
 			else
 			{
-				sb.AppendLine("SELECT DISTINCT C004 FROM T496CMP (NOLOCK) ");
+				sb.AppendLine("SELECT C004 FROM T496CMP (NOLOCK) ");
 			}
 
 			var parameters = new List<object>();
@@ -1214,13 +1217,14 @@ namespace SelviRo.Business.System
 				// ORDER BY - basierend auf Sortierung (mit Validierung)
 				string sortierFeld = sortierung switch
 				{
-					ArchivSortierung.Erstellungsdatum => "C003",
-					ArchivSortierung.Formulartyp => "C011",
-					ArchivSortierung.Bezeichnung => "C001",
+					ArchivSortierung.Erstellungsdatum => "MIN(C003)",
+					ArchivSortierung.Formulartyp => "MIN(C011)",
+					ArchivSortierung.Bezeichnung => "MIN(C001)",
 					_ => "C004" // DokId
 				};
 				
 				string sortierRichtung = absteigend ? "DESC" : "ASC";
+				sb.AppendLine(" GROUP BY C004 ");
 				sb.AppendLine($" ORDER BY {sortierFeld} {sortierRichtung} ");
 
 				// Paginierung
@@ -1279,7 +1283,7 @@ namespace SelviRo.Business.System
 		public void DruckeArchivdateienNachSchlagwortwert(string druckername, List<Schlagwortsuche> schlagwortsuche, IEnumerable<int>? formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, string pfadZurMesospoolExe = "", bool inklAutoarchiv = false, int abDokumentenId = 0, string? company = null)
         {
             string ausgabeVerzeichnis = Path.GetTempPath();
-			var archivDokumente = ErmittleArchivdateienNachSchlagwortwert(ErstelleDokumentenIdListeNachSchlagwortwert(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company), true, pfadZurMesospoolExe, false, false);
+			var archivDokumente = ErmittleArchivdateienNachSchlagwortwert(ErstelleDokumentenIdListeNachSchlagwortwert(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company), true, pfadZurMesospoolExe, false, true);
 			foreach (ArchivdokumentDto doc in archivDokumente)
 			{
 				// Files are written to the temp folder and overwrite earlier files of the same
@@ -2754,7 +2758,7 @@ FROM (
 WHERE rn = 1";
 
 			var data = ArchivDatabaseServiceProvider.ExecuteIfAvailable(
-				service => service.Session.ExecuteQueryWithMetadata(sql));
+				service => service.Session.ExecuteQuery(sql));
 
 			if (data?.ResultSet is { Length: > 0 })
 			{
