@@ -489,8 +489,8 @@ namespace SelviRo.Business.System
 
             foreach (var row in daten.ResultSet[0].Rows)
             {
-                // Expects C004 to be a non-null int. Anything else makes the unboxing throw.
-                int dokId = (int)row.Values[0];
+                // Main entries without a document id (C004 null) are skipped.
+                if (row.Values[0] is not int dokId) continue;
                 var datum = row.Values[1] as DateTime? ?? DateTime.MinValue;
                 // A missing or non-int form type becomes 0, which gets an empty form name and no
                 // lookup.
@@ -626,7 +626,7 @@ namespace SelviRo.Business.System
 
             foreach (var row in daten.ResultSet[0].Rows)
             {
-                int dokId = (int)row.Values[0];
+                if (row.Values[0] is not int dokId) continue;
                 var datum = row.Values[1] as DateTime? ?? DateTime.MinValue;
                 int formularTyp = row.Values[2] is int f ? f : 0;
                 string mandant = row.Values[3]?.ToString() ?? string.Empty;
