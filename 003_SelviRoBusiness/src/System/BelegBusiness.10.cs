@@ -889,7 +889,7 @@ public class BelegBusiness : SystemBasis
                 return new ErzeugterBeleg(null, null, "Kein WebService Result erhalten", false, null, null);
 
             // 6. Ergebnis zurückgeben
-            string? laufnummer = importResult.MultipleResultDetails?.LastOrDefault()?.VoucherNumber;
+            string? laufnummer = importResult.MultipleResultDetails?.FirstOrDefault()?.VoucherNumber;
 
             // There is no early return on failure. Success is copied from OverallSuccess, and the
             // later steps run only when a Laufnummer is present.
