@@ -416,11 +416,16 @@ public partial class BelegBusiness : SystemBasis
                 + mengenplan.Meldung + " Offen laut WinLine-Bestandsfortschreibung: "
                 + LieferscheinMengenPlan.OffeneMengenText(lieferschein, konto)]);
         }
-        BestellungsBezug bestellung = BestellungGefunden(lieferschein.Mesocomp,
-            lieferschein.Bestellkonto, lieferschein.Bestellnummer) ?? default!;
+        BestellungsBezug? gefunden = BestellungGefunden(lieferschein.Mesocomp,
+            lieferschein.Bestellkonto, lieferschein.Bestellnummer);
+        if (gefunden is null)
+            return new ErzeugterLieferschein(default, null, [
+                $"Der Lieferschein zu Bestellung {lieferschein.Bestellnummer} wurde nicht angelegt: "
+                + "die Bestellung wurde nicht gefunden."]);
+        BestellungsBezug bestellung = gefunden ?? default!;
 
         PflichtbelegVorlage feldliste = await AusVorlageGefuelltePflichtbelegliste(
-            lieferschein.Vorlagenname, TELLAREXBelegtypEnumeration.Rechnung);
+            lieferschein.Vorlagenname, TELLAREXBelegtypEnumeration.Lieferschein);
 
         // The key is left empty while Belegnummer carries the order's running number. As described
         // for ErzeugeBeleg, this makes the import look up the order as the existing predecessor
@@ -432,9 +437,9 @@ public partial class BelegBusiness : SystemBasis
             Vorlagenname = lieferschein.Vorlagenname,
             Belegwerte = feldliste.Feldliste with
             {
-                Belegschluessel = [],
+                Belegschluessel = string.Empty,
                 Belegnummer = bestellung.Laufnummer.Trim(),
-                Belegtype = TELLAREXBelegtypEnumeration.Rechnung,
+                Belegtype = TELLAREXBelegtypEnumeration.Lieferschein,
                 Konto = bestellung.Konto,
                 Kontonummer = bestellung.Kontonummer.Trim(),
                 Belegwaehrungscode = bestellung.Waehrung.Trim(),
