@@ -318,7 +318,7 @@ public class ExImBusiness : SystemBasis
                 vorlagenListe.Add(new VorlagenFeldwertListe
                 {
                     VorlageFeldwerte = feldListe,
-                    UrsprungJsonElement = jsonElement
+                    UrsprungJsonElement = jsonElement.Clone()
                 });
             }
             return vorlagenListe;
@@ -334,7 +334,7 @@ public class ExImBusiness : SystemBasis
             vorlagenListe.Add(new VorlagenFeldwertListe
             {
                 VorlageFeldwerte = feldListe,
-                UrsprungJsonElement = root
+                UrsprungJsonElement = root.Clone()
             });
             return vorlagenListe;
         }
@@ -434,8 +434,8 @@ public class ExImBusiness : SystemBasis
     public class VorlagenFeldwertListe
     {
         /// <summary>
-        /// The element belongs to the JsonDocument that ErstelleVorlagenListeMitFeldWertenAusJson
-        /// disposes before returning.
+        /// The element is a clone that stays valid after ErstelleVorlagenListeMitFeldWertenAusJson
+        /// disposes its JsonDocument.
         /// </summary>
         public JsonElement UrsprungJsonElement { get; set; }
         public List<VorlageFeldwert> VorlageFeldwerte { get; set; } = new();
