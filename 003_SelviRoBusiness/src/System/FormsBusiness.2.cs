@@ -55,8 +55,8 @@ public class FormsBusiness : SystemBasis
             property.Value.ValueKind == JsonValueKind.String
             && property.Value.GetString() == formElementType, comboboxesElements);
 
-        // The elements come from jsonDocument, which is disposed when this method returns.
-        return comboboxesElements;
+        // The elements are cloned so that they outlive jsonDocument, which is disposed when this method returns.
+        return comboboxesElements.Select(element => element.Clone()).ToList();
     }
 
     /// <summary>
