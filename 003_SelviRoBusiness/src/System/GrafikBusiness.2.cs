@@ -117,7 +117,8 @@ namespace SelviRo.Business.System
 
         private static Image ExtrahiereImage(Grafiken grafik)
         {
-            using MemoryStream ms = new(grafik.Mesobin);
+            // Der Stream muss für die Lebensdauer des Images geöffnet bleiben.
+            MemoryStream ms = new(grafik.Mesobin);
             return Image.FromStream(ms);
         }
     }
