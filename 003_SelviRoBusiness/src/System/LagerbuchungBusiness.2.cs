@@ -28,7 +28,7 @@ namespace SelviRo.Business.System
         /// </summary>
         public LagerbuchungBusiness(SystemUnitOfWork mesoSystemSession, ExImBusiness? eximBusiness = null, ILogger<LagerbuchungBusiness>? logger = null) : base(mesoSystemSession, logger)
         {
-            this.eximBusiness = eximBusiness!;
+            this.eximBusiness = eximBusiness ?? new ExImBusiness(this.SystemUnitOfWork);
         }
 
         /// <summary>
