@@ -133,7 +133,7 @@ public class OcrService : IDisposable
         try
         {
             using var docLib = Docnet.Core.DocLib.Instance;
-            using var docReader = docLib.GetDocReader(pdfInhalt, new Docnet.Core.Models.PageDimensions(1, 1));
+            using var docReader = docLib.GetDocReader(pdfInhalt, new Docnet.Core.Models.PageDimensions(1.0));
             var seitenAnzahl = docReader.GetPageCount();
 
             if (seitenAnzahl == 0) return null;
