@@ -335,7 +335,7 @@ public class OcrService : IDisposable
 
         try
         {
-            using var docLib = DocLib.Instance;
+            var docLib = DocLib.Instance;
             // Mit Skalierung 1.0 werden die Seitengrößen ermittelt, aus denen
             // je Seite der Render-Faktor berechnet wird.
             using var pageReader = docLib.GetDocReader(pdfInhalt, new PageDimensions(1.0));
