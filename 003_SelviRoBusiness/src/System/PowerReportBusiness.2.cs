@@ -74,7 +74,7 @@ public class PowerReportBusiness : SystemBasis
         StringBuilder selectStatement = new("SELECT ");
 
         //fügt den SelectStatement für die Fuldefinition ein        
-        var felderDef = schema.def.Select(feld => $@" {feld.data} AS [{feld.name}]").ToList();
+        var felderDef = schema.def.Select(feld => $@" {feld.data} AS [{feld.name?.Replace("]", "]]")}]").ToList();
         selectStatement.Append(string.Join(",", felderDef));
 
         //fügt den From-Teil hinzu
