@@ -229,7 +229,7 @@ public static class WinLineFilterParser
             Wert1 = wert1,
             Wert2 = rohinhalt2,
             IstText = zeile.Datentyp == 1,
-            Negiert = zeile.Datentyp == 1,
+            Negiert = false,
             AktuellerWert = aktuellerWert,
             Frage1Aktiv = live1,
             Frage2Aktiv = live2,
