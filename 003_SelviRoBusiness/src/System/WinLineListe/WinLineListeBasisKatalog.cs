@@ -167,7 +167,7 @@ BasisMitMesoyear: false),
 27 =>
 new WinLineListeBasis(
 WinLineFilterBasisKatalog.Anwesenheit, "T160",
-"{0}.C023 = 64 AND {0}.C009 = 3 AND ({0}.C023 < 66 OR {0}.C023 > 255)",
+"{0}.C023 >= 64 AND {0}.C009 = 3 AND ({0}.C023 < 66 OR {0}.C023 > 255)",
 new Dictionary<int, string>(),
 BasisMitMesoyear: false),
 
