@@ -152,9 +152,9 @@ namespace SelviRo.Business.System
                         select v).ToList();
                     // Keys here are the number's canonical text. For example, "007" from the XML
                     // becomes key "7". Tax and currency results keep the XML spelling instead.
-                    vertreterResult = vertreterList.ToDictionary(
-                        v => v.Vertreternummer.ToString(),
-                        v => new VertreterBezeichnungItem(v.Vertretername?.Trim()));
+                    vertreterResult = vertreterList.GroupBy(v => v.Vertreternummer).ToDictionary(
+                        g => g.Key.ToString(),
+                        g => new VertreterBezeichnungItem(g.First().Vertretername?.Trim()));
                 }
             }
 
@@ -168,9 +168,9 @@ namespace SelviRo.Business.System
                     where k.Mesocomp == company
                     select k).ToList()
                     .Where(k => k.Koart != null && kostenartenKeys.Contains(k.Koart.Trim()));
-                kostenartenResult = kostenartenList.ToDictionary(
-                    k => k.Koart?.Trim() ?? "",
-                    k => new KostenartenBezeichnungItem(k.Bez?.Trim()));
+                kostenartenResult = kostenartenList.GroupBy(k => k.Koart?.Trim() ?? "").ToDictionary(
+                    g => g.Key,
+                    g => new KostenartenBezeichnungItem(g.First().Bez?.Trim()));
             }
             return new BelegProBezeichnungenResult(
                 kontoResult,
