@@ -454,12 +454,12 @@ namespace SelviRo.Business.System
 				queryFaelle = queryFaelle.Where(f => f.Artikel == parameterFallExport.Artikelnummer);
 			if (!string.IsNullOrEmpty(parameterFallExport.Projektnummer))
 				queryFaelle = queryFaelle.Where(f => f.Projektnummer == parameterFallExport.Projektnummer);
-			if (benutzernummer > 0)
-				queryFaelle = queryFaelle.Where(f => f.BenutzerNummer == benutzernummer);
-			if (delegiertAnBenutzernummer > 0)
-				queryFaelle = queryFaelle.Where(f => f.DelegiertAnBenutzer == delegiertAnBenutzernummer);
-			if (delegiertAnGruppeNummer > 0)
-				queryFaelle = queryFaelle.Where(f => f.DelegiertAnGruppe == delegiertAnGruppeNummer);
+			if (!string.IsNullOrEmpty(parameterFallExport.Benutzer))
+				queryFaelle = queryFaelle.Where(f => benutzernummer > 0 && f.BenutzerNummer == benutzernummer);
+			if (!string.IsNullOrEmpty(parameterFallExport.DelegiertAnBenutzer))
+				queryFaelle = queryFaelle.Where(f => delegiertAnBenutzernummer > 0 && f.DelegiertAnBenutzer == delegiertAnBenutzernummer);
+			if (!string.IsNullOrEmpty(parameterFallExport.DelegiertBenutzergruppe))
+				queryFaelle = queryFaelle.Where(f => delegiertAnGruppeNummer > 0 && f.DelegiertAnGruppe == delegiertAnGruppeNummer);
 			// Unlike FaelleAlsQueryable, AktuellerSchritt here takes only flag 1; closed cases
 			// (-1) need the Erledigt selection.
 			if (parameterFallExport.StatusSelektion != FallStatusSelektionEnum.Alle)
