@@ -289,9 +289,9 @@ public partial class WorkflowBusiness : SystemBasis
         var query = new XPQuery<Fremdwaehrung>(uow)
             .Where(f => f.Mesocomp == company && f.Inaktivdatum == null);
 
-        // With a search text, only rows the database matched on code or name reach the in-memory
-        // check.
-        if (!string.IsNullOrEmpty(q))
+        // With a search text that is not purely numeric, only rows the database matched on code or
+        // name reach the in-memory check.
+        if (!string.IsNullOrEmpty(q) && !q.All(char.IsDigit))
             query = query.Where(f => f.Fwcode!.Contains(q) || f.Bezeichnung!.Contains(q));
 
         return query
@@ -358,7 +358,7 @@ public partial class WorkflowBusiness : SystemBasis
         var query = new XPQuery<VertreterstammDaten>(uow)
             .Where(v => v.Mesocomp == company && v.Inaktivdatum == null);
 
-        if (!string.IsNullOrEmpty(q))
+        if (!string.IsNullOrEmpty(q) && !q.All(char.IsDigit))
             query = query.Where(v => v.Vertretername!.Contains(q));
 
         return query
