@@ -51,6 +51,7 @@ namespace SelviRo.Business.System
                             parameter, SystemUnitOfWork);
 
             var neueId = (int?)null;
+            var neueSchritt = (int?)null;
             try
             {
                 // If no template name is given, "SelviRo_CRM_Import" is used.
@@ -99,6 +100,7 @@ namespace SelviRo.Business.System
                 }
 
                 neueId = fallId.Value;
+                neueSchritt = neueSchrittnummer.Value;
 
                 var neueSchrittnummerWert = neueSchrittnummer.Value;
 
@@ -162,7 +164,7 @@ namespace SelviRo.Business.System
                     logger?.LogError(ex, "Fehler beim Erzeugen eines CRM Falls");
                 }
                 // ex.ToString() puts the exception type and stack trace into the returned message.
-                return new ErzeugterFall(null, null, ex.ToString(), null, null);
+                return new ErzeugterFall(neueId, neueSchritt, ex.ToString(), null, null);
             }
         }
 
