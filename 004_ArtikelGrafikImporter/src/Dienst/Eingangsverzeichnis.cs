@@ -160,7 +160,17 @@ public sealed class Eingangsverzeichnis : IDisposable
             // watcher would be created on a disposed instance.
             if (!_disposed)
             {
-                _watcher = ErzeugeWatcher();
+                try
+                {
+                    _watcher = ErzeugeWatcher();
+                }
+                catch (Exception ex)
+                {
+                    // The directory is not reachable yet: try again after another wait, flag stays set.
+                    meldung($"Ueberwachung {ueberwachung.Verzeichnis}: Neuanlage fehlgeschlagen ({ex.Message}), neuer Versuch in {_wartezeit.TotalSeconds:0} s.");
+                    _ = Task.Run(NeuAnlegenAsync);
+                    return;
+                }
             }
             _neuanlageLaeuft = false;
         }
