@@ -30,10 +30,10 @@ public class FilteringCriterion : BaseObject {
     public Type ObjectType {
         get => GetPropertyValue<Type>(nameof(ObjectType));
         set {
-            SetPropertyValue(nameof(ObjectType), value);
             // Clears the criterion when the type changes, because the old expression refers to
-            // members of the previous type. This also runs when XPO loads the object.
-            Criterion = string.Empty;
+            // members of the previous type. This does not run when XPO loads the object.
+            if (SetPropertyValue(nameof(ObjectType), value) && !IsLoading)
+                Criterion = string.Empty;
         }
     }
 
