@@ -68,10 +68,10 @@ namespace SelviRo.Models
         [System.Runtime.Serialization.IgnoreDataMember]
         byte[] tS;
         /// <summary>
-        /// The alias points at the same "ts" column so the read-only value can be used in XPO
-        /// criteria and queries.
+        /// The alias points at the tS field mapped to the "ts" column so the read-only value can be
+        /// used in XPO criteria and queries.
         /// </summary>
-        [PersistentAlias("ts")]
+        [PersistentAlias(nameof(tS))]
         public byte[] Ts
         {
             get => tS;
