@@ -23,7 +23,9 @@ namespace SelviRo.Models
     public class ArtikelPreise : CompanyBaseZennelio
     {
         private ArtikelStammdatei artikel;
+        private object artikelSchluessel;
         private Artikelgruppen artikelgruppenstamm;
+        private object artikelgruppenstammSchluessel;
 
         /// <summary>
         /// This constructor uses XPO's default session. Code that works with an explicit unit of
@@ -355,10 +357,12 @@ namespace SelviRo.Models
                 // without looking anything up. This avoids a session lookup while the key fields
                 // may be only partly set.
                 if (IsLoading || IsSaving || IsInvalidated) { return default; }
-                // The first match is cached in the field. Changing Preisartikelnummer, Mesocomp or
-                // Mesoyear later does not clear it, so the old article keeps being returned.
-                if (artikel == null)
+                // The first match is cached in the field together with its key. Once
+                // Preisartikelnummer, Mesocomp or Mesoyear differ, the article is looked up again.
+                var schluessel = Tuple.Create(Preisartikelnummer, Mesocomp, Mesoyear);
+                if (artikel == null || !schluessel.Equals(artikelSchluessel))
                 {
+                    artikelSchluessel = schluessel;
                     // The key combines the article number with company and year, so only an
                     // article of the same company and year is found. If none exists the result is
                     // null, nothing is cached, and the lookup runs again on the next access.
@@ -392,10 +396,12 @@ namespace SelviRo.Models
                 // This follows the same rule as Artikel: it returns null during loading, saving or
                 // invalidation.
                 if (IsLoading || IsSaving || IsInvalidated) { return default; }
-                // The group is cached after the first successful lookup. Later changes to
-                // Artikelgruppe, Mesocomp or Mesoyear do not clear it.
-                if (artikelgruppenstamm == null)
+                // The group is cached after the first successful lookup together with its key.
+                // Later changes to Artikelgruppe, Mesocomp or Mesoyear cause a new lookup.
+                var schluessel = Tuple.Create(Artikelgruppe, Mesocomp, Mesoyear);
+                if (artikelgruppenstamm == null || !schluessel.Equals(artikelgruppenstammSchluessel))
                 {
+                    artikelgruppenstammSchluessel = schluessel;
                     // The group number 0 that a new object starts with is looked up like any other
                     // number. If no matching group exists the result is null and the lookup is
                     // repeated on each access.
