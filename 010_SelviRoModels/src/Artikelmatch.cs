@@ -246,7 +246,7 @@ public class Artikelmatch:CompanyBaseZennelioElsano
    return artikel;}
  }
  private ArtikelStammdatei artikel;
- [PersistentAlias("[<ArtikelStammdatei>][Untergruppennummer = ^.Artikeluntergruppe and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
+ [PersistentAlias("[<Artikeluntergruppen>][Untergruppennummer = ^.Artikeluntergruppe and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
  [DisplayName(nameof(Artikeluntergruppe))]
  public Artikeluntergruppen ArtikeluntergruppeTabelle
  {
