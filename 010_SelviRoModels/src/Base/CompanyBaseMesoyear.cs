@@ -205,7 +205,7 @@ namespace SelviRo.Models.Base
       // Returns null when there is no matching value, and also when this object is not
       // IMesoObject.
       return ErmittleEigenschafswerte(systemUnitOfWork, eigenschaftenNummer)
-        .FirstOrDefault();
+        ?.FirstOrDefault();
     }
 
     /// <summary>
