@@ -91,11 +91,6 @@ namespace SelviRo.Models.Base
       lockInfo.Usernummer = Benutzernummer;
       lockInfo.Zennelio = new ZennelioValue(lockInfo.Lockingtyp, lockInfo.Mesocomp, lockInfo.Mesoyear).Zennelio;
       lockInfo.Save();
-      // Wert in die SQL-Datenbank schreiben
-      if (Session is UnitOfWork)
-      {
-        ((UnitOfWork) Session).CommitChanges();
-      }
       return lockInfo;
     }
 
