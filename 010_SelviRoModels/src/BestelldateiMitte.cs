@@ -922,11 +922,11 @@ public class BestelldateiMitte : CompanyBaseZennelio
             // The cast from double to decimal throws OverflowException for NaN, infinity, or
             // magnitudes beyond the decimal range.
             var result = (decimal)Gesamtwert;
-            // Without an article group the value is rounded to two decimals, and neither the sum
-            // discount nor the credit-note sign is applied. With banker's rounding, 2.345 becomes
+            // Without an article group the value is rounded to two decimals and the sum discount
+            // is not applied, but a credit note is still negated. With banker's rounding, 2.345 becomes
             // 2.34 and 2.355 becomes 2.36.
             if (ArtikelgruppeTabelle == null)
-                return Math.Round(result, 2, MidpointRounding.ToEven);
+                return Math.Round(Datentyp == "6" ? -result : result, 2, MidpointRounding.ToEven);
             // NachkommastellenFPreis is passed to Math.Round as the number of decimals, so it must
             // lie between 0 and 28 or Math.Round throws ArgumentOutOfRangeException.
             int fp = ArtikelgruppeTabelle.NachkommastellenFPreis;
@@ -934,9 +934,9 @@ public class BestelldateiMitte : CompanyBaseZennelio
                 ArtikelgruppeTabelle.Rabattsperre is "1" or "J")
             {
                 // With a Rabattsperre of "1" or "J" the sum discount is skipped and the line value
-                // is only rounded to the group's price decimals. The IsNullOrEmpty test is already
+                // is rounded to the group's price decimals, negated for a credit note. The IsNullOrEmpty test is already
                 // covered by the pattern match and changes no result.
-                return Math.Round(result, fp, MidpointRounding.ToEven);
+                return Math.Round(Datentyp == "6" ? -result : result, fp, MidpointRounding.ToEven);
             }
             // Single throws when no head row or more than one head row matches Mesocomp,
             // Kontonummer and Laufnummer, so a line without exactly one head makes this getter
@@ -947,8 +947,8 @@ public class BestelldateiMitte : CompanyBaseZennelio
             // value instead.
             result = result * (1 + (decimal)BestellkopfkopfDaten.Summenrabatt / 100);
             // Only a credit note is negated, and only after the sum discount is applied. A credit
-            // note whose group has a Rabattsperre of "1" or "J" has already returned above with a
-            // positive value, and so has one without an article group.
+            // note whose group has a Rabattsperre of "1" or "J" has already returned above, negated
+            // without the sum discount, and so has one without an article group.
             if (Datentyp == "6") // Gutschrift
                 result *= -1;
             return Math.Round(result, fp, MidpointRounding.ToEven);
