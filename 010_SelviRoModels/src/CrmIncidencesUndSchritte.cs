@@ -885,7 +885,7 @@ namespace SelviRo.Models
         /// instead compares Keynummer with the bare key and Viewnummer with "170". Filters that go
         /// through the alias and code that reads the getter therefore use different key forms.
         /// </summary>
-        [PersistentAlias("[<Zusatzfelder>][(^.Id == 0 and ^.Schrittnummer > 0 and Zusatzkey = Concat('170-0-', ToStr(^.Schrittnummer))) or ( ^.Id > 0  and Zusatzkey = Concat('170-', ToStr(^.Id), '-0')) and Mesocomp = ^.Mesocomp and Viewnummer = '170'].Single()")]
+        [PersistentAlias("[<Zusatzfelder>][((^.Id == 0 and ^.Schrittnummer > 0 and Zusatzkey = Concat('170-0-', ToStr(^.Schrittnummer))) or ( ^.Id > 0  and Zusatzkey = Concat('170-', ToStr(^.Id), '-0'))) and Mesocomp = ^.Mesocomp and Viewnummer = '170'].Single()")]
         [DisplayName("Zusatz")]
         public Zusatzfelder Zusatz
         {
@@ -1042,10 +1042,9 @@ namespace SelviRo.Models
                         // Only case heads count here: records with Schrittnummer 0 and a positive
                         // Id, in this company. The filter does not use Mesoyear, so case numbers
                         // run on across years. Example: existing heads 1, 2 and 7 give 8.
-                        var maxId = new XPQuery<CrmIncidencesUndSchritte>(session).Where(i => i.Mesocomp == mesocomp && i.Schrittnummer == 0 && i.Id > 0).Max(i => i.Id);
-                        // If no head exists yet, Max over an empty set is not guaranteed to return
-                        // 0. Depending on the query provider it may throw or yield a null result,
-                        // so the first case number of a company is not proven here.
+                        var maxId = new XPQuery<CrmIncidencesUndSchritte>(session).Where(i => i.Mesocomp == mesocomp && i.Schrittnummer == 0 && i.Id > 0).Max(i => (int?)i.Id) ?? 0;
+                        // If no head exists yet, the nullable Max yields null, which is taken as 0,
+                        // so the first case number of a company is 1.
                         maxId++;
                         return maxId;
                     }
