@@ -26,7 +26,8 @@ namespace SelviRo.Models
     {
         /// <summary>
         /// These five fields cache the looked-up master records. They are filled lazily by the
-        /// alias properties, and nothing in this class resets them.
+        /// alias properties. Only the two general ledger account caches are reset, when their key
+        /// fields change.
         /// </summary>
         private Kontenstamm kontenstammhaben;
         private Kontenstamm kontenstammsoll;
@@ -120,6 +121,13 @@ namespace SelviRo.Models
         /// All account and tax lookups below go through the session passed here.
         /// </summary>
         public Jahresjournal(Session session) : base(session) { }
+
+        protected override void OnChanged(string propertyName, object oldValue, object newValue)
+        {
+            base.OnChanged(propertyName, oldValue, newValue);
+            if (propertyName == nameof(KontoSoll) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { kontenstammsoll = null; }
+            if (propertyName == nameof(KontoHaben) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { kontenstammhaben = null; }
+        }
 
         [Persistent("C034")]
         [DisplayForClass(Name = nameof(Resources.Referenznummer), ResourceType = typeof(Resources))]
@@ -299,8 +307,7 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Also used as the key for KontenstammSoll. A later change is not reflected in the cached
-        /// record once one was found.
+        /// Also used as the key for KontenstammSoll. A later change clears the cached record.
         /// </summary>
         [Persistent("C009")]
         [DisplayForClass(Name = nameof(Resources.KontoSoll), ResourceType = typeof(Resources))]
@@ -779,9 +786,8 @@ namespace SelviRo.Models
                 if (IsLoading || IsSaving || IsInvalidated) { return null; }
 
                 // The cache is filled only when it is null, so a lookup that finds no record is
-                // repeated on every read. Once a record is found it is kept for the life of this
-                // object, because nothing in this class clears the field, even if KontoSoll,
-                // Mesocomp or Mesoyear change later.
+                // repeated on every read. Once a record is found it is kept until KontoSoll,
+                // Mesocomp or Mesoyear change, which clears the field.
                 if (kontenstammsoll is null)
                 {
                     // The key is built from the account number plus company and year, so the same
@@ -824,8 +830,8 @@ namespace SelviRo.Models
 
                 if (kontenstammhaben is null)
                 {
-                    // Keyed by KoHaben, company and year. The found record is cached and kept even
-                    // if KontoHaben is changed afterwards.
+                    // Keyed by KoHaben, company and year. The found record is cached until
+                    // KontoHaben, company or year change.
                     kontenstammhaben = Session.GetObjectByKey<Kontenstamm>(new ZennelioValue(KontoHaben, Mesocomp, Mesoyear).Zennelio);
                 }
 
