@@ -663,6 +663,7 @@ namespace SelviRo.Models
         }
 
         private ArtikelStammdatei artikel;
+        private Tuple<object, object, object> artikelSchluessel;
         /// <summary>
         /// The alias lets XPO criteria and sorting use Artikel as a subquery that matches on
         /// Artikelnummer, Mesocomp and Mesoyear. Single() expects at most one matching row per
@@ -677,11 +678,12 @@ namespace SelviRo.Models
                 // While the object is loading, saving or invalidated, the key fields may not be
                 // set yet, so the getter returns null and does not look anything up.
                 if (IsLoading || IsSaving || IsInvalidated) return null;
-                // The result is cached on first access. Changing Artikelnummer, Mesocomp or
-                // Mesoyear afterwards does not reset the cache, so the old article is still
-                // returned.
-                if (artikel == null)
+                // The result is cached and looked up again when Artikelnummer, Mesocomp or
+                // Mesoyear has changed since the last lookup.
+                var schluessel = new Tuple<object, object, object>(Artikelnummer, Mesocomp, Mesoyear);
+                if (artikel == null || !schluessel.Equals(artikelSchluessel))
                 {
+                    artikelSchluessel = schluessel;
                     // Looks the article up by the combined key built from article number, company
                     // and year. If nothing matches, the result is null; since a null cache
                     // triggers the lookup again, a missing article is queried on every access.
@@ -704,6 +706,7 @@ namespace SelviRo.Models
         }
 
         private Kontenstamm personenkonto;
+        private Tuple<object, object, object> personenkontoSchluessel;
         /// <summary>
         /// Same pattern as Artikel, but the match is on Kontonummer against the account master for
         /// the same company and year.
@@ -715,10 +718,12 @@ namespace SelviRo.Models
             get
             {
                 if (IsLoading || IsSaving || IsInvalidated) return null;
-                // Cached once found. A later change to Kontonummer does not clear the cache, so
-                // the account stays the first one resolved.
-                if (personenkonto == null)
+                // Cached once found, and looked up again when Kontonummer, Mesocomp or Mesoyear
+                // has changed since the last lookup.
+                var schluessel = new Tuple<object, object, object>(Kontonummer, Mesocomp, Mesoyear);
+                if (personenkonto == null || !schluessel.Equals(personenkontoSchluessel))
                 {
+                    personenkontoSchluessel = schluessel;
                     personenkonto = Session.GetObjectByKey<Kontenstamm>(new ZennelioValue(Kontonummer, Mesocomp, Mesoyear).Zennelio);
                 }
                 return personenkonto;
