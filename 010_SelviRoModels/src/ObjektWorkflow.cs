@@ -86,7 +86,7 @@ namespace SelviRo.Models
         /// rules as the getter: with FallId 0 it matches on Schrittnummer, otherwise on Id with
         /// Schrittnummer 0. Single() fails if more than one row matches.
         /// </summary>
-        [PersistentAlias("[<CrmIncidencesUndSchritte>][(^.FallId == 0 and ^.Schrittnummer > 0 and Id == 0  and Schrittnummer == ^.Schrittnummer )  or (^.FallId > 0 and Id == ^.FallId and Schrittnummer == 0 ) and Mesocomp = ^.Mesocomp ].Single()")]
+        [PersistentAlias("[<CrmIncidencesUndSchritte>][((^.FallId == 0 and ^.Schrittnummer > 0 and Id == 0  and Schrittnummer == ^.Schrittnummer )  or (^.FallId > 0 and Id == ^.FallId and Schrittnummer == 0 )) and Mesocomp = ^.Mesocomp ].Single()")]
         [DevExpress.Xpo.DisplayName("Fall")]
         public CrmIncidencesUndSchritte Fall
         {
@@ -103,7 +103,7 @@ namespace SelviRo.Models
                 // same Mesocomp.
                 return fall ?? (fall = new XPQuery<CrmIncidencesUndSchritte>(Session)
                     .FirstOrDefault(crm => crm.Mesocomp == this.Mesocomp &&
-                   ( FallId > 0 && crm.Id == FallId && crm.Schrittnummer == 0 || (FallId == 0 &&crm.Schrittnummer == Schrittnummer))));
+                   ( FallId > 0 && crm.Id == FallId && crm.Schrittnummer == 0 || (FallId == 0 && Schrittnummer > 0 &&crm.Schrittnummer == Schrittnummer))));
             }
         }
         /// <summary>
