@@ -17,8 +17,8 @@ namespace SelviRo.Models
     public class OffenePosten : CompanyBaseMesokeyMesoyear
     {
         /// <summary>
-        /// Cache for the Personenkonto getter; it is filled on first successful lookup and never
-        /// cleared by this class.
+        /// Cache for the Personenkonto getter; it is filled on first successful lookup and
+        /// cleared when Kontonummer is set.
         /// </summary>
         private Kontenstamm personenkonto;
         /// <summary>
@@ -320,7 +320,7 @@ namespace SelviRo.Models
         /// Mesoyear; it is limited to 20 characters like the other account columns.
         /// </summary>
         [Persistent("C011"), DisplayForClass(Name = "Kontonummer", ResourceType = typeof(Ressources.Properties.Resources)), Size(20)]
-        public string Kontonummer { get => _Kontonummer; set => SetPropertyValue(nameof(Kontonummer), ref _Kontonummer, value); }
+        public string Kontonummer { get => _Kontonummer; set { SetPropertyValue(nameof(Kontonummer), ref _Kontonummer, value); personenkonto = null; } }
         [Persistent("C021"), DisplayForClass(Name = "Bemessung1", ResourceType = typeof(Ressources.Properties.Resources))]
         public double Bemessung1 { get => _Bemessung1; set => SetPropertyValue(nameof(Bemessung1), ref _Bemessung1, value); }
         [Persistent("C124"), DisplayForClass(Name = "SkontoVorbelegung", ResourceType = typeof(Ressources.Properties.Resources)), Size(50)]
@@ -380,9 +380,9 @@ namespace SelviRo.Models
                 // commit; callers must handle null at those times.
                 if (IsLoading || IsSaving || this.IsInvalidated) return null;
                 // The account is fetched once by its composite key built from Kontonummer,
-                // Mesocomp and Mesoyear, then cached in personenkonto. Later changes to
-                // Kontonummer do not refresh the cache, so the old account keeps being returned on
-                // this instance. If no row matches, GetObjectByKey yields null, the cache stays
+                // Mesocomp and Mesoyear, then cached in personenkonto. Setting Kontonummer
+                // clears the cache, so the next read looks up the account of the new number.
+                // If no row matches, GetObjectByKey yields null, the cache stays
                 // null and the lookup is repeated on every read.
                 if (personenkonto == null) personenkonto = Session.GetObjectByKey<Kontenstamm>(new ZennelioValue(Kontonummer, Mesocomp, Mesoyear).Zennelio);
                 return personenkonto;
