@@ -53,7 +53,7 @@ namespace SelviRo.Models
         public string Kontonummer
         {
             get { return kontonummer; }
-            set { SetPropertyValue("Kontonummer", ref kontonummer, value); }
+            set { if (SetPropertyValue("Kontonummer", ref kontonummer, value)) kontenstamm = null; }
         }
 
         string flagprovisionscode = null;
@@ -244,7 +244,14 @@ namespace SelviRo.Models
         public string ArtikelnummerUntergruppe
         {
             get { return artikelnummeruntergruppe; }
-            set { SetPropertyValue("ArtikelnummerUntergruppe", ref artikelnummeruntergruppe, value); }
+            set
+            {
+                if (SetPropertyValue("ArtikelnummerUntergruppe", ref artikelnummeruntergruppe, value))
+                {
+                    artikel = null;
+                    artikeluntergruppe = null;
+                }
+            }
         }
 
         string status = null;
