@@ -354,7 +354,7 @@ namespace SelviRo.Models.SystemData
             {
                 if (IsLoading || IsSaving || IsInvalidated)
                     return null;
-                return Gruppenmitgliedschaften.Union(new Benutzergruppe[] { PrimaereBenutzergruppe }).ToList();
+                return Gruppenmitgliedschaften.Union(new Benutzergruppe[] { PrimaereBenutzergruppe }).Where(g => g != null).ToList();
             }
         }
 
