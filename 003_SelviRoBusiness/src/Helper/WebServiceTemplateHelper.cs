@@ -888,9 +888,9 @@ public class WebServiceTemplateHelper
         foreach (XmlNode node in resultNode.ChildNodes) node.InnerText = string.Empty;
 
         XmlElement el = resultDocument.DocumentElement!;
-        // RemoveAll removes the attributes as well as the children, so TemplateType and Template
-        // set by CreateSampleXml are gone. The caller fills resultNode and appends it itself.
-        el.RemoveAll();
+        // Only the children are removed; TemplateType and Template set by CreateSampleXml stay.
+        // The caller fills resultNode and appends it itself.
+        while (el.HasChildNodes) el.RemoveChild(el.FirstChild!);
 
         return true;
     }
