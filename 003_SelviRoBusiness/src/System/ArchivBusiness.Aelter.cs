@@ -116,13 +116,16 @@ namespace SelviRo.Business.System
                     };
 
                     proc.Start();
+                    var stdoutTask = proc.StandardOutput.ReadToEndAsync(ct);
+                    var stderrTask = proc.StandardError.ReadToEndAsync(ct);
                     await proc.WaitForExitAsync(ct);
+                    await stdoutTask;
 
                     // Success is judged by the output file existing, not by the exit code. stderr
-                    // is read only when no PDF was written.
+                    // is reported only when no PDF was written.
                     if (!File.Exists(pdfPath))
                     {
-                        var stderr = await proc.StandardError.ReadToEndAsync(ct);
+                        var stderr = await stderrTask;
                         throw new InvalidOperationException($"Mesospool erzeugte keine PDF. ExitCode={proc.ExitCode}. {stderr}");
                     }
 
