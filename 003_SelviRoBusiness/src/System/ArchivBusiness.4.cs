@@ -507,7 +507,7 @@ namespace SelviRo.Business.System
         {
             string tempDir = Path.GetTempPath();
             // Passing true converts spool files to PDF before printing.
-            IEnumerable<ArchivdokumentDto> archivDokumente = ErmittleArchivdateienNachSchlagwortwert(ErstelleDokumentenIdListeNachSchlagwortwert(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, herkunft: herkunft), true, pfadZurMesospoolExe);
+            IEnumerable<ArchivdokumentDto> archivDokumente = ErmittleArchivdateienNachSchlagwortwert(ErstelleDokumentenIdListeNachSchlagwortwert(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, herkunft: herkunft), true, pfadZurMesospoolExe, ladeDokumentenInhalt: true);
 
             foreach (ArchivdokumentDto d in archivDokumente)
             {
