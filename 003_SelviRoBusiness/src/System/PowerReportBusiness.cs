@@ -77,7 +77,7 @@ public class PowerReportBusiness : SystemBasis {
     PowerReportDatenquelle powerReport = FindeDatenquelleEintrag( name, selektor ?? new DatenquelleSelektor() );
     var definition = JsonSerializer.Deserialize<PowerReportDefinitionJson>( powerReport.Json ) ?? throw new Exception( $"PowerReportDatenquelle {name} hat kein Schema" );
     StringBuilder sbQuery = new( "SELECT " );
-    List<string> fields = definition.def.Select( feld => $" {feld.data} AS [{feld.name}]" ).ToList();
+    List<string> fields = definition.def.Select( feld => $" {feld.data} AS [{feld.name?.Replace( "]", "]]" )}]" ).ToList();
     sbQuery.Append( string.Join( ",", fields ) );
     sbQuery.AppendLine( $"FROM [{datenbanknameBI?.Replace( "]", "]]" )}].dbo.{powerReport.Tablename} WITH (NOLOCK) " );
     return sbQuery.ToString();
