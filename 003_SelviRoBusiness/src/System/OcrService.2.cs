@@ -132,7 +132,7 @@ public class OcrService : IDisposable
     {
         try
         {
-            using var docLib = Docnet.Core.DocLib.Instance;
+            var docLib = Docnet.Core.DocLib.Instance;
             using var docReader = docLib.GetDocReader(pdfInhalt, new Docnet.Core.Models.PageDimensions(1.0));
             var seitenAnzahl = docReader.GetPageCount();
 
