@@ -134,6 +134,54 @@ public class ArchivTests : Aufrufer
         Assert.Equal([ids[1], ids[0]], seite);
         Assert.Equal(3, proMonat[(DateTime.Now.Year, DateTime.Now.Month)]);
     }
+
+    [Fact]
+    public void Die_Metadaten_uebergehen_einen_Haupteintrag_ohne_DokId()
+    {
+        var archiv = Archiv();
+        var dto = archiv.ErzeugeArchivdatei(new ErzeugeDokument("a.txt", "a"u8.ToArray()), Mandant,
+            schlagworte: [new SchlagwortWertParameter(32, "ARS-4711")]);
+        Db.System.ExecuteNonQuery("INSERT INTO T496CMP (C000, C001, C002) VALUES (1, 'alt', 'alt.txt')");
+
+        Assert.Equal([dto.Id], archiv.ErmittleArchivMetadaten(berechtigungspruefung: false).Select(m => m.DokId));
+        Assert.Equal("ARS-4711", archiv.ErmittleArchivMetadatenMitSchlagworten([32], berechtigungspruefung: false).Single().Schlagworte![32]);
+    }
+
+    [Fact]
+    public async Task Ein_Bereich_mit_nur_einer_Grenze_filtert_die_Hierarchie_einseitig()
+    {
+        var archiv = Archiv();
+        foreach (var wert in new[] { "A100", "B200", "C300" })
+            archiv.ErzeugeArchivdatei(new ErzeugeDokument(wert + ".txt", "x"u8.ToArray()), Mandant,
+                schlagworte: [new SchlagwortWertParameter(32, wert)]);
+        var ebene = new ArchivHierarchieEbene(ArchivHierarchieEbenenArt.Schlagwort, 32);
+        ArchivHierarchieAnfrage Anfrage(string? von, string? bis) => new(Mandant, null, null,
+            [new ArchivHierarchieBedingung(ebene, ArchivHierarchieOperator.Bereich, von, bis)], false, null!);
+
+        Assert.Equal(2, await archiv.ErmittleArchivHierarchieAnzahlAsync(Anfrage("B", null)));
+        Assert.Equal(1, await archiv.ErmittleArchivHierarchieAnzahlAsync(Anfrage(null, "B")));
+    }
+
+    [Fact]
+    public async Task Ein_gespraechiger_Spoolkonverter_haelt_die_Umwandlung_nicht_an()
+    {
+        // mesospool.exe as a script that writes more to stdout than a pipe holds, then the PDF (5th argument).
+        var ordner = Directory.CreateTempSubdirectory("mesospool-").FullName;
+        var exe = Path.Combine(ordner, "mesospool.exe");
+        File.WriteAllText(exe, """
+            #!/bin/sh
+            head -c 300000 /dev/zero | tr '\0' x
+            printf '%%PDF-1.4' > "$5"
+            """);
+        File.SetUnixFileMode(exe, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var spool = new ArchivdokumentDto { Dateiname = "liste.spl", Dateiinhalt = "Saldo 42,00"u8.ToArray() };
+        using var frist = new CancellationTokenSource(TimeSpan.FromSeconds(30));
+
+        var pdf = await Archiv().SpooldateiInPdfKonvertierenAsync(spool, ordner, ct: frist.Token);
+
+        Assert.Equal("liste.pdf", pdf.Dateiname);
+        Assert.Equal("%PDF-1.4"u8.ToArray(), pdf.Dateiinhalt);
+    }
 }
 
 [CollectionDefinition(nameof(ArchivTests), DisableParallelization = true)]
