@@ -29,15 +29,15 @@ public class LagerbuchungBusiness : SystemBasis
     private readonly ExImBusiness eximBusiness;
 
     /// <summary>
-    /// ErzeugeLagerbuchung calls eximBusiness, so it must be supplied wherever postings are
-    /// created.
+    /// Without an ExImBusiness, one is built on this instance's unit of work, as the obsolete
+    /// constructors do.
     /// </summary>
     public LagerbuchungBusiness(
         ISystemDatabaseService db,
         ExImBusiness eximBusiness = null,
         ILogger<LagerbuchungBusiness> logger = null) : base(db, logger)
     {
-        this.eximBusiness = eximBusiness;
+        this.eximBusiness = eximBusiness ?? new ExImBusiness(SystemUnitOfWork);
     }
 
     public LagerbuchungBusiness(
@@ -46,7 +46,7 @@ public class LagerbuchungBusiness : SystemBasis
         ILogger<LagerbuchungBusiness> logger = null)
     : base(mesoSystemSession, logger)
     {
-        this.eximBusiness = eximBusiness;
+        this.eximBusiness = eximBusiness ?? new ExImBusiness(SystemUnitOfWork);
     }
 
     /// <summary>
