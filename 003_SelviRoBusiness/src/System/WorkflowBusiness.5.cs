@@ -183,8 +183,8 @@ namespace SelviRo.Business.System
         /// </summary>
         public IQueryable<CrmIncidencesUndSchritte> ErstelleCrmIncidencesUndSchritteQuery(ExportiereFaelleMitVorlageParameter parameterFallExport)
         {
-            // An unknown user or group name resolves to 0 through FirstOrDefault, and 0 skips that
-            // filter below rather than matching nothing.
+            // An unknown user or group name resolves to 0 through FirstOrDefault, and a set name
+            // that resolves to 0 matches nothing below.
             int benutzernummer = string.IsNullOrEmpty(parameterFallExport.Benutzer) ? 0 : new XPQuery<Benutzerstamm>(SystemUnitOfWork).Where(b => b.Name == parameterFallExport.Benutzer).Select(b => b.Nummer).FirstOrDefault();
             int delegiertAnBenutzernummer = string.IsNullOrEmpty(parameterFallExport.DelegiertAnBenutzer) ? 0 : new XPQuery<Benutzerstamm>(SystemUnitOfWork).Where(b => b.Name == parameterFallExport.DelegiertAnBenutzer).Select(b => b.Nummer).FirstOrDefault();
             int delegiertAnGruppeNummer = string.IsNullOrEmpty(parameterFallExport.DelegiertBenutzergruppe) ? 0 : new XPQuery<Benutzergruppe>(SystemUnitOfWork).Where(b => b.Name == parameterFallExport.DelegiertBenutzergruppe).Select(b => b.Nummer).FirstOrDefault();
@@ -225,19 +225,19 @@ namespace SelviRo.Business.System
                 query = query.Where(f => f.Projektnummer == parameterFallExport.Projektnummer);
             }
 
-            if (benutzernummer > 0)
+            if (!string.IsNullOrEmpty(parameterFallExport.Benutzer))
             {
-                query = query.Where(f => f.BenutzerNummer == benutzernummer);
+                query = query.Where(f => benutzernummer > 0 && f.BenutzerNummer == benutzernummer);
             }
 
-            if (delegiertAnBenutzernummer > 0)
+            if (!string.IsNullOrEmpty(parameterFallExport.DelegiertAnBenutzer))
             {
-                query = query.Where(f => f.DelegiertAnBenutzer == delegiertAnBenutzernummer);
+                query = query.Where(f => delegiertAnBenutzernummer > 0 && f.DelegiertAnBenutzer == delegiertAnBenutzernummer);
             }
 
-            if (delegiertAnGruppeNummer > 0)
+            if (!string.IsNullOrEmpty(parameterFallExport.DelegiertBenutzergruppe))
             {
-                query = query.Where(f => f.DelegiertAnGruppe == delegiertAnGruppeNummer);
+                query = query.Where(f => delegiertAnGruppeNummer > 0 && f.DelegiertAnGruppe == delegiertAnGruppeNummer);
             }
 
             // A status value not handled below adds no filter.
