@@ -34,7 +34,7 @@ namespace SelviRo.Business.System
             new ErzeugeFallAnhandFeldlisteValidator().ValidateAndThrow(fallAnhandFelder);
             parameter = WebServiceParameterHelper.ErgaenzeWebServiceParameter(parameter, SystemUnitOfWork);
 
-            int? fallId = null;
+            int? fallId = null, fallSchritt = null;
 
             try
             {
@@ -81,7 +81,7 @@ namespace SelviRo.Business.System
 
                 // Set before the attachments are created so that a failure there is logged as
                 // happening after the case already exists in WinLine.
-                fallId = neueId;
+                (fallId, fallSchritt) = (neueId, neueSchrittnummer);
                 List<ErzeugtesDokument> anhaenge = [];
 
                 if (fallAnhandFelder.Anhaenge != null && fallAnhandFelder.Anhaenge.Count > 0)
@@ -103,8 +103,9 @@ namespace SelviRo.Business.System
                     logger?.LogError(ex, "Fehler beim Erzeugen eines CRM Falls");
                 }
 
-                // Errors are returned in the result instead of being thrown.
-                return new ErzeugterFall(null, null, ex.ToString(), null);
+                // Errors are returned in the result instead of being thrown; a case already created
+                // keeps its id and step number.
+                return new ErzeugterFall(fallId, fallSchritt, ex.ToString(), null);
             }
         }
 
