@@ -162,10 +162,10 @@ namespace SelviRo.Business.System
                 .Where(v => v.Mesocomp == company && nummerWerte.Contains(v.Vertreternummer))
                 .ToList();
             // Keys are the parsed number's ToString, not the caller's string: "007" comes back as
-            // "7". A repeated Vertreternummer within the company makes ToDictionary throw.
-            return rows.ToDictionary(
-                v => v.Vertreternummer.ToString(),
-                v => new VertreterBezeichnungItem(v.Vertretername?.Trim()));
+            // "7". A repeated Vertreternummer within the company keeps its first row.
+            return rows.GroupBy(v => v.Vertreternummer).ToDictionary(
+                g => g.Key.ToString(),
+                g => new VertreterBezeichnungItem(g.First().Vertretername?.Trim()));
         }
 
         /// <summary>
@@ -177,14 +177,14 @@ namespace SelviRo.Business.System
             MesoDataUnitOfWork ow = SystemUnitOfWork.GetMesoObjectLayer(company).GetDataUnitOfWork();
             // Loads every cost type of the company and filters in memory so that padded stored
             // Koart values still match. The given keys are not trimmed, so " 4000" never matches.
-            // Two rows whose trimmed Koart is equal make ToDictionary throw.
+            // Of two rows whose trimmed Koart is equal, the first is kept.
             var rows = new XPQuery<Kostenarten>(ow)
                 .Where(k => k.Mesocomp == company)
                 .ToList()
                 .Where(k => k.Koart != null && keys.Contains(k.Koart.Trim()));
-            return rows.ToDictionary(
-                k => k.Koart?.Trim() ?? "",
-                k => new KostenartenBezeichnungItem(k.Bez?.Trim()));
+            return rows.GroupBy(k => k.Koart?.Trim() ?? "").ToDictionary(
+                g => g.Key,
+                g => new KostenartenBezeichnungItem(g.First().Bez?.Trim()));
         }
 
         /// <summary>
