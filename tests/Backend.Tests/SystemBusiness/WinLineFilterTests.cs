@@ -1,4 +1,5 @@
 using SelviRo.Business.System;
+using SelviRo.Business.System.WinLineFilter;
 using SelviRo.Models.SystemData;
 
 namespace Backend.Tests.SystemBusiness;
@@ -24,5 +25,22 @@ public class WinLineFilterTests : Aufrufer
         Assert.Equal(["F1", "F3"], fuer6.Select(f => f.Key).Order());
         Assert.False(fuer5.Single(f => f.Key == "F3").Unterstuetzt);
         Assert.False(filter.DarfFilterLesen("F2", Mandant, 6, [3]));
+    }
+
+    [Fact]
+    public void Eine_Gleich_Bedingung_auf_einer_Textspalte_wird_nicht_verneint()
+    {
+        _ = new FilterHeader(Db.System) { Key = "F1", Name = "Maier", Typ = 2016 };
+        // condition row: operator in View, View.Var 170.9 (text column), value in Spaltenname
+        _ = new FilterEintraege(Db.System) { Key = "F1", IndexNummer = 1, Zeilentyp = "C", View = "=", Var = 170_000_009, Datentyp = 1, Spaltenname = "Maier" };
+        Db.System.CommitChanges();
+        var filter = Dienst<WinLineFilterBusiness>();
+
+        var fragment = WinLineFilterSqlUebersetzer.Uebersetze(filter.LadeFilter("F1"),
+            new WinLineFilterSqlKontext(Basis: WinLineFilterBasisKatalog.FuerTyp(2016)));
+
+        Assert.True(fragment.Unterstuetzt, string.Join(" ", fragment.Warnungen));
+        Assert.Equal("Maier", Assert.Single(fragment.Parameter).Value);
+        Assert.DoesNotContain("NOT", fragment.Where);
     }
 }

@@ -72,4 +72,27 @@ public class WorkflowTests : Aufrufer
         Assert.Throws<ValidationException>(() => workflow.ErzeugeFall(new ErzeugeFallAnhandFeldliste(), Parameter));
         Assert.Throws<ValidationException>(() => workflow.ErzeugeFall(new ErzeugeFallVonJson(""), Parameter));
     }
+
+    [Fact]
+    public void Export_fuer_einen_unbekannten_Benutzer_findet_keinen_Fall()
+    {
+        LegeWorkflowAn();
+        var workflow = Dienst<WorkflowBusiness>();
+
+        var alle = workflow.ErstelleCrmIncidencesUndSchritteQuery(new ExportiereFaelleMitVorlageParameter(Mesocomp: TestDatenbanken.Mandant));
+        var unbekannt = workflow.ErstelleCrmIncidencesUndSchritteQuery(new ExportiereFaelleMitVorlageParameter(Mesocomp: TestDatenbanken.Mandant, Benutzer: "Niemand"));
+
+        Assert.Equal(2, alle.Count());
+        Assert.Empty(unbekannt);
+    }
+
+    [Fact]
+    public void Vertreter_werden_auch_ueber_ihre_Nummer_gefunden()
+    {
+        Firma(uow => _ = new VertreterstammDaten(uow) { Zennelio = "17", Mesocomp = uow.CompanyNr, Mesoyear = uow.MesoYear, Vertreternummer = 17, Vertretername = "Maier" });
+
+        var treffer = Dienst<WorkflowBusiness>().SucheVertreter(TestDatenbanken.Mandant, "17");
+
+        Assert.Equal("Maier", Assert.Single(treffer).Kurz);
+    }
 }
