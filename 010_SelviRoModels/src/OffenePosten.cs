@@ -309,7 +309,7 @@ namespace SelviRo.Models
         /// Read-only view of the ts column; it has no setter, so the value only changes when the
         /// row is reloaded from the database.
         /// </summary>
-        [PersistentAlias("ts")]
+        [PersistentAlias(nameof(_ts))]
         public byte[] Ts => _ts;
         [Persistent("C059"), DisplayForClass(Name = "Leistungsdatum", ResourceType = typeof(Ressources.Properties.Resources))]
         public DateTime? Leistungsdatum { get => _Leistungsdatum; set => SetPropertyValue(nameof(Leistungsdatum), ref _Leistungsdatum, value); }
