@@ -333,7 +333,7 @@ public class HausbankenZahlungsarten : CompanyBaseZennelioElsano
     /// so the database alone maintains it. IgnoreDataMember keeps the field out of DataContract
     /// serialization. There is no setter, so the value only changes when the object is reloaded.
     /// </summary>
-    [PersistentAlias("ts")]
+    [PersistentAlias(nameof(_ts))]
     public byte[]? Ts => _ts;
 
     /// <summary>
