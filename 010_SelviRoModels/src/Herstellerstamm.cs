@@ -145,7 +145,7 @@ public class Herstellerstamm : CompanyBaseZennelio
     /// Read-only view of the "ts" column, which XPO fetches but never writes. The same pattern is
     /// used in HausbankenZahlungsarten.
     /// </summary>
-    [PersistentAlias("ts")]
+    [PersistentAlias(nameof(_ts))]
     public byte[]? Ts => _ts;
 
     /// <summary>
