@@ -666,11 +666,7 @@ namespace SelviRo.Models
         }
         private Kostenstellen _kostenstellenTabelle;
 
-        /// <summary>
-        /// The alias searches Kostenstellen, but the getter loads a Kostentraeger by key. The two
-        /// can yield different objects.
-        /// </summary>
-        [PersistentAlias("[<Kostenstellen>][Kst = ^.Kostentraeger and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
+        [PersistentAlias("[<Kostentraeger>][KostentraegerEigenschaft = ^.Kostentraeger and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
         [DisplayName("Kostenstelle")]
         public Kostentraeger KostentraegerTabelle
         {
