@@ -36,7 +36,7 @@ public sealed class DocnetPdfBildQuelle : IPdfBildQuelle
     {
         try
         {
-            using var lib = Docnet.Core.DocLib.Instance;
+            var lib = Docnet.Core.DocLib.Instance;
 
             // Erst Seitenzahl mit Minimal-Aufloesung ermitteln
             using var probeReader = lib.GetDocReader(
