@@ -50,14 +50,12 @@ public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService peri
     /// </summary>
     public global::System.Collections.Generic.IReadOnlyList<Belegbuchung> Buchungen(BelegbuchungsFilter filter)
     {
-        global::System.ArgumentNullException.ThrowIfNull(filter, "filter");
+        global::System.ArgumentNullException.ThrowIfNull(filter);
         if (filter.Gruppierung is not (SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart.Nach_Erloeskonto_oder_Steuersatz or SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart.Nach_Kostenstellenkontingent))
         {
-            throw new global::System.ArgumentOutOfRangeException("filter", filter.Gruppierung, "Die Belegbuchungen kennen nur die Gruppierungen je Erloeskonto und Steuersatz (Typ 2) und je KORE (Typ 3).");
+            throw new global::System.ArgumentOutOfRangeException(nameof(filter), filter.Gruppierung, "Die Belegbuchungen kennen nur die Gruppierungen je Erloeskonto und Steuersatz (Typ 2) und je KORE (Typ 3).");
         }
-        global::System.ValueTuple<global::System.DateTime, global::System.DateTime> valueTuple = SelviRo.Business.Fakt.Belegbuchungen.Periodenfenster.Ermittle(this.perioden.ErmittlePerioden(), filter.Periodenmaske, filter.DatumVon, filter.DatumBis);
-        global::System.DateTime datumVon = valueTuple.Item1;
-        global::System.DateTime datumBis = valueTuple.Item2;
+        (global::System.DateTime datumVon, global::System.DateTime datumBis) = SelviRo.Business.Fakt.Belegbuchungen.Periodenfenster.Ermittle(this.perioden.ErmittlePerioden(), filter.Periodenmaske, filter.DatumVon, filter.DatumBis);
         global::System.Collections.Generic.IReadOnlyList<SelviRo.Business.Fakt.Belegauswahl.Belegauswahl> auswahl = this.belegauswahl.Waehle(new SelviRo.Business.Fakt.Belegauswahl.BelegauswahlFilter(SelviRo.Business.Fakt.Belegauswahl.Belegstufen.Rechnung | SelviRo.Business.Fakt.Belegauswahl.Belegstufen.MitStorno, filter.Kontenbereich, filter.KontoVon, filter.KontoBis, datumVon, datumBis));
         // An empty selection returns early, so neither posting keys nor heads are loaded.
         if (auswahl.Count == 0)
@@ -100,27 +98,27 @@ public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService peri
     /// </summary>
     private global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> SchluesselJeBelegart()
     {
-        global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> dictionary = new global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel>(global::System.StringComparer.Ordinal);
+        global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> schluesselJeBelegart = new global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel>(global::System.StringComparer.Ordinal);
         foreach (Belegart belegart in this.belegarten.Belegarten())
         {
             Belegbuchungsschluessel? belegbuchungsschluessel = BelegbuchungsschluesselAufloesung.Loese(belegart.Buchungsschluessel);
             if (belegbuchungsschluessel.HasValue)
             {
-                dictionary[belegart.Belegartennummer] = belegbuchungsschluessel.Value;
+                schluesselJeBelegart[belegart.Belegartennummer] = belegbuchungsschluessel.Value;
             }
         }
-        return dictionary;
+        return schluesselJeBelegart;
     }
 
     private Belegbuchung NeueBuchung(SelviRo.Business.Fakt.Belegauswahl.Belegauswahl beleg, Belegkopfzeile kopf, SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart gruppierung)
     {
         // Amounts are always gross, for this service's client and fiscal year.
-        global::System.Collections.Generic.IEnumerable<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> source = this.betraege.Betraege(gruppierung, beleg.Belegschluessel, this.mandant, this.wirtschaftsjahr, 0, SelviRo.Business.Fakt.Belegbetraege.Berechnungsumfang.Brutto);
+        global::System.Collections.Generic.IEnumerable<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> belegbetraege = this.betraege.Betraege(gruppierung, beleg.Belegschluessel, this.mandant, this.wirtschaftsjahr, 0, SelviRo.Business.Fakt.Belegbetraege.Berechnungsumfang.Brutto);
         // Ordered by Buchungsreihenfolge, then Korereihenfolge. OrderBy is stable, so full ties
         // keep the order Betraege returned.
-        global::System.Collections.Generic.List<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> list = source.OrderBy((SelviRo.Business.Fakt.Belegbetraege.Belegbetrag z) => z.Buchungsreihenfolge).ThenBy((SelviRo.Business.Fakt.Belegbetraege.Belegbetrag z) => z.Korereihenfolge).ToList();
+        global::System.Collections.Generic.List<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> geordnet = belegbetraege.OrderBy(z => z.Buchungsreihenfolge).ThenBy(z => z.Korereihenfolge).ToList();
         // The foreign-currency factor is derived from the head's quotation, unit and rate. Date
         // and fiscal fields come from the selection, the rest from the head.
-        return new Belegbuchung(beleg.Belegschluessel, beleg.Rechnungsnummer, kopf.Fremdwaehrungskennung, SelviRo.Business.Basis.Waehrung.Fremdwaehrung.Faktor(kopf.Notierung, kopf.FwEinheit, kopf.FwKurs), beleg.Belegdatum, kopf.Leistungsdatum, kopf.Kontobezeichnung, kopf.OffenePostenKennzeichen, kopf.Belegart, beleg.Stornokennzeichen, kopf.Originalbelegnummer, kopf.Zahlungskondition, kopf.Nettotage, beleg.Mandant, beleg.Wirtschaftsjahr, list);
+        return new Belegbuchung(beleg.Belegschluessel, beleg.Rechnungsnummer, kopf.Fremdwaehrungskennung, SelviRo.Business.Basis.Waehrung.Fremdwaehrung.Faktor(kopf.Notierung, kopf.FwEinheit, kopf.FwKurs), beleg.Belegdatum, kopf.Leistungsdatum, kopf.Kontobezeichnung, kopf.OffenePostenKennzeichen, kopf.Belegart, beleg.Stornokennzeichen, kopf.Originalbelegnummer, kopf.Zahlungskondition, kopf.Nettotage, beleg.Mandant, beleg.Wirtschaftsjahr, geordnet);
     }
 }
