@@ -41,12 +41,12 @@ public static class Fibubetraege
     /// </summary>
     internal static bool BrauchtBruttoSonderweg(IReadOnlyList<Belegzeilenzwischenstand> stand)
     {
-        var desBruttoWegs = stand
+        var abweichungen = stand
             .GroupBy(z => (z.Zeile.Erloeskonto, z.EffektiveSteuerzeile, z.Steuersatz, z.Zeile.Erwerbsteuer))
             .Select(g =>
             {
                 var netto = Rundung.AufZweiNachkommastellenDezimal(g.Sum(z => z.Netto));
-                var steuerauti = Rundung.AufZweiNachkommastellenDezimal(
+                var nettoAusBrutto = Rundung.AufZweiNachkommastellenDezimal(
                     g.Sum(z => z.Zeile.Erwerbsteuer ? z.Brutto : z.Brutto / (1d + z.Steuersatz / 100d)));
                 var steuerLaut = Rundung.AufZweiNachkommastellenDezimal(g.Sum(z => z.Steuer));
                 // The tax is recomputed from the already rounded group net. For example, 100.00 at
@@ -54,14 +54,14 @@ public static class Fibubetraege
                 var steuerNeu = Rundung.AufZweiNachkommastellenDezimal((double)netto * (g.Key.Steuersatz / 100d));
                 // The net gap is the line net minus the net taken back out of gross. For example,
                 // gross 119.00 at 19 % gives 100.00, so a line net of 100.01 leaves a gap of 0.01.
-                return (summe_Netto: netto - steuerauti, summe_RestBetrag: steuerLaut - steuerNeu);
+                return (summe_Netto: netto - nettoAusBrutto, summe_RestBetrag: steuerLaut - steuerNeu);
             })
             .ToList();
 
-        var summe_RestBetrag = desBruttoWegs.Sum(d => d.summe_RestBetrag);
-        var anzahlRestBetraege = desBruttoWegs.Count(d => d.summe_RestBetrag != 0);
-        var summe_Netto = desBruttoWegs.Sum(d => d.summe_Netto);
-        var anzahlNetto = desBruttoWegs.Count(d => d.summe_Netto != 0);
+        var summe_RestBetrag = abweichungen.Sum(d => d.summe_RestBetrag);
+        var anzahlRestBetraege = abweichungen.Count(d => d.summe_RestBetrag != 0);
+        var summe_Netto = abweichungen.Sum(d => d.summe_Netto);
+        var anzahlNetto = abweichungen.Count(d => d.summe_Netto != 0);
         // The gross path is needed when several groups have a tax remainder that sums to zero,
         // when both the summed net gap and the summed tax remainder are non-zero, or when more
         // than one group's net derived from gross differs from its line net.

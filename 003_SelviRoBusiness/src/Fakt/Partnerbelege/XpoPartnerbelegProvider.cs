@@ -24,13 +24,13 @@ public sealed class XpoPartnerbelegProvider : IPartnerbelegProvider
 
         // Passt das Kennzeichen im Kontenstamm zur Seite, zählen alle Belege des Kontos;
         // sonst nur die Belege mit dem Einkaufs-/Verkaufsflag der Seite.
-        var irj = BelegseiteAbbildung.KontenstammKennzeichen(seite);
+        var seitenKennzeichen = BelegseiteAbbildung.KontenstammKennzeichen(seite);
         var flagSeite = BelegseiteAbbildung.EinkaufsVerkaufsflag(seite);
         var kennzeichen = new XPQuery<Kontenstamm>(uow).Where(k => k.Kontonummer == konto)
             .Select(k => k.Kennzeichen).FirstOrDefault()?.Trim();
         // If the account has no Kontenstamm row, kennzeichen is null and the query is normally
         // narrowed to the side's flag.
-        var aufSeite = kennzeichen == irj;
+        var aufSeite = kennzeichen == seitenKennzeichen;
 
         var kopfQuery = new XPQuery<BestelldateiKopf>(uow).Where(b =>
             b.Mesocomp == uow.CompanyNr
