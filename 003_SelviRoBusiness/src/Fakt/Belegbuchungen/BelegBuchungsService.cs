@@ -14,7 +14,7 @@ public sealed class BelegBuchungsService : IBelegBuchungsService
 {
     private readonly SelviRo.Business.Fibu.Perioden.IPeriodenService perioden;
 
-    private readonly SelviRo.Business.Fakt.Belegauswahl.IBelegauswahlService belegauswahl;
+    private readonly IBelegauswahlService belegauswahl;
 
     private readonly IBelegartService belegarten;
 
@@ -33,7 +33,7 @@ public sealed class BelegBuchungsService : IBelegBuchungsService
     /// <param name="betraege">Belegbetragsdienst.</param>
     /// <param name="mandant">Mandant.</param>
     /// <param name="wirtschaftsjahr">Wirtschaftsjahr.</param>
-public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService perioden, SelviRo.Business.Fakt.Belegauswahl.IBelegauswahlService belegauswahl, IBelegartService belegarten, IBelegkopfProvider koepfe, SelviRo.Business.Fakt.Belegbetraege.IBelegBetragService betraege, string mandant, int wirtschaftsjahr)
+public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService perioden, IBelegauswahlService belegauswahl, IBelegartService belegarten, IBelegkopfProvider koepfe, SelviRo.Business.Fakt.Belegbetraege.IBelegBetragService betraege, string mandant, int wirtschaftsjahr)
     {
         this.perioden = perioden;
         this.belegauswahl = belegauswahl;
@@ -48,26 +48,26 @@ public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService peri
     /// Rejects other groupings before any query. Results follow selection order. Documents with no
     /// head row, no resolvable posting key or a key outside the mask are dropped without notice.
     /// </summary>
-    public global::System.Collections.Generic.IReadOnlyList<Belegbuchung> Buchungen(BelegbuchungsFilter filter)
+    public IReadOnlyList<Belegbuchung> Buchungen(BelegbuchungsFilter filter)
     {
-        global::System.ArgumentNullException.ThrowIfNull(filter);
+        ArgumentNullException.ThrowIfNull(filter);
         if (filter.Gruppierung is not (SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart.Nach_Erloeskonto_oder_Steuersatz or SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart.Nach_Kostenstellenkontingent))
         {
-            throw new global::System.ArgumentOutOfRangeException(nameof(filter), filter.Gruppierung, "Die Belegbuchungen kennen nur die Gruppierungen je Erloeskonto und Steuersatz (Typ 2) und je KORE (Typ 3).");
+            throw new ArgumentOutOfRangeException(nameof(filter), filter.Gruppierung, "Die Belegbuchungen kennen nur die Gruppierungen je Erloeskonto und Steuersatz (Typ 2) und je KORE (Typ 3).");
         }
-        (global::System.DateTime datumVon, global::System.DateTime datumBis) = SelviRo.Business.Fakt.Belegbuchungen.Periodenfenster.Ermittle(this.perioden.ErmittlePerioden(), filter.Periodenmaske, filter.DatumVon, filter.DatumBis);
-        global::System.Collections.Generic.IReadOnlyList<SelviRo.Business.Fakt.Belegauswahl.Belegauswahl> auswahl = this.belegauswahl.Waehle(new SelviRo.Business.Fakt.Belegauswahl.BelegauswahlFilter(SelviRo.Business.Fakt.Belegauswahl.Belegstufen.Rechnung | SelviRo.Business.Fakt.Belegauswahl.Belegstufen.MitStorno, filter.Kontenbereich, filter.KontoVon, filter.KontoBis, datumVon, datumBis));
+        (DateTime datumVon, DateTime datumBis) = Periodenfenster.Ermittle(this.perioden.ErmittlePerioden(), filter.Periodenmaske, filter.DatumVon, filter.DatumBis);
+        IReadOnlyList<SelviRo.Business.Fakt.Belegauswahl.Belegauswahl> auswahl = this.belegauswahl.Waehle(new BelegauswahlFilter(Belegstufen.Rechnung | Belegstufen.MitStorno, filter.Kontenbereich, filter.KontoVon, filter.KontoBis, datumVon, datumBis));
         // An empty selection returns early, so neither posting keys nor heads are loaded.
         if (auswahl.Count == 0)
         {
-            return global::System.Array.Empty<Belegbuchung>();
+            return Array.Empty<Belegbuchung>();
         }
         // Keys are resolved once per call, not once per document.
-        global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> schluesselJeBelegart = this.SchluesselJeBelegart();
+        Dictionary<string, Belegbuchungsschluessel> schluesselJeBelegart = this.SchluesselJeBelegart();
         // All heads are fetched in one batch. The lookup below expects this dictionary to be keyed
         // by Belegschluessel.
-        global::System.Collections.Generic.IReadOnlyDictionary<string, Belegkopfzeile> kopfzeilen = this.koepfe.LadeKoepfe(auswahl.Select(a => a.Belegschluessel).ToList());
-        global::System.Collections.Generic.List<Belegbuchung> buchungen = new global::System.Collections.Generic.List<Belegbuchung>();
+        IReadOnlyDictionary<string, Belegkopfzeile> kopfzeilen = this.koepfe.LadeKoepfe(auswahl.Select(a => a.Belegschluessel).ToList());
+        List<Belegbuchung> buchungen = new List<Belegbuchung>();
         foreach (SelviRo.Business.Fakt.Belegauswahl.Belegauswahl beleg in auswahl)
         {
             if (!kopfzeilen.TryGetValue(beleg.Belegschluessel, out Belegkopfzeile kopf))
@@ -96,9 +96,9 @@ public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService peri
     /// case-sensitively. Types whose key does not resolve are absent. A repeated number keeps the
     /// key of the last type.
     /// </summary>
-    private global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> SchluesselJeBelegart()
+    private Dictionary<string, Belegbuchungsschluessel> SchluesselJeBelegart()
     {
-        global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel> schluesselJeBelegart = new global::System.Collections.Generic.Dictionary<string, Belegbuchungsschluessel>(global::System.StringComparer.Ordinal);
+        Dictionary<string, Belegbuchungsschluessel> schluesselJeBelegart = new Dictionary<string, Belegbuchungsschluessel>(StringComparer.Ordinal);
         foreach (Belegart belegart in this.belegarten.Belegarten())
         {
             Belegbuchungsschluessel? belegbuchungsschluessel = BelegbuchungsschluesselAufloesung.Loese(belegart.Buchungsschluessel);
@@ -113,12 +113,12 @@ public BelegBuchungsService(SelviRo.Business.Fibu.Perioden.IPeriodenService peri
     private Belegbuchung NeueBuchung(SelviRo.Business.Fakt.Belegauswahl.Belegauswahl beleg, Belegkopfzeile kopf, SelviRo.Business.Fakt.Belegbetraege.Gruppierungsart gruppierung)
     {
         // Amounts are always gross, for this service's client and fiscal year.
-        global::System.Collections.Generic.IEnumerable<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> belegbetraege = this.betraege.Betraege(gruppierung, beleg.Belegschluessel, this.mandant, this.wirtschaftsjahr, 0, SelviRo.Business.Fakt.Belegbetraege.Berechnungsumfang.Brutto);
+        IEnumerable<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> belegbetraege = this.betraege.Betraege(gruppierung, beleg.Belegschluessel, this.mandant, this.wirtschaftsjahr, 0, SelviRo.Business.Fakt.Belegbetraege.Berechnungsumfang.Brutto);
         // Ordered by Buchungsreihenfolge, then Korereihenfolge. OrderBy is stable, so full ties
         // keep the order Betraege returned.
-        global::System.Collections.Generic.List<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> geordnet = belegbetraege.OrderBy(z => z.Buchungsreihenfolge).ThenBy(z => z.Korereihenfolge).ToList();
+        List<SelviRo.Business.Fakt.Belegbetraege.Belegbetrag> geordnet = belegbetraege.OrderBy(z => z.Buchungsreihenfolge).ThenBy(z => z.Korereihenfolge).ToList();
         // The foreign-currency factor is derived from the head's quotation, unit and rate. Date
         // and fiscal fields come from the selection, the rest from the head.
-        return new Belegbuchung(beleg.Belegschluessel, beleg.Rechnungsnummer, kopf.Fremdwaehrungskennung, SelviRo.Business.Basis.Waehrung.Fremdwaehrung.Faktor(kopf.Notierung, kopf.FwEinheit, kopf.FwKurs), beleg.Belegdatum, kopf.Leistungsdatum, kopf.Kontobezeichnung, kopf.OffenePostenKennzeichen, kopf.Belegart, beleg.Stornokennzeichen, kopf.Originalbelegnummer, kopf.Zahlungskondition, kopf.Nettotage, beleg.Mandant, beleg.Wirtschaftsjahr, geordnet);
+        return new Belegbuchung(beleg.Belegschluessel, beleg.Rechnungsnummer, kopf.Fremdwaehrungskennung, Fremdwaehrung.Faktor(kopf.Notierung, kopf.FwEinheit, kopf.FwKurs), beleg.Belegdatum, kopf.Leistungsdatum, kopf.Kontobezeichnung, kopf.OffenePostenKennzeichen, kopf.Belegart, beleg.Stornokennzeichen, kopf.Originalbelegnummer, kopf.Zahlungskondition, kopf.Nettotage, beleg.Mandant, beleg.Wirtschaftsjahr, geordnet);
     }
 }

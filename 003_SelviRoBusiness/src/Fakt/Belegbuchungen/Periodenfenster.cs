@@ -14,12 +14,12 @@ public static class Periodenfenster
     /// <summary>
     /// Ersatzdatum, wenn weder Perioden noch Datumsangaben ein Datum liefern.
     /// </summary>
-    public static readonly global::System.DateTime UngueltigesDatum = new global::System.DateTime(1753, 1, 1);
+    public static readonly DateTime UngueltigesDatum = new DateTime(1753, 1, 1);
 
     /// <summary>
     /// Berechnet den Datumsbereich aus den per Maske gewaehlten Perioden, eingeengt durch Datum von und bis.
     /// </summary>
-    public static global::System.ValueTuple<global::System.DateTime, global::System.DateTime> Ermittle(global::System.Collections.Generic.IReadOnlyList<SelviRo.Business.Fibu.Perioden.Periode> perioden, int periodenmaske, global::System.DateTime? datumVon, global::System.DateTime? datumBis)
+    public static (DateTime, DateTime) Ermittle(IReadOnlyList<Periode> perioden, int periodenmaske, DateTime? datumVon, DateTime? datumBis)
     {
         // Bits follow Nummer order and are assigned before the type filter, so bit 0 is the
         // lowest-numbered period even if its type is excluded. Mask 0 takes all periods, and mask
@@ -29,7 +29,7 @@ public static class Periodenfenster
             .Select((periode, index) => (Periode: periode, Bit: 1 << index))
             .Where(p => periodenmaske == 0 || (periodenmaske & p.Bit) == p.Bit)
             .Select(p => p.Periode)
-            .Where(p => p.Art is global::SelviRo.Business.Fibu.Perioden.Periodenart.ErstePeriode or global::SelviRo.Business.Fibu.Perioden.Periodenart.Periode or global::SelviRo.Business.Fibu.Perioden.Periodenart.LetztePeriode or global::SelviRo.Business.Fibu.Perioden.Periodenart.Abschlussperiode)
+            .Where(p => p.Art is Periodenart.ErstePeriode or Periodenart.Periode or Periodenart.LetztePeriode or Periodenart.Abschlussperiode)
             .ToList();
 
         DateTime? unterstich = gewaehlt.Min(p => p.DatumVon);
@@ -41,6 +41,6 @@ public static class Periodenfenster
         DateTime? von = datumVon >= unterstich ? datumVon : unterstich;
         DateTime? bis = datumBis <= oberstich ? datumBis : oberstich;
 
-        return new global::System.ValueTuple<global::System.DateTime, global::System.DateTime>(von ?? UngueltigesDatum, bis ?? UngueltigesDatum);
+        return (von ?? UngueltigesDatum, bis ?? UngueltigesDatum);
     }
 }
