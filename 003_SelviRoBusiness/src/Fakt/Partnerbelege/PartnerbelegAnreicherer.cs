@@ -60,7 +60,7 @@ public sealed class PartnerbelegAnreicherer : IBelegVorschlagAnreicherer
 			var befund = kontext.Positionen[i];
 			var kandidaten = befund.Kandidaten;
 			var treffer = befund.Treffer;
-			var uspruenglicherTreffer = befund.UrspruenglicherTreffer;
+			var urspruenglicherTreffer = befund.UrspruenglicherTreffer;
 
 			// Only missing or weak hits trigger the history search. Strong hits keep their
 			// candidates but still get the booking data below.
@@ -84,7 +84,7 @@ public sealed class PartnerbelegAnreicherer : IBelegVorschlagAnreicherer
 					var ersetzt = treffer is not null && !string.Equals(treffer.Nummer, neuerTreffer.Nummer, StringComparison.OrdinalIgnoreCase);
 					// An original hit recorded in an earlier pass is kept, so the first replaced
 					// hit stays visible.
-					if (ersetzt && uspruenglicherTreffer is null) uspruenglicherTreffer = treffer;
+					if (ersetzt && urspruenglicherTreffer is null) urspruenglicherTreffer = treffer;
 					treffer = neuerTreffer;
 				}
 			}
@@ -95,7 +95,7 @@ public sealed class PartnerbelegAnreicherer : IBelegVorschlagAnreicherer
 			{
 				Treffer = treffer is null ? null : MitKontierung(treffer, bestand.Positionen, preisUebernehmen),
 				Kandidaten = kandidaten.Select(k => MitKontierung(k, bestand.Positionen, preisUebernehmen)).ToList(),
-				UrspruenglicherTreffer = uspruenglicherTreffer,
+				UrspruenglicherTreffer = urspruenglicherTreffer,
 			};
 		}
 

@@ -279,11 +279,11 @@ public sealed class SplitbuchungsService : ISplitbuchungsService
             foreach (var summe in fakturaIndizes.GroupBy(i => arbeit[i].Faktura!.Rechnungsnummer, StringComparer.Ordinal))
             {
                 // On equal Buchungsnummer, the earlier row in list order receives the sum.
-                var tiefererIndx = summe.OrderBy(i => arbeit[i].Buchungsnummer).First();
+                var tiefererIndex = summe.OrderBy(i => arbeit[i].Buchungsnummer).First();
                 var summeBetrag = summe.Sum(i => arbeit[i].Faktura!.Rechnungsbetrag);
-                arbeit[tiefererIndx] = arbeit[tiefererIndx] with
+                arbeit[tiefererIndex] = arbeit[tiefererIndex] with
                 {
-                    Faktura = arbeit[tiefererIndx].Faktura! with { Rechnungsbetrag = summeBetrag },
+                    Faktura = arbeit[tiefererIndex].Faktura! with { Rechnungsbetrag = summeBetrag },
                 };
             }
 

@@ -137,15 +137,15 @@ public class PersonenkontoMatcher : IPersonenkontoMatcher
         void Verbessere(string? nummer, string? bezeichnung, int konfidenz, string grund)
         {
             if (string.IsNullOrWhiteSpace(nummer)) return;
-            var schlueessel = nummer.Trim();
+            var schluessel = nummer.Trim();
 
-            var bestehend = besteProKonto.TryGetValue(schlueessel, out var treffer);
+            var bestehend = besteProKonto.TryGetValue(schluessel, out var treffer);
             // Only a strictly higher confidence replaces a candidate. On a tie the earlier step's
             // reason stays, so step order decides the reported reason.
             if (!bestehend || konfidenz > treffer!.Konfidenz)
-                besteProKonto[schlueessel] = new MatchKandidat
+                besteProKonto[schluessel] = new MatchKandidat
                 {
-                    Nummer = schlueessel,
+                    Nummer = schluessel,
                     Bezeichnung = bezeichnung,
                     Konfidenz = konfidenz,
                     Matchgrund = grund,
