@@ -118,14 +118,14 @@ public static class BestellungFeldliste
             return zeile.Felder;
         }).ToList();
 
-        var fobj = new ErzeugeBelegMitFeldlisteParameter(
+        var parameter = new ErzeugeBelegMitFeldlisteParameter(
             p.Vorlagenname,
             p.Mesocomp,
             kopf.Felder,
             positionsRohwerte,
             false,
             p.DruckOption);
-        return new ImportParameterMitWarnungen(fobj, warnungen);
+        return new ImportParameterMitWarnungen(parameter, warnungen);
     }
 
     /// <summary>Die Felder der Vorlage als (View, Variable)-Menge.</summary>

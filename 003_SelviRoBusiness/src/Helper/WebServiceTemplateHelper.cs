@@ -256,11 +256,11 @@ public class WebServiceTemplateHelper
         query = query.Where(t => !string.IsNullOrEmpty(t.XmlSchema));
 
         //Im Anschluss die Werte initialisieren
-        foreach (TemplateDefinition tmp in query)
+        foreach (TemplateDefinition definition in query)
         {
             suc = true;
 
-            templates.Add(ErstelleVorlageMetadaten(tmp));
+            templates.Add(ErstelleVorlageMetadaten(definition));
         }
 
         return suc;
@@ -416,11 +416,11 @@ public class WebServiceTemplateHelper
         xmlSchemaString = string.Empty;
         jsonString = string.Empty;
 
-        var tmp = db.Query<TemplateDefinition>().FirstOrDefault(t => t.TemplateTyp == templateType && t.TemplateNummer == templateId);
-        if (tmp == null) { return false; }
+        var definition = db.Query<TemplateDefinition>().FirstOrDefault(t => t.TemplateTyp == templateType && t.TemplateNummer == templateId);
+        if (definition == null) { return false; }
 
-        xmlSchemaString = tmp.XmlSchema;
-        jsonString = tmp.JsonDefinition;
+        xmlSchemaString = definition.XmlSchema;
+        jsonString = definition.JsonDefinition;
 
         return !string.IsNullOrEmpty(xmlSchemaString) && !string.IsNullOrEmpty(jsonString);
     }
@@ -1071,8 +1071,8 @@ public class WebServiceTemplateHelper
             return exactMatch;
 
         if (DateTime.TryParse(input, global::System.Globalization.CultureInfo.GetCultureInfo("de-DE"),
-                              global::System.Globalization.DateTimeStyles.None, out DateTime culured))
-            return culured;
+                              global::System.Globalization.DateTimeStyles.None, out DateTime deutschesDatum))
+            return deutschesDatum;
 
         throw new FormatException($"String '{input}' konnte nicht als Datum erkannt werden.");
     }

@@ -88,18 +88,18 @@ public sealed class BelegBetragService : IBelegBetragService
             .LadeZeilenzusatzdaten(belegkey, mandant, basisWirtschaftsjahr, alternativposition, alleZeilen)
             .ToDictionary(z => z.Belegzeilenkey, StringComparer.Ordinal);
 
-        var rendaten = new List<Zeilenrechendaten>(zeilenDaten.Count);
+        var rechendaten = new List<Zeilenrechendaten>(zeilenDaten.Count);
         foreach (Belegzeilendaten zeile in zeilenDaten)
         {
             Zeilenzusatzdaten? z = zusatz.GetValueOrDefault(zeile.Belegzeilenkey);
             Steuerzeilendaten steuer = Steuerzeilen.Aufloesen(zeile.Steuerzeile ?? 0, z?.SatzAusStamm,
                 z?.ArtAusStamm, z?.HatInaktivdatum ?? false);
-            rendaten.Add(Rechendatenaufbereitung.Aufbereiten(zeile, steuer, z?.Zeilensperre,
+            rechendaten.Add(Rechendatenaufbereitung.Aufbereiten(zeile, steuer, z?.Zeilensperre,
                 z?.Artikelgruppensperre, z?.StammColli, z?.StammMengenfaktor, z?.StammPreisfaktor,
                 z?.ColliOhneKostenart ?? false));
         }
 
-        IReadOnlyList<Belegzeilenzwischenstand> stand = Belegrechnung.Rechne(kopf, rendaten, umfang,
+        IReadOnlyList<Belegzeilenzwischenstand> stand = Belegrechnung.Rechne(kopf, rechendaten, umfang,
             alleZeilen, umrechnungsfaktor, out Positionszaehler zaehler);
 
         // Fremdwährung: Fibu-Beträge in der Belegwährung, dann den Beleg in die Landeswährung wechseln.

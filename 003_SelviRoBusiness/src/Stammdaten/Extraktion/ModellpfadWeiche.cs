@@ -59,7 +59,7 @@ public sealed class ModellpfadWeiche : IBelegdokumentExtraktor
 	/// </summary>
 	private (bool NachVision, string Grund) Waehle(EingehendesDokument mail)
 	{
-		var pdfBeduerr = new List<string>();
+		var pdfGruende = new List<string>();
 		foreach (var anhang in mail.Anhaenge)
 		{
 			if (anhang.MimeType.StartsWith("image/", StringComparison.OrdinalIgnoreCase))
@@ -76,12 +76,12 @@ public sealed class ModellpfadWeiche : IBelegdokumentExtraktor
 			if (!befund.Durchgehend)
 				return (true, befund.Grund);
 
-			pdfBeduerr.Add(befund.Grund);
+			pdfGruende.Add(befund.Grund);
 		}
 
 		// A mail with only other attachments, or none, goes to the text path.
-		return (false, pdfBeduerr.Count == 0
+		return (false, pdfGruende.Count == 0
 			? "keine PDF- oder Bildanhaenge"
-			: string.Join("; ", pdfBeduerr));
+			: string.Join("; ", pdfGruende));
 	}
 }
