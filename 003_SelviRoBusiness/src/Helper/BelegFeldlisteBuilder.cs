@@ -60,7 +60,7 @@ public static class BelegFeldlisteBuilder
         var feldliste = new List<VorlageFeldwert>();
         // BELEGKEY always comes first with value 1. It is not recorded as occupied, so it never
         // blocks a core or extra field.
-        if (mitBelegkey) feldliste.Add(new VorlageFeldwert("BELEGKEY", 1));
+        if (mitBelegkey) feldliste.Add(new VorlageFeldwert(BestellungFeldliste.BelegKeyName, 1));
 
         var bereitsBelegt = new HashSet<(int View, int Var)>();
         var warnungen = new List<string>();

@@ -4,6 +4,7 @@ using System.Linq;
 using FluentValidation;
 using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Contracts.Requests;
+using SelviRo.Business.Helper;
 
 namespace SelviRo.Business.Validator
 {
@@ -56,7 +57,7 @@ namespace SelviRo.Business.Validator
             // On an empty list All is true, so only the count rule rejects empty lists. The
             // unnamed branch needs every field unnamed with View+Var above zero, e.g. View 26 and
             // Var 3 give 29. A single named field other than BELEGKEY makes that branch fail.
-            return felder.Any(f => !string.IsNullOrEmpty(f.Name) && f.Name.Equals("BELEGKEY", StringComparison.OrdinalIgnoreCase))
+            return felder.Any(f => !string.IsNullOrEmpty(f.Name) && f.Name.Equals(BestellungFeldliste.BelegKeyName, StringComparison.OrdinalIgnoreCase))
                 || felder.All(f => string.IsNullOrEmpty(f.Name) && (f.View + f.Var) > 0);
         }
 
