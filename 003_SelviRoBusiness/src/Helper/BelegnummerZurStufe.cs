@@ -62,7 +62,7 @@ public static class BelegnummerZurStufe
             12 => (beleg.StornonummerAuftrag, beleg.DatumAuftrag),
             13 => (beleg.StornonummerLieferschein, beleg.DatumLieferschein),
             14 => (beleg.StornonummerFaktura, beleg.DatumFaktura),
-            _ => ((string?)beleg.Laufnummer, (DateTime?)null),
+            _ => (beleg.Laufnummer, null),
         };
         // On fallback to the Laufnummer the stage's date is kept. If the Laufnummer is also blank,
         // Nummer comes back null.

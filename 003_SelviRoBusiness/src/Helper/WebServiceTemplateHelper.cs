@@ -874,7 +874,7 @@ public class WebServiceTemplateHelper
         declaration.Standalone = "yes";
 
         XmlElement? rootElement = resultDocument.DocumentElement;
-        resultDocument.InsertBefore(declaration, (XmlNode?)rootElement);
+        resultDocument.InsertBefore(declaration, rootElement);
 
         if (!GetTemplateMetaData(db, templateType, templateId, out XmlSchema? xmlSchema, out webServiceVorlage)) return false;
 

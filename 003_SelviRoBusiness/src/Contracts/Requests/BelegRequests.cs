@@ -33,7 +33,7 @@ public record ErzeugeMehrfachBelegeParameter(
     VoucherChangeLotSizeEnumeration ChangeLotSize = VoucherChangeLotSizeEnumeration._NichtAendern)
     : ErzeugeBelegParameter(
         Vorlagenname,
-        (BelegImportDto?)null,
+        null,
         LadeBelegDokument,
         DruckOption,
         BelegOption,
@@ -45,7 +45,7 @@ public record ErzeugeMehrfachBelegeParameter(
         ChangeLotSize)
 {
     /// <summary>
-    /// The base receives a null single voucher, cast so the argument has the BelegImportDto type,
+    /// The base receives a null single voucher,
     /// so the batch list exists only here. This explicit init property takes over the one the
     /// record would generate for the Belege parameter and starts from the constructor value. Its
     /// backing field still counts in record equality, which compares the list by reference, not by

@@ -69,8 +69,7 @@ public sealed class XpoBelegkopfProvider : IBelegkopfProvider
         string[] parameterNamen,
         object[] parameterWerte)
     {
-        DevExpress.Xpo.DB.SelectedData daten = ((DevExpress.Xpo.Session)uow)
-            .ExecuteQuery(sql, parameterNamen, parameterWerte);
+        DevExpress.Xpo.DB.SelectedData daten = uow.ExecuteQuery(sql, parameterNamen, parameterWerte);
         DevExpress.Xpo.DB.SelectStatementResult[]? ergebnisse = daten?.ResultSet;
         if (ergebnisse is null || ergebnisse.Length == 0)
             return Array.Empty<object[]>();

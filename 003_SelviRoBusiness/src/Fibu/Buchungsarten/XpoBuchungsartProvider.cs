@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using SelviRo.Models;
-using SelviRo.Models.Base;
 
 namespace SelviRo.Business.Fibu.Buchungsarten;
 
@@ -36,7 +35,7 @@ public sealed class XpoBuchungsartProvider : IBuchungsartProvider
             return new XPQuery<Fibubuchungsart>(uow)
                 .Where(b => b.Mesocomp == uow.CompanyNr)
                 .ToList()
-                .OrderByDescending(b => ((CompanyBaseMesoyear)b).Mesoyear)
+                .OrderByDescending(b => b.Mesoyear)
                 .Select(b => new BuchungsartZeile(
                     b.Buchungsart ?? string.Empty,
                     b.Bezeichnung,

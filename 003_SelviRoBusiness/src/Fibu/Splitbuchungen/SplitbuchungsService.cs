@@ -340,8 +340,8 @@ public sealed class SplitbuchungsService : ISplitbuchungsService
 
             var sammelsatzBuchungsstapelBuchung = new BuchungsstapelBuchung(
                 buchungsart, buchungsdatum, kontoSoll, kontoHaben, betrag, buchungsnummer,
-                bruttoNettoFW, vorsteuer, zeilennummer, steuerzeileBuchung, buchungstext, (string?)null, belegnummer,
-                (IDictionary<string, object>?)null, (BuchungFaktura?)null, (BuchungZahlung?)null, (BuchungKostenrechnung?)null,
+                bruttoNettoFW, vorsteuer, zeilennummer, steuerzeileBuchung, buchungstext, null, belegnummer,
+                null, null, null, null,
                 inGruppeZeile, waehrung, fwBetrag);
 
             // Appending at the end keeps the indices in `steuerzeilen` valid for the loop below.

@@ -85,7 +85,7 @@ namespace SelviRo.Business.Stammdaten.Matching.Semantik
 
             // Only the first text block is read. If there is no text, the result is an empty map,
             // as if nothing matched.
-            var json = response.Content.Select(b => (object)b.Value).OfType<TextBlock>().FirstOrDefault()?.Text;
+            var json = response.Content.Select(b => b.Value).OfType<TextBlock>().FirstOrDefault()?.Text;
             if (string.IsNullOrWhiteSpace(json)) return new Dictionary<int, string>();
 
             // Malformed JSON throws a JsonException to the caller.
