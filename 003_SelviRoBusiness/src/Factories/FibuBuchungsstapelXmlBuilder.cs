@@ -62,8 +62,7 @@ public static class FibuBuchungsstapelXmlBuilder {
             }
         }
 
-        string xml = factory.RemoveUnsetFields().ToString();
-        return xml;
+        return factory.RemoveUnsetFields().ToString();
     }
 
     internal static string FormatiereWert(Vlgdata meta, object wert) => FormatiereWert(meta, wert, out _);

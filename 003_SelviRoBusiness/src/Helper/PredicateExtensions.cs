@@ -12,8 +12,7 @@ public static class PredicateExtensions {
 	/// <returns>A predicate that returns true when p1 or p2 returns true, otherwise false.</returns>
 	public static Predicate<T> Or<T>(this Predicate<T> p1, Predicate<T> p2) {
 		// A null p1 or p2 fails only when the result is invoked, not here.
-		Predicate<T> newPredicate = obj => p1(obj) || p2(obj);
-		return newPredicate;
+		return obj => p1(obj) || p2(obj);
 	}
 
 	/// <summary>Combines two predicates with a logical and.</summary>
@@ -22,8 +21,7 @@ public static class PredicateExtensions {
 	/// <param name="p2">The second predicate, evaluated when an object passes p1.</param>
 	/// <returns>A predicate that returns true when both p1 and p2 return true, otherwise false.</returns>
 	public static Predicate<T> And<T>(this Predicate<T> p1, Predicate<T> p2) {
-		Predicate<T> newPredicate = obj => p1(obj) && p2(obj);
-		return newPredicate;
+		return obj => p1(obj) && p2(obj);
 	}
 
 	/// <summary>A predicate that always returns false; the starting value for chaining with Or.</summary>
@@ -31,16 +29,14 @@ public static class PredicateExtensions {
 	/// <returns>Returns false.</returns>
 	public static Predicate<T> False<T>() {
 		// Ignores its argument, so it also returns false for null.
-		Predicate<T> newPredicate = obj => false;
-		return newPredicate;
+		return obj => false;
 	}
 
 	/// <summary>A predicate that always returns true; the starting value for chaining with And.</summary>
 	/// <typeparam name="T">A predicate's source object type.</typeparam>
 	/// <returns>Returns true.</returns>
 	public static Predicate<T> True<T>() {
-		Predicate<T> newPredicate = obj => true;
-		return newPredicate;
+		return obj => true;
 	}
 
 	/// <summary>Chains a sequence of predicates with Or, starting from False, so it returns false when the sequence is empty.</summary>

@@ -109,8 +109,7 @@ public class XpoArtikelStammProvider : IArtikelStammProvider
                 _artikelMitTexten[schluessel] = cache = new Zwischenspeicher<IReadOnlyList<ArtikelRow>>();
         // The loader captures this caller's options. Every caller with the same key gets the rows
         // built by whichever call filled the cache.
-        var holung = cache.Hole(_cacheDauer, () => LadeArtikelMitTextenAusDb(fremdsprachen));
-        return holung;
+        return cache.Hole(_cacheDauer, () => LadeArtikelMitTextenAusDb(fremdsprachen));
     }
 
     /// <summary>
