@@ -20,11 +20,11 @@ public record BelegVorschlag
     public IReadOnlyList<MatchKandidat> PartnerKandidaten { get; init; } = Array.Empty<MatchKandidat>();
 
     /// <summary>Alias von <see cref="Partner"/>.</summary>
-    [Obsolete("Seitenneutral: Partner verwenden (Belegkern 1b).")]
+    [Obsolete("Seitenneutral: Partner verwenden.")]
     public MatchKandidat? Kunde { get => Partner; init => Partner = value; }
 
     /// <summary>Alias von <see cref="PartnerKandidaten"/>.</summary>
-    [Obsolete("Seitenneutral: PartnerKandidaten verwenden (Belegkern 1b).")]
+    [Obsolete("Seitenneutral: PartnerKandidaten verwenden.")]
     public IReadOnlyList<MatchKandidat> KundenKandidaten { get => PartnerKandidaten; init => PartnerKandidaten = value; }
 
     /// <summary>Positionen aus der Beleg-Datenbasis.</summary>

@@ -44,7 +44,7 @@ public class BelegVorschlagBuilder
         => Matche(dokument, beleg, konten, kontakte, bankverbindungen, mandant, BelegseiteAbbildung.ZuKontoart(seite));
 
     /// <summary>Kompatibilitaetshuelle fuer den Debitor-Durchgang; seitenneutral ist <see cref="MatchePartner"/>.</summary>
-    [Obsolete("Seitenneutral: MatchePartner(..., Belegseite) verwenden (Belegkern 1b).")]
+    [Obsolete("Seitenneutral: MatchePartner(..., Belegseite) verwenden.")]
     public (MatchKandidat? Kunde, IReadOnlyList<MatchKandidat> Kandidaten, int AnsprechpartnerKey) MatcheKunde(
         EingehendesDokument mail, RohBelegdaten order,
         IReadOnlyList<KontoRow> kunden,

@@ -26,7 +26,7 @@ public sealed class BelegVorschlagKontext
    /// An alias of Partner. Setting either one in an initializer writes the same value, and the
    /// later assignment wins.
    /// </summary>
-   [Obsolete("Seitenneutral: Partner verwenden (Belegkern 1b).")]
+   [Obsolete("Seitenneutral: Partner verwenden.")]
    public MatchKandidat Kunde
    {
       get => Partner;
