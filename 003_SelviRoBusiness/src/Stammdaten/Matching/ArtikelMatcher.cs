@@ -64,7 +64,7 @@ public class ArtikelMatcher : IArtikelMatcher
             .Split(TokenTrenner, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
             // Ab 3 Zeichen: die zweistelligen aus Dokumenten gelesenen Farbkürzel, die etwa den Artikelrahmen
             // zusammensetzen (Schwarz nicht „SW"!), enthalten nahezu jedes Artikelwort irgendwo und vorfilterten
-            // die Menge nahezu auf ganz; vgl. auch Singletons (T-3255).
+            // die Menge nahezu auf ganz; vgl. auch Singletons.
             .Where(t => t.Length >= 3)
             .Distinct()
             .ToList();
@@ -122,7 +122,7 @@ public class ArtikelMatcher : IArtikelMatcher
         }
         string? genNr = input.GenannteNummer?.Trim();
         string? genEan = input.GenannteEan?.Trim();
-        // Hauptartikel für die Erkennung von Ausprägungskopien (IstKopiert, T-3255)
+        // Hauptartikel für die Erkennung von Ausprägungskopien (IstKopiert)
         int bester = 0;
         // Only main articles are used as the reference for detecting copied values in variants.
         var alleArtikel = Auspraegungsfilter.Hauptartikel(artikel);
@@ -150,7 +150,7 @@ public class ArtikelMatcher : IArtikelMatcher
                 { Aufnehmen(a.Artikelnummer, a.Bezeichnung, 98, "EAN"); bester = Math.Max(bester, 98); }
         }
 
-        // 1b) unsere Artikelnummer als Hersteller-/Lieferanten-Artikelnummer am Artikel (T-3255): der Lieferant
+        // 1b) unsere Artikelnummer als Hersteller-/Lieferanten-Artikelnummer am Artikel: der Lieferant
         // schreibt auf seine Anfragen und Angebote unsere Nummer – z.B. Ausprägungsartikel »11626-2« trägt die
         // Hauptnummer »11626« als Hersteller. Auspraegungskopien zeigen die Hauptnummer selbst (IstKopiert).
         if (!string.IsNullOrWhiteSpace(genNr))
@@ -231,7 +231,7 @@ public class ArtikelMatcher : IArtikelMatcher
         //    unterschiedlicher Artikelnummer; also pro Artikelnummer nur den besten Treffer aufnehmen.
         //    Bei vielen Artikeln (»einzeln« gegen den Gesamtbestand) wird zuerst nach gemeinsamen Wörtern
         //    vorgefiltert, dann nur die Treffer fuzzy verglichen (siehe StandardFuzzyVorfilterAb).
-        // Die Ausprägungs-Kopien überspringen (T-3255): sie tragen den Text des Hauptartikels – je Dokument
+        // Die Ausprägungs-Kopien überspringen: sie tragen den Text des Hauptartikels – je Dokument
         // Dutzende Zufallstreffer auf kleinteiligen Nummern.
         var textAusAuspraegung = string.IsNullOrWhiteSpace(input.GenannteBezeichnung)
             ? null : Auspraegungsfilter.MitTextDesHauptartikels(artikel);
@@ -258,8 +258,7 @@ public class ArtikelMatcher : IArtikelMatcher
             }
         }
 
-        // 5) Bezeichnung im Fremdsprach-Feld des Artikels (gestuft hinter der Standard-Bezeichnung, T-3413 –
-        //    vgl. Fremdtext-Spalten-Migration v2).
+        // 5) Bezeichnung im Fremdsprach-Feld des Artikels (gestuft hinter der Standard-Bezeichnung).
         var sprachcode = FremdsprachenOptionen.Sprachcode(input.Sprache);
         if (sprachcode is not null && !string.IsNullOrWhiteSpace(input.GenannteBezeichnung))
         {
@@ -268,7 +267,7 @@ public class ArtikelMatcher : IArtikelMatcher
             {
                 // textAusAuspraegung is not null here, because it is only null when
                 // GenannteBezeichnung is blank, and this loop requires it.
-                if (textAusAuspraegung!.Contains(a.Artikelnummer)) continue;    // ebenso (T-3255)
+                if (textAusAuspraegung!.Contains(a.Artikelnummer)) continue;    // ebenso
                 if (a.Fremdtexte is null || !a.Fremdtexte.TryGetValue(sprachcode, out var fremd)
                     || string.IsNullOrWhiteSpace(fremd)) continue;
                 var fNorm = fremd.Trim().ToLowerInvariant();
@@ -308,7 +307,7 @@ public class ArtikelMatcher : IArtikelMatcher
             }
         }
 
-        // 7) semantische Ähnlichkeit (Lane 3) – reiht sich als eigene Geber-Stufe neben Fuzzy ein.
+        // 7) semantische Ähnlichkeit – reiht sich als eigene Geber-Stufe neben Fuzzy ein.
         if (anfrageVektor is not null && embeddingIndex is not null && embeddingIndex.Count > 0)
         {
             foreach (var e in embeddingIndex)

@@ -5,13 +5,13 @@ using Microsoft.Extensions.Logging;
 
 namespace SelviRo.Business.Stammdaten.Matching;
 
-/// <summary>Zentrale Fabrik für den Artikelabgleich (Lane 0.5) – baut den Matching-Dienst mit optionalem
+/// <summary>Zentrale Fabrik für den Artikelabgleich – baut den Matching-Dienst mit optionalem
 /// Embedding und Reranker aus den Semantik-Optionen.</summary>
 public static class ArtikelMatchingFabrik
 {
     /// <param name="matcher">Der zu verwendende <see cref="ArtikelMatcher"/>.</param>
     /// <param name="loggerFactory">Optionale Protokoll-Fabrik für den Reranker und den Matcher-Dienst.</param>
-    /// <param name="fremdsprachen">Belegspracheliste (T-3413) für den Index und die Kandidatensuche.</param>
+    /// <param name="fremdsprachen">Belegspracheliste für den Index und die Kandidatensuche.</param>
     public static IArtikelMatchingService Erzeuge(IArtikelMatcher matcher, SemantikOptionen optionen,
         ILoggerFactory? loggerFactory = null, FremdsprachenOptionen? fremdsprachen = null,
         HttpClient? httpClient = null)
