@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 
 using DevExpress.Xpo.DB;
@@ -11,7 +10,6 @@ namespace SelviRo.Business.Fakt.Belegauswahl {
     // gesperrte Belege stillschweigend weglassen.
     public sealed class XpoBelegauswahlProvider : IBelegauswahlProvider {
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private MesoObjectLayer objectLayer;
 
         /// <summary>

@@ -35,11 +35,8 @@ namespace SelviRo.Business.Fakt.Belegvorschlag
             "kandidaten",
         };
 
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private readonly IProzedurArtikelZugriff _zugriff;
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private readonly ProzedurArtikelAufloesungOptionen _optionen;
-        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private readonly ILogger<ProzedurArtikelAufloesung> _logger;
 
         public ProzedurArtikelAufloesung(
