@@ -117,12 +117,12 @@ namespace SelviRo.Business.System
             }
 
             /// <summary>
-            /// Users and groups are read through fll.SystemUnitOfWork with no Mesocomp filter, so
+            /// Users and groups are read through workflowBusiness.SystemUnitOfWork with no Mesocomp filter, so
             /// these names are not limited to the current company.
             /// </summary>
             internal List<(int Nummer, string Name)> LadeBenutzernamen(List<int> batch)
             {
-                return new XPQuery<Benutzerstamm>(fll.SystemUnitOfWork)
+                return new XPQuery<Benutzerstamm>(workflowBusiness.SystemUnitOfWork)
                     .Where(b => batch.Contains(b.Nummer))
                     .Select(b => new { b.Nummer, b.Name })
                     .AsEnumerable()
@@ -132,7 +132,7 @@ namespace SelviRo.Business.System
 
             internal List<(int Nummer, string Name)> LadeGruppennamen(List<int> batch)
             {
-                return new XPQuery<Benutzergruppe>(fll.SystemUnitOfWork)
+                return new XPQuery<Benutzergruppe>(workflowBusiness.SystemUnitOfWork)
                     .Where(g => batch.Contains(g.Nummer))
                     .Select(g => new { g.Nummer, g.Name })
                     .AsEnumerable()

@@ -64,7 +64,7 @@ namespace SelviRo.Business.System
             }
 
             // XPO-Batch-Fallback
-            var flm = this.SystemUnitOfWork.GetAlvotiaObjectLayer(company, 0).GetDataUnitOfWork();
+            var datenUow = this.SystemUnitOfWork.GetAlvotiaObjectLayer(company, 0).GetDataUnitOfWork();
             // One stopwatch serves every step. It is restarted before each name lookup, so each
             // logged time covers only that lookup.
             var swFaelle = global::System.Diagnostics.Stopwatch.StartNew();
@@ -72,7 +72,7 @@ namespace SelviRo.Business.System
             // built. Fields set to constants here are not read from WFallTyp on this path.
 #if ALTE_FASSUNG // WFallTyp und die FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit SchrittBatchAbfrage (.15) und FallZuordnung (.16)
             var lines = InBatches(fallIds, list =>
-                flm.Query<WFallTyp>().Where(f => list.Contains(f.Id))
+                datenUow.Query<WFallTyp>().Where(f => list.Contains(f.Id))
                     .Select(f => new
                     {
                         Id = f.Id,
@@ -118,7 +118,7 @@ namespace SelviRo.Business.System
                         Prioritaet = f.Prioritaet
                     }).ToList(), 1000);
 #else
-            var lines = InBatches(fallIds, new SchrittBatchAbfrage { uow = flm, company = company, nurAktuelleSchritte = nurAktuelleSchritte }.LadeBatch, 1000);
+            var lines = InBatches(fallIds, new SchrittBatchAbfrage { uow = datenUow, company = company, nurAktuelleSchritte = nurAktuelleSchritte }.LadeBatch, 1000);
 #endif
             // This time covers only the case query, not the name lookups that follow.
             logger?.LogInformation("LadeFaelleListeEffizient {Company}/{Count}ids T170={Ms}ms ({Rows} rows)", company, fallIds.Count, swFaelle.ElapsedMilliseconds, lines.Count);
@@ -138,7 +138,7 @@ namespace SelviRo.Business.System
             // cannot be null. The DTO build uses the same "?? """ for its lookups, and an account
             // with no match gets a null name.
             var kontenMap = InBatches(kundenkontenIds, list =>
-                flm.Query<AlvotiaModels.Kontenstamm>().Where(k => list.Contains(k.Kontonummer))
+                datenUow.Query<AlvotiaModels.Kontenstamm>().Where(k => list.Contains(k.Kontonummer))
                     .Select(k => new { k.Kontonummer, k.Kontoname }).ToList(), 1000)
                 .GroupBy(k => k.Kontonummer ?? "").ToDictionary(g => g.Key, g => g.First().Kontoname);
             // The time is logged only when a lookup actually ran, and so are the ones below.
@@ -150,7 +150,7 @@ namespace SelviRo.Business.System
             // Same pattern as the accounts: the first name wins for duplicates, and a project with
             // no match gets a null name.
             var projektMap = InBatches(projektnummern, list =>
-                flm.Query<AlvotiaModels.Projektstamm>().Where(p => list.Contains(p.Projektnummer))
+                datenUow.Query<AlvotiaModels.Projektstamm>().Where(p => list.Contains(p.Projektnummer))
                     .Select(p => new { p.Projektnummer, p.Bezeichnung1 }).ToList(), 1000)
                 .GroupBy(p => p.Projektnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung1);
             if (projektnummern.Count > 0)
@@ -159,7 +159,7 @@ namespace SelviRo.Business.System
             var kostenstellennummern = lines.Where(f => !string.IsNullOrEmpty(f.Kostenstelle)).Select(f => f.Kostenstelle).Distinct().ToList();
             swFaelle.Restart();
             var koststellenMap = InBatches(kostenstellennummern, list =>
-                flm.Query<AlvotiaModels.Kostenstellen>().Where(k => list.Contains(k.Kst))
+                datenUow.Query<AlvotiaModels.Kostenstellen>().Where(k => list.Contains(k.Kst))
                     .Select(k => new { k.Kst, k.Bez1 }).ToList(), 1000)
                 .GroupBy(k => k.Kst ?? "").ToDictionary(g => g.Key, g => g.First().Bez1);
             if (kostenstellennummern.Count > 0)
@@ -168,7 +168,7 @@ namespace SelviRo.Business.System
             var artikelnummern = lines.Where(f => !string.IsNullOrEmpty(f.Artikel)).Select(f => f.Artikel).Distinct().ToList();
             swFaelle.Restart();
             var artikelMap = InBatches(artikelnummern, list =>
-                flm.Query<AlvotiaModels.ArtikelStammdatei>().Where(a => list.Contains(a.Artikelnummer))
+                datenUow.Query<AlvotiaModels.ArtikelStammdatei>().Where(a => list.Contains(a.Artikelnummer))
                     .Select(a => new { Artikelnummer = a.Artikelnummer, a.Bezeichnung }).ToList(), 1000)
                 .GroupBy(a => a.Artikelnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung);
             if (artikelnummern.Count > 0)
@@ -181,7 +181,7 @@ namespace SelviRo.Business.System
                 .Where(n => n > 0).Distinct().ToList();
             swFaelle.Restart();
             var workflowMap = InBatches(workflowNummern, list =>
-                flm.Query<AlvotiaModels.CrmWorkflowSchritte>().Where(w => list.Contains(w.Id))
+                datenUow.Query<AlvotiaModels.CrmWorkflowSchritte>().Where(w => list.Contains(w.Id))
                     .Select(w => new { w.Id, w.Text }).ToList(), 1000)
                 .GroupBy(w => w.Id).ToDictionary(g => g.Key, g => g.First().Text);
             if (workflowNummern.Count > 0)
@@ -282,7 +282,7 @@ namespace SelviRo.Business.System
 #else
             var zuordnung = new FallZuordnung
             {
-                uow = flm, company = company, fll = this, kontenMap = kontenMap, projektMap = projektMap, koststellenMap = koststellenMap,
+                uow = datenUow, company = company, workflowBusiness = this, kontenMap = kontenMap, projektMap = projektMap, koststellenMap = koststellenMap,
                 artikelMap = artikelMap, benutzerMap = benutzerMap, workflowMap = workflowMap, gruppenMap = gruppenMap
             };
             return lines.Select(f => zuordnung.ErzeugeFallDto(new FallZeile

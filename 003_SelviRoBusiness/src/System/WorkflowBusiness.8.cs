@@ -105,14 +105,14 @@ public partial class WorkflowBusiness : SystemBasis
         var alleStartSchritteIds = startSchritteWithData.Select(f => f.WorkflowNummer);
 
         // Start steps of 0 or below are left out, matching the condition used in the final filter.
-        var nebenschritStarts = istNebenschritt
+        var nebenschrittStarts = istNebenschritt
             ? startSchritteWithData.Select(f => f.Startschritt).Where(s => s > 0)
             : Enumerable.Empty<int>();
 
         // Distinct keeps the batched Contains list short, since each entry becomes one SQL
         // parameter.
         var allSchritteIds = alleStartSchritteIds
-            .Concat(nebenschritStarts)
+            .Concat(nebenschrittStarts)
             .Distinct()
             .ToList();
 

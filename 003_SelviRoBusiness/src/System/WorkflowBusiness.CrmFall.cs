@@ -282,7 +282,7 @@ namespace SelviRo.Business.System
             // lookup, no keyword 15 and no origin.
             var uow = SystemUnitOfWork.GetMesoObjectLayer(mandant).GetDataUnitOfWork();
 
-            var cu = new CrmUploads(uow)
+            var upload = new CrmUploads(uow)
             {
                 Speicherort   = 1,
                 Stepnummer    = schrittnummer,
@@ -291,8 +291,8 @@ namespace SelviRo.Business.System
                 AngelegtVon   = benutzernummer,
                 SpeicherortInfo = dokumentId.ToString()
             };
-            cu.Mesocomp  = uow.CompanyNr;
-            cu.Mesoyear  = uow.MesoYear;
+            upload.Mesocomp  = uow.CompanyNr;
+            upload.Mesoyear  = uow.MesoYear;
             uow.CommitChanges();
         }
 
@@ -329,7 +329,7 @@ namespace SelviRo.Business.System
 
             var uow = SystemUnitOfWork.GetMesoObjectLayer(mandant).GetDataUnitOfWork();
 
-            var cu = new CrmUploads(uow)
+            var upload = new CrmUploads(uow)
             {
                 Speicherort   = 1,
                 Stepnummer    = schrittnummer,
@@ -338,8 +338,8 @@ namespace SelviRo.Business.System
                 AngelegtVon   = benutzernummer,
                 SpeicherortInfo = dokumentId.ToString()
             };
-            cu.Mesocomp  = uow.CompanyNr;
-            cu.Mesoyear  = uow.MesoYear;
+            upload.Mesocomp  = uow.CompanyNr;
+            upload.Mesoyear  = uow.MesoYear;
             // The upload link is committed before keyword 15 and the origin are set. If those
             // later steps fail, the link stays and the failure is only logged.
             uow.CommitChanges();

@@ -16,7 +16,7 @@ namespace SelviRo.Business.System
         {
             public MesoDataUnitOfWork uow;
             public string company;
-            public WorkflowBusiness fll;
+            public WorkflowBusiness workflowBusiness;
             public Dictionary<string, string> kontenMap;
             public Dictionary<string, string> projektMap;
             public Dictionary<string, string> koststellenMap;
