@@ -195,7 +195,7 @@ namespace SelviRo.Business.System
                 var connStr = SystemUnitOfWork.GetConnectionStringForCompany(company);
                 using var conn = new SqlConnection(connStr);
                 conn.Open();
-                foreach (var batch in fallIds.Chunk(1000))
+                foreach (var batch in fallIds.Chunk(AbfrageBlockGroesse))
                 {
                     var likePatterns = string.Join(" OR ",
                         batch.Select((_, i) => $"C000 LIKE @p{i}"));

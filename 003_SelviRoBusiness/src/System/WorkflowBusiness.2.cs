@@ -116,9 +116,9 @@ namespace SelviRo.Business.System
                         VerarbeitungEndezeitpunkt = f.VerarbeitungEndeZeitpunkt,
                         VorgefaelligkeitsEmailGesendet = 0,
                         Prioritaet = f.Prioritaet
-                    }).ToList(), 1000);
+                    }).ToList(), InClauseChunkSize);
 #else
-            var lines = InBatches(fallIds, new SchrittBatchAbfrage { uow = datenUow, company = company, nurAktuelleSchritte = nurAktuelleSchritte }.LadeBatch, 1000);
+            var lines = InBatches(fallIds, new SchrittBatchAbfrage { uow = datenUow, company = company, nurAktuelleSchritte = nurAktuelleSchritte }.LadeBatch, InClauseChunkSize);
 #endif
             // This time covers only the case query, not the name lookups that follow.
             logger?.LogInformation("LadeFaelleListeEffizient {Company}/{Count}ids T170={Ms}ms ({Rows} rows)", company, fallIds.Count, swFaelle.ElapsedMilliseconds, lines.Count);
@@ -139,7 +139,7 @@ namespace SelviRo.Business.System
             // with no match gets a null name.
             var kontenMap = InBatches(kundenkontenIds, list =>
                 datenUow.Query<AlvotiaModels.Kontenstamm>().Where(k => list.Contains(k.Kontonummer))
-                    .Select(k => new { k.Kontonummer, k.Kontoname }).ToList(), 1000)
+                    .Select(k => new { k.Kontonummer, k.Kontoname }).ToList(), InClauseChunkSize)
                 .GroupBy(k => k.Kontonummer ?? "").ToDictionary(g => g.Key, g => g.First().Kontoname);
             // The time is logged only when a lookup actually ran, and so are the ones below.
             if (kundenkontenIds.Count > 0)
@@ -151,7 +151,7 @@ namespace SelviRo.Business.System
             // no match gets a null name.
             var projektMap = InBatches(projektnummern, list =>
                 datenUow.Query<AlvotiaModels.Projektstamm>().Where(p => list.Contains(p.Projektnummer))
-                    .Select(p => new { p.Projektnummer, p.Bezeichnung1 }).ToList(), 1000)
+                    .Select(p => new { p.Projektnummer, p.Bezeichnung1 }).ToList(), InClauseChunkSize)
                 .GroupBy(p => p.Projektnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung1);
             if (projektnummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Projekte={Ms}ms", swFaelle.ElapsedMilliseconds);
@@ -160,7 +160,7 @@ namespace SelviRo.Business.System
             swFaelle.Restart();
             var koststellenMap = InBatches(kostenstellennummern, list =>
                 datenUow.Query<AlvotiaModels.Kostenstellen>().Where(k => list.Contains(k.Kst))
-                    .Select(k => new { k.Kst, k.Bez1 }).ToList(), 1000)
+                    .Select(k => new { k.Kst, k.Bez1 }).ToList(), InClauseChunkSize)
                 .GroupBy(k => k.Kst ?? "").ToDictionary(g => g.Key, g => g.First().Bez1);
             if (kostenstellennummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Kostenstellen={Ms}ms", swFaelle.ElapsedMilliseconds);
@@ -169,7 +169,7 @@ namespace SelviRo.Business.System
             swFaelle.Restart();
             var artikelMap = InBatches(artikelnummern, list =>
                 datenUow.Query<AlvotiaModels.ArtikelStammdatei>().Where(a => list.Contains(a.Artikelnummer))
-                    .Select(a => new { Artikelnummer = a.Artikelnummer, a.Bezeichnung }).ToList(), 1000)
+                    .Select(a => new { Artikelnummer = a.Artikelnummer, a.Bezeichnung }).ToList(), InClauseChunkSize)
                 .GroupBy(a => a.Artikelnummer ?? "").ToDictionary(g => g.Key, g => g.First().Bezeichnung);
             if (artikelnummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Artikel={Ms}ms", swFaelle.ElapsedMilliseconds);
@@ -182,7 +182,7 @@ namespace SelviRo.Business.System
             swFaelle.Restart();
             var workflowMap = InBatches(workflowNummern, list =>
                 datenUow.Query<AlvotiaModels.CrmWorkflowSchritte>().Where(w => list.Contains(w.Id))
-                    .Select(w => new { w.Id, w.Text }).ToList(), 1000)
+                    .Select(w => new { w.Id, w.Text }).ToList(), InClauseChunkSize)
                 .GroupBy(w => w.Id).ToDictionary(g => g.Key, g => g.First().Text);
             if (workflowNummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Workflows={Ms}ms", swFaelle.ElapsedMilliseconds);
@@ -196,7 +196,7 @@ namespace SelviRo.Business.System
             // work used above.
             var benutzerMap = InBatches(benutzerNummern, list =>
                 this.SystemUnitOfWork.Query<AlvotiaModels.SystemData.Benutzerstamm>().Where(b => list.Contains(b.Nummer))
-                    .Select(b => new { b.Nummer, b.Name }).ToList(), 1000)
+                    .Select(b => new { b.Nummer, b.Name }).ToList(), InClauseChunkSize)
                 .GroupBy(b => b.Nummer).ToDictionary(g => g.Key, g => g.First().Name);
             // The log label marks this lookup as running against the system database, unlike the
             // company lookups above.
@@ -208,7 +208,7 @@ namespace SelviRo.Business.System
             swFaelle.Restart();
             var gruppenMap = InBatches(gruppenNummern, list =>
                 this.SystemUnitOfWork.Query<AlvotiaModels.SystemData.Benutzergruppe>().Where(g => list.Contains(g.Nummer))
-                    .Select(g => new { g.Nummer, g.Name }).ToList(), 1000)
+                    .Select(g => new { g.Nummer, g.Name }).ToList(), InClauseChunkSize)
                 .GroupBy(g => g.Nummer).ToDictionary(g => g.Key, g => g.First().Name);
             if (gruppenNummern.Count > 0)
                 logger?.LogInformation("LadeFaelleListeEffizient Gruppen(SysDB)={Ms}ms", swFaelle.ElapsedMilliseconds);

@@ -41,7 +41,7 @@ namespace SelviRo.Business.System
                     new XPQuery<CrmWorkflowSchritte>(uow)
                         .Where(s => s.Mesocomp == company && batch.Contains(s.Id) && s.Typ == 1)
                         .Select(s => s.Id)
-                        .ToList(), 1000).ToHashSet();
+                        .ToList(), InClauseChunkSize).ToHashSet();
             }
             catch (Exception ex)
             {

@@ -212,7 +212,7 @@ public partial class WorkflowBusiness : SystemBasis
         var objektWorkflows = new XPQuery<ObjektWorkflow>(unitOfWork)
             .Where(ow => ow.Mesocomp == company
                       && ow.FallId == fallId
-                      && ow.Objekttyp >= 1512 && ow.Objekttyp <= ObjektTypFaktBis)
+                      && ow.Objekttyp >= ObjektTypFaktVon && ow.Objekttyp <= ObjektTypFaktBis)
             .ToList();
 
         if (objektWorkflows.Count == 0) return [];

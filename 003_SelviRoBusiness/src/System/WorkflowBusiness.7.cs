@@ -116,7 +116,7 @@ namespace SelviRo.Business.System
                 .Any(o => o.Mesocomp == company
                     && o.FallId == fallId
                     && o.Objektnummer == kontonummerLaufnummer
-                    && o.Objekttyp >= 1512
+                    && o.Objekttyp >= ObjektTypFaktVon
                     && o.Objekttyp <= ObjektTypFaktBis);
 
             if (existing)
@@ -129,7 +129,7 @@ namespace SelviRo.Business.System
                 Mesocomp = company,
                 FallId = fallId,
                 Schrittnummer = 0,
-                Objekttyp = 1512,
+                Objekttyp = ObjektTypAuftrag,
                 Objektnummer = kontonummerLaufnummer,
                 FlagFUrsprung = 0
             };
@@ -156,9 +156,9 @@ namespace SelviRo.Business.System
             return new XPQuery<ObjektWorkflow>(unitOfWork)
                 .Any(o => o.Mesocomp == company
                     && o.FallId == fallId
-                    && o.Objekttyp >= 1512
+                    && o.Objekttyp >= ObjektTypFaktVon
                     && o.Objekttyp <= ObjektTypFaktBis
-                    && o.FlagFUrsprung == -4);
+                    && o.FlagFUrsprung == UrsprungRechnungsImport);
         }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace SelviRo.Business.System
                 .Where(o => o.Mesocomp == company
                     && o.FallId == fallId
                     && o.Objektnummer == kontonummerLaufnummer
-                    && o.Objekttyp >= 1512
+                    && o.Objekttyp >= ObjektTypFaktVon
                     && o.Objekttyp <= ObjektTypFaktBis
                     && o.FlagFUrsprung >= 0)
                 .ToList();
@@ -300,7 +300,7 @@ namespace SelviRo.Business.System
             // Batches of 1000 IDs keep each Contains list, and therefore each IN clause, bounded.
             // Distinct works per batch, and the HashSet removes duplicates across batches.
             return InBatches(fallIds, batch =>
-                    ArchivUploadsDerFaelle(uow, company, batch).Select(u => u.IncidenceId).Distinct().ToList(), 1000)
+                    ArchivUploadsDerFaelle(uow, company, batch).Select(u => u.IncidenceId).Distinct().ToList(), InClauseChunkSize)
                 .ToHashSet();
         }
 
@@ -332,7 +332,7 @@ namespace SelviRo.Business.System
             var verweise = InBatches(fallIds, batch => new XPQuery<CrmUploads>(uow)
                     .Where(u => u.Mesocomp == company && u.Speicherort == 1 && batch.Contains(u.IncidenceId))
                     .Select(u => new { u.IncidenceId, u.SpeicherortInfo })
-                    .ToList(), 1000)
+                    .ToList(), InClauseChunkSize)
                 .Select(u => (u.IncidenceId, DokId: int.TryParse(u.SpeicherortInfo, out var id) ? id : 0))
                 .Where(v => v.DokId > 0)
                 .ToList();

@@ -91,7 +91,7 @@ public partial class WorkflowBusiness : SystemBasis
                     WorkflowNummer = f.WorkflowNummer
                 })
                 .ToList();
-        }, 1000);
+        }, InClauseChunkSize);
 
         // Without a current row (flag 1 or -1) for any of the cases, none can qualify, so the
         // remaining queries are skipped.
@@ -127,7 +127,7 @@ public partial class WorkflowBusiness : SystemBasis
             return baseQuery2
                 .Select(f => f.Schritt)
                 .ToList();
-        }, 1000).ToHashSet();
+        }, InClauseChunkSize).ToHashSet();
 
         // A row qualifies through its WorkflowNummer or, only for side steps, through a positive
         // Startschritt that itself leads to folgeschrittNr.
