@@ -18,7 +18,7 @@ public abstract class SystemBasis : IDisposable {
     this.logger = logger;
     _ownsSession = false; // wird vom ServiceLayer verwaltet
     _db = db;
-    SystemUnitOfWork = (SystemUnitOfWork) db.SystemUnitOfWork;
+    SystemUnitOfWork = db.SystemUnitOfWork;
   }
 
   protected SystemBasis( SystemUnitOfWork alvotiaSystemSession, ILogger? logger = null ) {

@@ -260,7 +260,7 @@ namespace SelviRo.Business.System
                     u.DatumAnelegtAm,
                     benutzerName,
                     u.Stepnummer,
-                    (long)u.Dateigroesse);
+                    u.Dateigroesse);
             }).ToList();
         }
 

@@ -366,7 +366,7 @@ namespace SelviRo.Business.System
                 var herkunftSession = archivDbService?.Session;
                 if (herkunftSession == null)
                 {
-                    herkunftUow = new UnitOfWork(((Session)SystemUnitOfWork).DataLayer);
+                    herkunftUow = new UnitOfWork(SystemUnitOfWork.DataLayer);
                     herkunftSession = herkunftUow;
                 }
 

@@ -335,7 +335,7 @@ namespace SelviRo.Business.System.WinLineFilter {
                 var belegung = string.Format(eigenschaftenObjektSchluessel, _kontext.BasisAlias);
                 // Object kinds are sorted so identical inputs give identical SQL. They are written
                 // as integer literals, not parameters.
-                var eigenschaftenArten = string.Join(", ", _basis.EigenschaftsObjektarten.Order().Select(o => (int)o));
+                var eigenschaftenArten = string.Join(", ", _basis.EigenschaftsObjektarten.Order());
                 // The subquery is limited to the row's own MESOCOMP and MESOYEAR. NOLOCK reads
                 // without shared locks, so uncommitted rows can be seen.
                 ergebnis = $"{belegung} IN (SELECT T070.C000 FROM T070 (NOLOCK) WHERE "

@@ -118,7 +118,7 @@ public sealed class WinLineListeBusiness : SystemBasis
 
     private WinLineListeDefinition LadeDefinition(int listennummer)
     {
-        SelectedData kopf = ((Session)SystemUnitOfWork).ExecuteQuery(
+        SelectedData kopf = SystemUnitOfWork.ExecuteQuery(
             "SELECT C012, C000, C002, C006, C010 FROM T006CMP (NOLOCK) WHERE C012 = @p0",
             new object[] { listennummer });
 
@@ -145,7 +145,7 @@ public sealed class WinLineListeBusiness : SystemBasis
         // Groups are rejected before the column rows are queried.
         LehneGruppeAb(listennummer, name, gruppenkennzeichen);
 
-        SelectedData zeilen = ((Session)SystemUnitOfWork).ExecuteQuery(
+        SelectedData zeilen = SystemUnitOfWork.ExecuteQuery(
             "SELECT C021, C022, C002, C003, C004, C014, C009, C025 FROM T007CMP (NOLOCK) WHERE C021 = @p0 ORDER BY C022",
             new object[] { listennummer });
 
@@ -420,7 +420,7 @@ public sealed class WinLineListeBusiness : SystemBasis
         // Placeholders are numbered in enumeration order, and the values array below enumerates
         // the same unchanged set. For example, {12, 40} gives "@p0,@p1" bound to 12 and 40.
         string parameter = string.Join(",", adressierungen.Select((_, i) => $"@p{i}"));
-        SelectedData zeilen = ((Session)SystemUnitOfWork).ExecuteQuery(
+        SelectedData zeilen = SystemUnitOfWork.ExecuteQuery(
             "SELECT C001, C000, C003 FROM T069CMP (NOLOCK) WHERE C006 > 0 " +
             $"AND C001 IN ({parameter})", adressierungen.Cast<object>().ToArray());
 
@@ -491,7 +491,7 @@ public sealed class WinLineListeBusiness : SystemBasis
     /// </summary>
     private string LadeSystemDatenbankName()
     {
-        SelectedData ergebnis = ((Session)SystemUnitOfWork).ExecuteQuery("SELECT DB_NAME()");
+        SelectedData ergebnis = SystemUnitOfWork.ExecuteQuery("SELECT DB_NAME()");
         string wert = ergebnis?.ResultSet is { Length: > 0 } && ergebnis.ResultSet[0].Rows.Length > 0
             ? AlsText(ergebnis.ResultSet[0].Rows[0].Values[0])
             : null;
