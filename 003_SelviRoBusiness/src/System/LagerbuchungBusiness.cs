@@ -235,13 +235,11 @@ public class LagerbuchungBusiness : SystemBasis
             // A lookup overwrites any explicitly given price.
             if (neueLagerbuchung.ErmittleEinzelpreisAusArtikelstamm)
             {
-                var artMi = SystemUnitOfWork.GetMesoObjectLayer(parameter.Mandant);
-                var artDl = artMi.GetDataUnitOfWork();
-                var artSession = (Session)artDl;
+                var artDl = SystemUnitOfWork.GetMesoObjectLayer(parameter.Mandant).GetDataUnitOfWork();
                 // The key combines the article number with the company and year of this data
                 // layer.
                 var artKey = new ZennelioValue(neueLagerbuchung.Artikelnummer, artDl.CompanyNr, artDl.MesoYear).Zennelio;
-                var artikel = artSession.GetObjectByKey<ArtikelStammdatei>(artKey);
+                var artikel = artDl.GetObjectByKey<ArtikelStammdatei>(artKey);
                 if (artikel == null)
                     throw new DatensatzNichtVorhandenException(neueLagerbuchung.Artikelnummer, typeof(ArtikelStammdatei));
                 // The cost price is the default. Only the four price types below replace it, and
