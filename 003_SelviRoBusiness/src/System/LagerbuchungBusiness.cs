@@ -222,10 +222,8 @@ public class LagerbuchungBusiness : SystemBasis
             if (!WebServiceTemplateHelper.TryGetTemplateInfo(SystemUnitOfWork, TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport, 0, vorlagenName, out (int templatenummer, string Name) templateInfo))
                 throw new VorlageNichtVorhandenException(vorlagenName, TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport);
 
-            // The literal 38 stands beside the enumeration used for lookup and import, so the two
-            // have to be changed together.
             var xmlDocMesoWebService = new XElement("MESOWebService",
-                new XAttribute("TemplateType", 38),
+                new XAttribute("TemplateType", (int)TELLAREXTemplateTypeEnumeration.LagerbuchungscodeFuerWSImport),
                 new XAttribute("Template", vorlagenName));
 
             // Only the date is sent. A missing date becomes today's local date.
