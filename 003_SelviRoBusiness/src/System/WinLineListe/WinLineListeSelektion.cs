@@ -28,7 +28,7 @@ internal sealed record SelektionsErgebnis(
 internal static class WinLineListeSelektion
 {
 	/// <summary>Die unterstützten Selektionstabellen in fester Konjunktionsfolge.</summary>
-	private static readonly int[] Reihenfolge = [1002, 1001, 1005];
+	private static readonly int[] Reihenfolge = [Gruppe, Schritt, Aktion];
 
 	private const int Gruppe = 1002;
 	private const int Schritt = 1001;
