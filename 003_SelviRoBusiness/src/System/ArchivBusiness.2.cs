@@ -302,16 +302,16 @@ namespace SelviRo.Business.System
                 return (string.Empty, 0);
 
             string strSQL = $"SELECT c006, c007 FROM t020srv (NOLOCK) WHERE c001='##.{formulartyp:000}' AND c002=-1";
-            SelectedData abkuerzung = SystemUnitOfWork.ExecuteQuery(strSQL);
+            SelectedData ergebnis = SystemUnitOfWork.ExecuteQuery(strSQL);
             // A missing result or an empty result gives the same defaults as type 0.
-            if (abkuerzung?.ResultSet is null || abkuerzung.ResultSet.Length == 0 || abkuerzung.ResultSet[0].Rows.Length == 0)
+            if (ergebnis?.ResultSet is null || ergebnis.ResultSet.Length == 0 || ergebnis.ResultSet[0].Rows.Length == 0)
                 return (string.Empty, 0);
 
-            var rows = abkuerzung.ResultSet[0].Rows[0];
-            string zeile1a = (((object[])rows.Values)[0])?.ToString() ?? string.Empty;
+            var zeile = ergebnis.ResultSet[0].Rows[0];
+            string workflowscript = (((object[])zeile.Values)[0])?.ToString() ?? string.Empty;
             // Only a boxed int is taken. NULL or any other numeric type gives 0.
-            int zeile2a = ((((object[])rows.Values)[1]) is int ? (int)((((object[])rows.Values)[1])) : 0);
-            return (zeile1a, zeile2a);
+            int inDatenWegfeld = ((((object[])zeile.Values)[1]) is int ? (int)((((object[])zeile.Values)[1])) : 0);
+            return (workflowscript, inDatenWegfeld);
         }
 
         /// <summary>Liest die <see cref="ArchivformularMetadaten"/> zum Formulartyp eines Dokuments
@@ -340,18 +340,18 @@ namespace SelviRo.Business.System
                 return new ArchivformularMetadaten(string.Empty, string.Empty, 0, 0);
 
             string strSQL = $"SELECT c004, c006, c007, ELSANO FROM t020srv (NOLOCK) WHERE c001='##.{formulartyp:000}' AND c002=-1";
-            SelectedData abkuerzung = SystemUnitOfWork.ExecuteQuery(strSQL);
+            SelectedData ergebnis = SystemUnitOfWork.ExecuteQuery(strSQL);
             // A form type without a T020SRV row gives empty metadata instead of an exception.
-            if (abkuerzung?.ResultSet is null || abkuerzung.ResultSet.Length == 0 || abkuerzung.ResultSet[0].Rows.Length == 0)
+            if (ergebnis?.ResultSet is null || ergebnis.ResultSet.Length == 0 || ergebnis.ResultSet[0].Rows.Length == 0)
                 return new ArchivformularMetadaten(string.Empty, string.Empty, 0, 0);
 
-            var rows = abkuerzung.ResultSet[0].Rows[0];
-            string formulartoken = (((object[])rows.Values)[0])?.ToString() ?? string.Empty;
-            string zeile1a = (((object[])rows.Values)[1])?.ToString() ?? string.Empty;
+            var zeile = ergebnis.ResultSet[0].Rows[0];
+            string formulartoken = (((object[])zeile.Values)[0])?.ToString() ?? string.Empty;
+            string workflowBezeichnung = (((object[])zeile.Values)[1])?.ToString() ?? string.Empty;
             // Like C007, ELSANO counts only as a boxed int and is 0 otherwise.
-            int zeile2a = ((((object[])rows.Values)[2]) is int ? (int)((((object[])rows.Values)[2])) : 0);
-            int elsano = ((((object[])rows.Values)[3]) is int ? (int)((((object[])rows.Values)[3])) : 0);
-            return new ArchivformularMetadaten(formulartoken, zeile1a, zeile2a, elsano);
+            int workflowNummer = ((((object[])zeile.Values)[2]) is int ? (int)((((object[])zeile.Values)[2])) : 0);
+            int elsano = ((((object[])zeile.Values)[3]) is int ? (int)((((object[])zeile.Values)[3])) : 0);
+            return new ArchivformularMetadaten(formulartoken, workflowBezeichnung, workflowNummer, elsano);
         }
 
         /// <summary>Liest die geordnete Beschlagwortungs-Liste eines Archivformulars aus T020SRV (C002=-2,

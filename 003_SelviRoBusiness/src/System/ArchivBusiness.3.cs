@@ -332,16 +332,16 @@ namespace SelviRo.Business.System {
             if (string.IsNullOrEmpty(company))
                 throw new ArgumentNullException(nameof(company));
 
-            List<object> list = new List<object>();
-            List<string> stringList = new List<string>();
+            List<object> parameterWerte = new List<object>();
+            List<string> parameterNamen = new List<string>();
 
-            global::System.Text.StringBuilder stringBuilder = new global::System.Text.StringBuilder();
-            stringBuilder.AppendLine("SELECT C004 FROM T444CMP (NOLOCK) ");
-            stringBuilder.AppendLine(" WHERE C000 = @Key ");
-            stringList.Add("@Key");
-            list.Add("ARCHIVEEXPORT-" + company);
+            global::System.Text.StringBuilder sql = new global::System.Text.StringBuilder();
+            sql.AppendLine("SELECT C004 FROM T444CMP (NOLOCK) ");
+            sql.AppendLine(" WHERE C000 = @Key ");
+            parameterNamen.Add("@Key");
+            parameterWerte.Add("ARCHIVEEXPORT-" + company);
 
-            SelectedData selectedData = this.SystemUnitOfWork.ExecuteQuery(stringBuilder.ToString(), stringList.ToArray(), list.ToArray());
+            SelectedData selectedData = this.SystemUnitOfWork.ExecuteQuery(sql.ToString(), parameterNamen.ToArray(), parameterWerte.ToArray());
             if (selectedData?.ResultSet == null || selectedData.ResultSet.Length == 0 || selectedData.ResultSet[0].Rows.Length == 0) {
                 throw new Exception("Keine Archivexport-Einstellungen für Mandant " + company);
             }
@@ -355,19 +355,19 @@ namespace SelviRo.Business.System {
             if (string.IsNullOrEmpty(company))
                 throw new ArgumentNullException(nameof(company));
 
-            List<object> list = new List<object>();
-            List<string> stringList = new List<string>();
+            List<object> parameterWerte = new List<object>();
+            List<string> parameterNamen = new List<string>();
 
-            global::System.Text.StringBuilder stringBuilder = new global::System.Text.StringBuilder();
-            stringBuilder.AppendLine("UPDATE T444CMP SET C004 = @DokId WHERE C000 =  @Key ");
+            global::System.Text.StringBuilder sql = new global::System.Text.StringBuilder();
+            sql.AppendLine("UPDATE T444CMP SET C004 = @DokId WHERE C000 =  @Key ");
 
-            stringList.Add("@DokId");
-            list.Add(exportiertBisDokumentenId);
+            parameterNamen.Add("@DokId");
+            parameterWerte.Add(exportiertBisDokumentenId);
 
-            stringList.Add("@Key");
-            list.Add("ARCHIVEEXPORT-" + company);
+            parameterNamen.Add("@Key");
+            parameterWerte.Add("ARCHIVEEXPORT-" + company);
 
-            int rowsUpdated = this.SystemUnitOfWork.ExecuteNonQuery(stringBuilder.ToString(), stringList.ToArray(), list.ToArray());
+            int rowsUpdated = this.SystemUnitOfWork.ExecuteNonQuery(sql.ToString(), parameterNamen.ToArray(), parameterWerte.ToArray());
         }
         public List<int> ErstelleDokumentenIdListeNachSchlagwortwert(List<Schlagwortsuche> schlagwortsuche, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, int maxErgebnisse = 0, int skip = 0, ArchivSortierung sortierung = ArchivSortierung.DokId, bool absteigend = false, IEnumerable<ArchivHerkunft> herkunft = null) {
             var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, maxErgebnisse, skip, sortierung: sortierung, absteigend: absteigend, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten);

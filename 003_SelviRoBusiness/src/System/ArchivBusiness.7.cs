@@ -151,17 +151,17 @@ namespace SelviRo.Business.System
                 return null;
 
             // Versuche "DD-MM-YYYY" am Anfang zu erkennen und zu konvertieren zu YYYY-MM-DD,
-            var matchDemutsch = Regex.Match(wert, @"^(\d{2})-(\d{2})-(\d{4})");
-            if (!matchDemutsch.Success)
+            var matchDeutsch = Regex.Match(wert, @"^(\d{2})-(\d{2})-(\d{4})");
+            if (!matchDeutsch.Success)
                 return null;
 
-            int day1 = int.Parse(matchDemutsch.Groups[1].Value);
-            int day2 = int.Parse(matchDemutsch.Groups[2].Value);
-            int year = int.Parse(matchDemutsch.Groups[3].Value);
+            int first = int.Parse(matchDeutsch.Groups[1].Value);
+            int second = int.Parse(matchDeutsch.Groups[2].Value);
+            int year = int.Parse(matchDeutsch.Groups[3].Value);
 
-            // Wenn höherer Tag > 12 → day2 ist der Tag, month = day1
-            int day = day2 > 12 ? day2 : day1;
-            int month = day2 > 12 ? day1 : day2;
+            // Wenn höherer Tag > 12 → second ist der Tag, month = first
+            int day = second > 12 ? second : first;
+            int month = second > 12 ? first : second;
 
             // An impossible date makes the constructor throw, and this turns it into null.
             // Examples: "31-02-2024", or "13-13-2024" (read as day 13, month 13).
