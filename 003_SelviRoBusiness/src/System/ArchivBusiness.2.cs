@@ -308,9 +308,9 @@ namespace SelviRo.Business.System
                 return (string.Empty, 0);
 
             var zeile = ergebnis.ResultSet[0].Rows[0];
-            string workflowscript = (((object[])zeile.Values)[0])?.ToString() ?? string.Empty;
+            string workflowscript = zeile.Values[0]?.ToString() ?? string.Empty;
             // Only a boxed int is taken. NULL or any other numeric type gives 0.
-            int inDatenWegfeld = ((((object[])zeile.Values)[1]) is int ? (int)((((object[])zeile.Values)[1])) : 0);
+            int inDatenWegfeld = zeile.Values[1] is int c007 ? c007 : 0;
             return (workflowscript, inDatenWegfeld);
         }
 
@@ -346,11 +346,11 @@ namespace SelviRo.Business.System
                 return new ArchivformularMetadaten(string.Empty, string.Empty, 0, 0);
 
             var zeile = ergebnis.ResultSet[0].Rows[0];
-            string formulartoken = (((object[])zeile.Values)[0])?.ToString() ?? string.Empty;
-            string workflowBezeichnung = (((object[])zeile.Values)[1])?.ToString() ?? string.Empty;
+            string formulartoken = zeile.Values[0]?.ToString() ?? string.Empty;
+            string workflowBezeichnung = zeile.Values[1]?.ToString() ?? string.Empty;
             // Like C007, ELSANO counts only as a boxed int and is 0 otherwise.
-            int workflowNummer = ((((object[])zeile.Values)[2]) is int ? (int)((((object[])zeile.Values)[2])) : 0);
-            int elsano = ((((object[])zeile.Values)[3]) is int ? (int)((((object[])zeile.Values)[3])) : 0);
+            int workflowNummer = zeile.Values[2] is int c007 ? c007 : 0;
+            int elsano = zeile.Values[3] is int elsanoWert ? elsanoWert : 0;
             return new ArchivformularMetadaten(formulartoken, workflowBezeichnung, workflowNummer, elsano);
         }
 
@@ -386,10 +386,10 @@ namespace SelviRo.Business.System
                 // Each column that is not a boxed int becomes 0. An unknown C003 therefore falls
                 // back in InterpretiereVorbelegungsModus, and keyword number 0 goes through the
                 // unknown-keyword path.
-                int art = ((((object[])row.Values)[0]) is int ? (int)((((object[])row.Values)[0])) : 0);
-                string vorbelegungsfeld = ((object[])row.Values)[1]?.ToString();
-                int schlagwortnummer = (((((object[])row.Values)[2]) is int ? (int)((((object[])row.Values)[2])) : 0));
-                int geloescht = (((((object[])row.Values)[3]) is int ? (int)((((object[])row.Values)[3])) : 0));
+                int art = row.Values[0] is int c003 ? c003 : 0;
+                string vorbelegungsfeld = row.Values[1]?.ToString();
+                int schlagwortnummer = row.Values[2] is int c005 ? c005 : 0;
+                int geloescht = row.Values[3] is int c007 ? c007 : 0;
 
                 // Unknown numbers are still added, so the list keeps the same length and MESOKEY
                 // order as the T020SRV rows.

@@ -511,7 +511,7 @@ namespace SelviRo.Business.System
                     {
                         // Formular c002 ist -1 laut DevEx!
                         string formSql = $"SELECT c004 FROM t020srv (NOLOCK) WHERE c001='##.{formularTyp:000}' AND c002=-1";
-                        object? formBez = ((Session)SystemUnitOfWork).ExecuteScalar(formSql);
+                        object? formBez = SystemUnitOfWork.ExecuteScalar(formSql);
                         formularBezeichnung = formBez?.ToString() ?? $"Formular {formularTyp}";
                     }
                     else
@@ -642,7 +642,7 @@ namespace SelviRo.Business.System
                     {
                         // Formular c002 ist -1 laut DevEx!
                         string formSql = $"SELECT c004 FROM t020srv (NOLOCK) WHERE c001='##.{formularTyp:000}' AND c002=-1";
-                        object? formBez = ((Session)SystemUnitOfWork).ExecuteScalar(formSql);
+                        object? formBez = SystemUnitOfWork.ExecuteScalar(formSql);
                         formularBezeichnung = formBez?.ToString() ?? $"Formular {formularTyp}";
                     }
                     else

@@ -190,9 +190,9 @@ namespace SelviRo.Business.System
             {
                 // Rows whose key is not in the map are ignored. Lookup is case-insensitive, so
                 // "##.018" matches regardless of casing in c001.
-                var schluessel = ((object[])row.Values)[0]?.ToString();
+                var schluessel = row.Values[0]?.ToString();
                 if (schluessel != null && schluesselZuId.TryGetValue(schluessel, out var id))
-                    ergebnis[id] = ((object[])row.Values)[1]?.ToString() ?? $"Formular {id}";
+                    ergebnis[id] = row.Values[1]?.ToString() ?? $"Formular {id}";
             }
 
             return ergebnis;
@@ -219,10 +219,10 @@ namespace SelviRo.Business.System
 
             foreach (var row in data.ResultSet[0].Rows)
             {
-                var nummer = Convert.ToInt32(((object[])row.Values)[0]);
+                var nummer = Convert.ToInt32(row.Values[0]);
                 // Only NULL titles fall back to "Formular 18". An empty string is passed through
                 // unchanged.
-                var titel = ((object[])row.Values)[1]?.ToString() ?? $"Formular {nummer}";
+                var titel = row.Values[1]?.ToString() ?? $"Formular {nummer}";
                 ergebnis.Add((nummer, titel));
             }
 
@@ -288,7 +288,7 @@ namespace SelviRo.Business.System
 
             foreach (var row in suchergebnis.ResultSet[0].Rows)
             {
-                var endung = ((object[])row.Values)[0]?.ToString();
+                var endung = row.Values[0]?.ToString();
                 if (!string.IsNullOrEmpty(endung))
                     endungen.Add("." + endung);
             }
@@ -384,11 +384,11 @@ namespace SelviRo.Business.System
 
             foreach (var row in data.ResultSet[0].Rows)
             {
-                var wert = ((object[])row.Values)[0]?.ToString();
+                var wert = row.Values[0]?.ToString();
                 // Empty values are skipped, and an empty companion is normalised to null, matching
                 // the LEFT JOIN case.
                 if (string.IsNullOrEmpty(wert)) continue;
-                var companion = ((object[])row.Values)[1]?.ToString();
+                var companion = row.Values[1]?.ToString();
                 ergebnis.Add((wert, string.IsNullOrEmpty(companion) ? null : companion));
             }
 
@@ -420,7 +420,7 @@ namespace SelviRo.Business.System
 
             // Sammle alle User-IDs (C005 ist Int) in einem Durchlauf
             var userIds = data.ResultSet[0].Rows
-                .Select(r => { var raw = ((object[])r.Values)[0]; return raw is int i ? i : 0; })
+                .Select(r => r.Values[0] is int i ? i : 0)
                 .Where(n => n > 0)
                 .ToList();
 
@@ -520,13 +520,13 @@ namespace SelviRo.Business.System
 
             foreach (var row in data.ResultSet[0].Rows)
             {
-                var wert = ((object[])row.Values)[0]?.ToString();
+                var wert = row.Values[0]?.ToString();
                 if (string.IsNullOrEmpty(wert)) continue;
-                var companion = ((object[])row.Values)[1]?.ToString();
+                var companion = row.Values[1]?.ToString();
                 // A NULL count maps to 0. Convert handles whichever integer type the provider
                 // returns for COUNT.
-                var anzahl = ((object[])row.Values)[2] is null
-                    ? 0 : Convert.ToInt32(((object[])row.Values)[2]);
+                var anzahl = row.Values[2] is null
+                    ? 0 : Convert.ToInt32(row.Values[2]);
                 ergebnis.Add((wert, string.IsNullOrEmpty(companion) ? null : companion, anzahl));
             }
 

@@ -193,7 +193,7 @@ public partial class ArchivBusiness : SystemBasis
         if (string.IsNullOrWhiteSpace(mandant))
             return false;
 
-        var result = ((Session)SystemUnitOfWork).ExecuteQuery(
+        var result = SystemUnitOfWork.ExecuteQuery(
             "SELECT TOP 1 CAST(C001 AS NVARCHAR(MAX)) AS Optionsmaske " +
             "FROM dbo.T444CMP WITH (NOLOCK) WHERE C000 = @archivpfadSchluessel",
             new[] { "@archivpfadSchluessel" },
@@ -223,7 +223,7 @@ public partial class ArchivBusiness : SystemBasis
         var schlagwortnummer = $"##.{formulartyp:000}";
         // The 000 format pads to at least three digits. Example: formulartyp 7 gives "##.007", and
         // 1234 gives "##.1234".
-        var result = ((Session)SystemUnitOfWork).ExecuteQuery(
+        var result = SystemUnitOfWork.ExecuteQuery(
             $"SELECT TOP 1 C003 FROM dbo.T020SRV WITH (NOLOCK) WHERE C001 = '{schlagwortnummer}' AND C002 = -1");
 
         if (!(result?.ResultSet?.Length > 0) || result.ResultSet[0].Rows.Length == 0)
@@ -304,7 +304,7 @@ public partial class ArchivBusiness : SystemBasis
     {
         // Parameters bind by position: @p0 = bezeichnung, @p1 = -1. Only the first column of the
         // first row is read.
-        var result = ((Session)SystemUnitOfWork).ExecuteScalar("SELECT c001 FROM dbo.T020SRV WHERE c004=@p0 AND c002=@p1", bezeichnung, -1);
+        var result = SystemUnitOfWork.ExecuteScalar("SELECT c001 FROM dbo.T020SRV WHERE c004=@p0 AND c002=@p1", bezeichnung, -1);
 
         if (result == null)
         {

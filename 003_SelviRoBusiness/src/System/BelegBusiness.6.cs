@@ -54,7 +54,7 @@ public partial class BelegBusiness : SystemBasis
                 
                 logger?.LogTrace("WebService Beleg Import (mit Schema-Validierung) {Xml}", dok.InnerXml);
                 ImportiereDatenMitVorlageParameter importBelegMitVorlageParameter = new(parameter.Mandant,
-                    (TELLAREXTemplateTypeEnumeration)(int)TELLAREXTemplateTypeEnumeration.EINGABE_BELEG,
+                    TELLAREXTemplateTypeEnumeration.EINGABE_BELEG,
                     vorlageMetaDaten.Id,
                     dok.InnerXml,
                     false,
