@@ -279,7 +279,7 @@ namespace SelviRo.Business.System
                     // and C009. Different terms may therefore be met by different rows of one
                     // document.
                     sbWhere.AppendLine("   EXISTS ( SELECT 1 FROM T496CMP x (NOLOCK) WHERE x.C004 = T496CMP.C004 AND x.C009 = T496CMP.C009 AND ");
-                    if (swSuche.Schlagwortnummer == -1)
+                    if (swSuche.Schlagwortnummer == ErstellerFilterNummer)
                     {
                         // The -1 pseudo-keyword needs an integer Suchwert in invariant culture.
                         // Otherwise "1=0" makes this term never match instead of throwing. Inside
@@ -295,7 +295,7 @@ namespace SelviRo.Business.System
                             parameters.Add(suchschluesselId);
                         }
                     }
-                    else if (swSuche.Schlagwortnummer == -2)
+                    else if (swSuche.Schlagwortnummer == DateinameFilterNummer)
                     {
                         if (swSuche.Operator == SchlagwortOperatorEnum.DatumBereich || swSuche.Operator == SchlagwortOperatorEnum.ZahlBereich)
                         {

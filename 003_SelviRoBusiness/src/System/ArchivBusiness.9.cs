@@ -233,7 +233,7 @@ public partial class ArchivBusiness : SystemBasis
 
         var wert = result.ResultSet[0].Rows[0].Values[0];
         // Only exactly -3 counts. A null or any other value means not revision-proof.
-        return wert is not null && Convert.ToInt32(wert) == -3;
+        return wert is not null && Convert.ToInt32(wert) == C003LoeschenVerboten;
     }
 
     /// <summary>
