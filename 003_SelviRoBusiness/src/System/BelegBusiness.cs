@@ -314,7 +314,7 @@ public partial class BelegBusiness : SystemBasis
 
         /* Wenn dem Client nichts spezielles geliefert wird, melde den neuen Belegschlüssel zurück */
         if (!importResult.TryGetValue("Belegwert1", out ErzeugterBeleg? beleg))
-            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Kopffelder.FirstOrDefault(f => f.Name == "BELEGKEY")?.Value?.ToString()) ?? string.Empty, null);
+            beleg = new ErzeugterBeleg(BelegAnlageErgebnisRegeln.Getrimmt(belegParameter.Kopffelder.FirstOrDefault(f => f.Name == BestellungFeldliste.BelegKeyName)?.Value?.ToString()) ?? string.Empty, null);
         return beleg;
     }
 
