@@ -29,8 +29,8 @@ namespace SelviRo.Business.System
 {
     public partial class BelegBusiness : SystemBasis
     {
-        /// <summary>Vertragspunkt 3.6: liest alle ausgelieferten Stände (Belegstufe 4) eines Vorgangs,
-        /// also jeden Lieferschein, in Issue-3.6-Rohform. Der Vorgangsschlüssel ist ABTEILUNGSÜBERGREIFEND:
+        /// <summary>Liest alle ausgelieferten Stände (Belegstufe 4) eines Vorgangs,
+        /// also jeden Lieferschein, in Rohform. Der Vorgangsschlüssel ist ABTEILUNGSÜBERGREIFEND:
         /// je Bestellnummer genau EIN Hauptsatz über alle Mesonummern (WinLine-Konzeption
         /// MDA_BEST_NUMMER_C_VOR_K/_N_VOR_K), nicht je Mandant. Die Sätze tragen ihr Jahr im Feld Mesoyear.</summary>
         protected virtual IReadOnlyList<Helper.LieferscheinStand> LiesLieferscheine(string mandant, string kontonummer, string lieferscheinnummer)
@@ -78,7 +78,7 @@ namespace SelviRo.Business.System
                 .ToList();
         }
 
-        /// <summary>Vertragspunkt 3.7: liest Koepfe (Header, Mitte je Knoten = Ebene 1) UND Zeilen
+        /// <summary>Liest Koepfe (Header, Mitte je Knoten = Ebene 1) UND Zeilen
         /// (Mitte Datentyp '1'/'9') eines Vorgangs. In WinLine liegen Kopf/Mitte/Fuss je Knoten
         /// IMMER im selben Jahr (eindeutig ueber KLEIN_NUMMER_N_TGL), daher je Jahr allein ueber
         /// die Laufnummer lesen; defensiv dedupliziert Helper.RechnungZuLieferscheinPruefung.</summary>
@@ -121,7 +121,7 @@ namespace SelviRo.Business.System
             return Helper.RechnungZuLieferscheinPruefung.JeZeileEinJahrgang(zeilen, mesoyear);
         }
 
-        /// <summary>Vertragspunkt 3.4: findet die von einem Druck gesetzten Faktura-Stände (Belegstufe 5/6)
+        /// <summary>Findet die von einem Druck gesetzten Faktura-Stände (Belegstufe 5/6)
         /// einer Rechnungsnummer; auftragsbasierte Rechnungen tragen die AG-Laufnummer, 1:1-Rechnungen die LS-Laufnummer.</summary>
         protected virtual IReadOnlyList<Helper.FakturaStand> LiesFakturen(string mandant, string kontonummer, string rechnungsnummer)
         {
@@ -157,7 +157,7 @@ namespace SelviRo.Business.System
             return (beginn, beginn.AddYears(1));
         }
 
-        /// <summary>Vertragspunkt 3.4: liest eine Rechnung (Stufe 5) in Issue-3.4-Rohform nach einem Import;
+        /// <summary>Liest eine Rechnung (Stufe 5) in Rohform nach einem Import;
         /// Null-Felder bei fehlendem Satz (der Aufrufer prueft das Marker-Feld).</summary>
         protected virtual (string Konto, string Rechnungsnummer, int? Belegstufe, int? Einkaufsflag) LiesRechnungNachImport(string mandant, string kontonummer, string laufnummer)
         {
