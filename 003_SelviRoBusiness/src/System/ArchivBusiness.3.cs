@@ -367,7 +367,7 @@ namespace SelviRo.Business.System {
             parameterNamen.Add("@Key");
             parameterWerte.Add("ARCHIVEEXPORT-" + company);
 
-            int rowsUpdated = this.SystemUnitOfWork.ExecuteNonQuery(sql.ToString(), parameterNamen.ToArray(), parameterWerte.ToArray());
+            this.SystemUnitOfWork.ExecuteNonQuery(sql.ToString(), parameterNamen.ToArray(), parameterWerte.ToArray());
         }
         public List<int> ErstelleDokumentenIdListeNachSchlagwortwert(List<Schlagwortsuche> schlagwortsuche, IEnumerable<int> formulartypen = null, DateTime? vonDatum = null, DateTime? bisDatum = null, bool inklAutoarchiv = false, int abDokumentenId = 0, string company = null, string ocrSuchtext = null, int maxErgebnisse = 0, int skip = 0, ArchivSortierung sortierung = ArchivSortierung.DokId, bool absteigend = false, IEnumerable<ArchivHerkunft> herkunft = null) {
             var (sql, parameterNames, parameters) = ErstelleSuchSql(schlagwortsuche, formulartypen, vonDatum, bisDatum, inklAutoarchiv, abDokumentenId, company, ocrSuchtext, maxErgebnisse, skip, sortierung: sortierung, absteigend: absteigend, herkunft: herkunft, erlaubteMandanten: ErlaubteMandanten);
