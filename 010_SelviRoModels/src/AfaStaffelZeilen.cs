@@ -60,9 +60,9 @@ namespace SelviRo.Models
 		}
 		private string formel= null;
 		/// <summary>
-		/// Size(-1) maps to an unlimited-length text column, unlike the fixed widths elsewhere.
+		/// Size(SizeAttribute.Unlimited) maps to an unlimited-length text column, unlike the fixed widths elsewhere.
 		/// </summary>
-		[Persistent(@"C005"), DisplayForClass(Name = "Formel", ResourceType = typeof(Resources)), Size(-1)]
+		[Persistent(@"C005"), DisplayForClass(Name = "Formel", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
 		public string Formel 
 		{ 
 			get => formel;

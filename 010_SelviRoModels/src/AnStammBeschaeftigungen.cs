@@ -60,7 +60,7 @@ namespace SelviRo.Models
         private string notiz = null;
         [DisplayForClass(Name = nameof(Resources.Notiz), ResourceType = typeof(Resources))]
         [Persistent("C011")]
-        [DevExpress.Xpo.Size(-1)]
+        [DevExpress.Xpo.Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get { return notiz; }

@@ -1410,13 +1410,13 @@ namespace SelviRo.Models {
         }
 
         /// <summary>
-        /// Size(-1) is XPO's unlimited size, so this maps to an unbounded text column instead of a
+        /// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so this maps to an unbounded text column instead of a
         /// fixed length. NotizIntern below uses the same setting.
         /// </summary>
         private string notizextern;
         [Persistent(@"C022")]
         [DisplayForClass(Name = nameof(Resources.NotizExtern), ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string NotizExtern {
             get => notizextern;
             set => SetPropertyValue(nameof(NotizExtern), ref notizextern, value);
@@ -1454,7 +1454,7 @@ namespace SelviRo.Models {
         private string notizintern;
         [Persistent(@"C021")]
         [DisplayForClass(Name = nameof(Resources.NotizIntern), ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string NotizIntern {
             get => notizintern;
             set => SetPropertyValue(nameof(NotizIntern), ref notizintern, value);

@@ -901,7 +901,7 @@ public class Anlagenstamm : CompanyBaseZennelioElsano
     private string notiz = null;
     [Persistent("C050")]
     [DisplayForClass(Name = nameof(Resources.Notiz), ResourceType = typeof(Resources))]
-    [Size(-1)]
+    [Size(SizeAttribute.Unlimited)]
     public string Notiz
     {
         get => notiz;

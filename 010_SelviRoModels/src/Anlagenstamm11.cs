@@ -349,7 +349,7 @@ public class Anlagenstamm11 : CompanyBaseZennelioElsano
 	/// </summary>
 	[Persistent("C050")]
 	[DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	public string Notiz
 	{
 		get => notiz;

@@ -56,10 +56,10 @@ namespace SelviRo.Models
         private string notiz = null;
 
         /// <summary>
-        /// Size(-1) gives the note an unlimited-length text column, unlike the 255-character
+        /// Size(SizeAttribute.Unlimited) gives the note an unlimited-length text column, unlike the 255-character
         /// columns used elsewhere.
         /// </summary>
-        [Persistent("C008"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent("C008"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get { return notiz; }

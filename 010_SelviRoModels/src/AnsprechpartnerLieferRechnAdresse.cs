@@ -636,10 +636,10 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Size(-1) asks XPO for an unlimited-length text column, so Notiz, unlike the other
+        /// Size(SizeAttribute.Unlimited) asks XPO for an unlimited-length text column, so Notiz, unlike the other
         /// strings, has no fixed upper bound.
         /// </summary>
-        [Persistent("C029"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources.Properties.Resources)), Size(-1)]
+        [Persistent("C029"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources.Properties.Resources)), Size(SizeAttribute.Unlimited)]
         public string Notiz
 		{
             get { return notiz; }

@@ -1172,11 +1172,11 @@ namespace SelviRo.Models
 
         private String notizfeld = null;
         /// <summary>
-        /// Size(-1) declares an unlimited-length column, so this note field has no fixed character
+        /// Size(SizeAttribute.Unlimited) declares an unlimited-length column, so this note field has no fixed character
         /// limit, unlike the other string columns.
         /// </summary>
         [Persistent("C061")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [DisplayForClass(Name = "Notizfeld", ResourceType = typeof(Resources))]
         public String Notizfeld
         {

@@ -135,10 +135,10 @@ namespace SelviRo.Models
 
         private string notiz = null;
         /// <summary>
-        /// Size(-1) is XPO's unlimited size, giving a large text column instead of the default
+        /// Size(SizeAttribute.Unlimited) is XPO's unlimited size, giving a large text column instead of the default
         /// string width, so notes are not bound to 50 or 100 characters like the other texts.
         /// </summary>
-        [Persistent("C037"), Size(-1), DisplayForClass(Name = nameof(Res.Notiz), ResourceType = typeof(Res))]
+        [Persistent("C037"), Size(SizeAttribute.Unlimited), DisplayForClass(Name = nameof(Res.Notiz), ResourceType = typeof(Res))]
         public string Notiz
         {
             get

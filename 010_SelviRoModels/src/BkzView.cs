@@ -123,13 +123,13 @@ namespace SelviRo.Models
         public double Soll10 { get => soll10; set => SetPropertyValue<double>(nameof(Soll10), ref soll10, value); }
 
         /// <summary>
-        /// Size(-1) maps to XPO's unlimited length, which becomes a large text column, not a sized
+        /// Size(SizeAttribute.Unlimited) maps to XPO's unlimited length, which becomes a large text column, not a sized
         /// string.
         /// </summary>
         private string notiz = null;
         [Persistent("C037")]
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz { get => notiz; set => SetPropertyValue<string>(nameof(Notiz), ref notiz, value); }
 
         private double absoll = 0;

@@ -544,12 +544,12 @@ namespace SelviRo.Models
         double haben12 = 0;
 
         /// <summary>
-        /// Size(-1) makes XPO create an unlimited-length text column, so notes are not bound by the
+        /// Size(SizeAttribute.Unlimited) makes XPO create an unlimited-length text column, so notes are not bound by the
         /// 50-character limit of the name fields.
         /// </summary>
         [Persistent("C037")]
         [DisplayForClass(Name = nameof(SelviRo.Ressources.Properties.Resources.Notiz), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get => notiz;

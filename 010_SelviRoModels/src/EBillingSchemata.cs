@@ -227,10 +227,10 @@ namespace SelviRo.Models
 
 
         /// <summary>
-        /// Size(-1) maps to an unlimited text column, so mail text has no length cap here.
+        /// Size(SizeAttribute.Unlimited) maps to an unlimited text column, so mail text has no length cap here.
         /// </summary>
         private string mailtext = null;
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("C023")]
         public string Mailtext
         {

@@ -171,12 +171,12 @@ namespace SelviRo.Models
 
 
         /// <summary>
-        /// Size(-1) gives an unbounded text column for the note.
+        /// Size(SizeAttribute.Unlimited) gives an unbounded text column for the note.
         /// </summary>
         private string notiz = null;
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("C071")]
         public string Notiz
         {

@@ -185,12 +185,12 @@ namespace SelviRo.Models
 
 
         /// <summary>
-        /// Size(-1) makes an unlimited text column.
+        /// Size(SizeAttribute.Unlimited) makes an unlimited text column.
         /// </summary>
         private string notiz = null;
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
 
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Persistent("C071")]
         public string Notiz
         {

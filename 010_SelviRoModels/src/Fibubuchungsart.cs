@@ -406,12 +406,12 @@ public class Fibubuchungsart: CompanyBaseZennelioElsano
 		set => SetPropertyValue(nameof(BatchnummerAlsSachkontenOpReferenznummerVerw), ref batchnummeralssachkontenopreferenznummerverw, value);}
 		
 	/// <summary>
-	/// Size(-1) is XPO's unlimited size, so the script text maps to an unbounded text column rather
+	/// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so the script text maps to an unbounded text column rather
 	/// than a fixed-length one.
 	/// </summary>
 	[Persistent("C035")]
 		[DisplayForClass(Name = "VbScript", ResourceType = typeof(Ressources.Properties.Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 	public string VbScript {
 		get => vbscript;
 		set => SetPropertyValue(nameof(VbScript), ref vbscript, value);}

@@ -61,13 +61,13 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Size(-1) tells XPO to create an unlimited-length text column, so formula strings have no
+        /// Size(SizeAttribute.Unlimited) tells XPO to create an unlimited-length text column, so formula strings have no
         /// length cap here.
         /// </summary>
         string formelstring;
         [PersistentAttribute("C001")]
         [DisplayForClass(Name = nameof(Ressources.Properties.Resources.Formelstring), ResourceType = typeof(Ressources.Properties.Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Formelstring
         {
             get { return formelstring; }

@@ -25,7 +25,7 @@ namespace SelviRo.Models
         private string beschreibung = null;
         [Persistent("C002")]
         [DisplayForClass(Name = "Beschreibung", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Beschreibung
         {
             get { return beschreibung; }

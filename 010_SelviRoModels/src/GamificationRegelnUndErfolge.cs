@@ -46,7 +46,7 @@ namespace SelviRo.Models
         /// </summary>
         [Persistent("c011")]
         [DisplayForClass(Name = "Filter1", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Filter1
         {
             get { return filter1; }
@@ -90,7 +90,7 @@ namespace SelviRo.Models
         private string formel = null;
         [Persistent("C006")]
         [DisplayForClass(Name = "Formel", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Formel
         {
             get { return formel; }
@@ -132,7 +132,7 @@ namespace SelviRo.Models
         private string beschreibung = null;
         [Persistent("C004")]
         [DisplayForClass(Name = "Beschreibung", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Beschreibung
         {
             get { return beschreibung; }

@@ -605,12 +605,12 @@ namespace SelviRo.Models
 
         private string notiz = null;
         /// <summary>
-        /// Size(-1) asks XPO for an unlimited-length text column, so this is the only string here
+        /// Size(SizeAttribute.Unlimited) asks XPO for an unlimited-length text column, so this is the only string here
         /// without a fixed length limit.
         /// </summary>
         [Persistent("C029")]
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get { return notiz; }

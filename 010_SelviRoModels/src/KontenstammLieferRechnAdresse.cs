@@ -618,10 +618,10 @@ namespace SelviRo.Models
 
         string notiz = null;
         /// <summary>
-        /// Size(-1) is XPO's unlimited size, so this note maps to an unbounded text column rather
+        /// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so this note maps to an unbounded text column rather
         /// than a fixed-length one. It is the only such column in this class.
         /// </summary>
-        [Persistent("C083"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent("C083"), DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string Notiz { get => notiz; set => SetPropertyValue(nameof(Notiz), ref notiz, value); }
 
         double summenrabatt = 0d;

@@ -1374,12 +1374,12 @@ namespace SelviRo.Models
 
         private string notiz = default;
         /// <summary>
-        /// Size(-1) is XPO's unlimited size, so this is the only text column here with no length
+        /// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so this is the only text column here with no length
         /// cap. Switching it to a fixed size would change the column type on schema update and
         /// could cut existing long notes.
         /// </summary>
         [Persistent("C083")]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [DisplayForClass(Name = nameof(Resources.Notiz), ResourceType = typeof(Resources))]
         public string Notiz
         {

@@ -143,12 +143,12 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited text column, the only field here without a length limit.
+        /// Size(SizeAttribute.Unlimited) maps to an unlimited text column, the only field here without a length limit.
         /// </summary>
         private string notiz = null;
         [Persistent("C015")]
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Properties.Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get => notiz;

@@ -112,7 +112,7 @@ namespace SelviRo.Models
 
         [Persistent("C415")]
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Ressources.Properties.Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get

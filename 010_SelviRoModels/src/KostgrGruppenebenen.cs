@@ -129,7 +129,7 @@ namespace SelviRo.Models
 
 		[PersistentAttribute(@"C005")]
 		[DisplayForClass(Name = @"Notiz", ResourceType = typeof(Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public string Notiz {
 			get => notiz;
 			set => SetPropertyValue(@"Notiz", ref notiz, value);

@@ -85,12 +85,12 @@ namespace SelviRo.Models
         }
         private string notiz = null;
         /// <summary>
-        /// Size(-1) is XPO's unlimited size, so this column is created as an unbounded text type
+        /// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so this column is created as an unbounded text type
         /// rather than a fixed width.
         /// </summary>
         [Persistent("C004")]
         [DisplayForClass(Name = nameof(Notiz), ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get => notiz;

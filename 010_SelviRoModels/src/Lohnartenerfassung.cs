@@ -301,12 +301,12 @@ namespace SelviRo.Models
 
 		private string notiz = null;
 		/// <summary>
-		/// Size(-1) maps to an unlimited text column, so Notiz is the only string here without a
+		/// Size(SizeAttribute.Unlimited) maps to an unlimited text column, so Notiz is the only string here without a
 		/// length cap.
 		/// </summary>
 		[Persistent(@"C029")]
 		[DisplayForClass(Name = $"{nameof(Resources.Notiz)}", ResourceType = typeof(Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public string Notiz
 		{
 			get => notiz;

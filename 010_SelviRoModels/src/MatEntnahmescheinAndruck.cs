@@ -652,13 +652,13 @@ namespace SelviRo.Models
 		}
 		private String _Variantenstring;
 		/// <summary>
-		/// Size(-1) is XPO's unlimited size, so this column is created as a large text type rather
+		/// Size(SizeAttribute.Unlimited) is XPO's unlimited size, so this column is created as a large text type rather
 		/// than a bounded varchar. Such columns may not be usable in every index or comparison the
 		/// database offers.
 		/// </summary>
 		[Persistent("C043")]
 		[DisplayForClass(Name = nameof(Resources.Variantenstring), ResourceType = typeof(Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public String Variantenstring
 		{
 			get => _Variantenstring;
@@ -734,7 +734,7 @@ namespace SelviRo.Models
 		private String _Notiz;
 		[Persistent("C017")]
 		[DisplayForClass(Name = nameof(Resources.Notiz), ResourceType = typeof(Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public String Notiz
 		{
 			// Passing null stores NULL. An empty string is stored as empty text.

@@ -62,13 +62,13 @@ public class Pausenstamm : CompanyBaseZennelio
 	}
 
 	/// <summary>
-	/// Size(-1) maps the note to an unlimited-length text column instead of the default string
+	/// Size(SizeAttribute.Unlimited) maps the note to an unlimited-length text column instead of the default string
 	/// size.
 	/// </summary>
 	private string? notiz;
 	[Persistent("C003")]
 	[DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
-	[Size(-1)]
+	[Size(SizeAttribute.Unlimited)]
 	public string? Notiz
 	{
 		get => notiz;

@@ -151,7 +151,7 @@ namespace SelviRo.Models
 		/// </summary>
 		[Persistent("C107")]
 		[DisplayForClass(Name = "StatusBemerkung", ResourceType = typeof(global::SelviRo.Ressources.Properties.Resources))]
-		[Size(-1)]
+		[Size(SizeAttribute.Unlimited)]
 		public string StatusBemerkung
 		{
 			get { return statusbemerkung; }

@@ -117,11 +117,11 @@ namespace SelviRo.Models
         string mz2bis = null;
 
         /// <summary>
-        /// Size(-1) maps to an unlimited length text column rather than a fixed width one.
+        /// Size(SizeAttribute.Unlimited) maps to an unlimited length text column rather than a fixed width one.
         /// </summary>
         [PersistentAttribute("C002")]
         [DisplayForClass(Name = "Text", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Text
         {
             get { return text; }

@@ -63,7 +63,7 @@ namespace SelviRo.Models
         
         
         /// <summary>
-        /// Stored as unlimited length text because of Size(-1), and kept separate from the ts
+        /// Stored as unlimited length text because of Size(SizeAttribute.Unlimited), and kept separate from the ts
         /// version column.
         /// </summary>
         string timestampinfo = null;
@@ -148,7 +148,7 @@ namespace SelviRo.Models
         }
         [PersistentAttribute("C002")]
         [DisplayForClass(Name = "TimestampInfo", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string TimestampInfo
         {
             get { return timestampinfo; }

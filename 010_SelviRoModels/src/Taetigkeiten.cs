@@ -95,12 +95,12 @@ public class Taetigkeiten : CompanyBaseMesokeyMesoyearElsano
         [DisplayForClass(Name = nameof(SelviRo.Ressources.Properties.Resources.Typ), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))] public int Typ { get => typ; set => SetPropertyValue(nameof(Typ), ref typ, value); }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited text column, so notes are not truncated the way the sized
+        /// Size(SizeAttribute.Unlimited) maps to an unlimited text column, so notes are not truncated the way the sized
         /// string fields are.
         /// </summary>
         [Persistent("C003")]
         [DisplayForClass(Name = nameof(SelviRo.Ressources.Properties.Resources.Notiz), ResourceType = typeof(SelviRo.Ressources.Properties.Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz { get => notiz; set => SetPropertyValue(nameof(Notiz), ref notiz, value); }
 
         [Persistent("C024")]

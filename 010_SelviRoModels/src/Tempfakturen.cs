@@ -370,13 +370,13 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Size(-1) makes this an unlimited text column. Notiz is the only text field here with no
+        /// Size(SizeAttribute.Unlimited) makes this an unlimited text column. Notiz is the only text field here with no
         /// length bound.
         /// </summary>
         private string __Notiz;
         [Persistent("C044")]
         [DisplayForClass(Name = nameof(SelviRo.Ressources.Properties.Resources.Notiz), ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get => __Notiz;

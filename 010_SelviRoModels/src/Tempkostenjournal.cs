@@ -78,7 +78,7 @@ namespace SelviRo.Models
         private string notiz = null;
         [Persistent("C015")]
         [DisplayForClass(Name = nameof(Resources.Notiz), ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get { return notiz; }

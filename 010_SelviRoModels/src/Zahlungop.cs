@@ -135,13 +135,13 @@ namespace SelviRo.Models
         }
 
         /// <summary>
-        /// Size(-1) maps to an unlimited text column. It is the only field in this class without a
+        /// Size(SizeAttribute.Unlimited) maps to an unlimited text column. It is the only field in this class without a
         /// width bound.
         /// </summary>
         private string notiz = null;
         [Persistent("C067")]
         [DisplayForClass(Name = "Notiz", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Notiz
         {
             get { return notiz; }

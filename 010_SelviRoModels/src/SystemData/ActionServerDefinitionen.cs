@@ -69,10 +69,10 @@ namespace SelviRo.Models.SystemData
         }
         private string c022;
         /// <summary>
-        /// Size(-1) declares an unlimited-length text column. The Size(255) and Size(250) columns
+        /// Size(SizeAttribute.Unlimited) declares an unlimited-length text column. The Size(255) and Size(250) columns
         /// are limited to that many characters in the schema.
         /// </summary>
-        [Persistent(@"C022"), DisplayForClass(Name = "C022", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent(@"C022"), DisplayForClass(Name = "C022", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string C022
         {
             get { return c022; }
@@ -171,7 +171,7 @@ namespace SelviRo.Models.SystemData
             set { SetPropertyValue(nameof(C028), ref c028, value); }
         }
         private string c018;
-        [Persistent(@"C018"), DisplayForClass(Name = "C018", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent(@"C018"), DisplayForClass(Name = "C018", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string C018
         {
             get { return c018; }
@@ -247,7 +247,7 @@ namespace SelviRo.Models.SystemData
             set { SetPropertyValue(nameof(Server), ref server, value); }
         }
         private string c021;
-        [Persistent(@"C021"), DisplayForClass(Name = "C021", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent(@"C021"), DisplayForClass(Name = "C021", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string C021
         {
             get { return c021; }

@@ -151,10 +151,10 @@ namespace SelviRo.Models.SystemData
             set { SetPropertyValue(nameof(VerweisId), ref verweisid, value); }
         }
         /// <summary>
-        /// Size(-1) declares unlimited text for the OCR long text.
+        /// Size(SizeAttribute.Unlimited) declares unlimited text for the OCR long text.
         /// </summary>
         private string langtextocr;
-        [Persistent(@"C015"), DisplayForClass(Name = "LangtextOcr", ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent(@"C015"), DisplayForClass(Name = "LangtextOcr", ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string LangtextOcr
         {
             get { return langtextocr; }

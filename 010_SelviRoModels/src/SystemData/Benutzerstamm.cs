@@ -156,7 +156,7 @@ namespace SelviRo.Models.SystemData
             set => SetPropertyValue(nameof(Gesperrt), ref gesperrt, value);
         }
 
-        [Persistent("C033"), DisplayForClass(Name = nameof(C033), ResourceType = typeof(Resources)), Size(-1)]
+        [Persistent("C033"), DisplayForClass(Name = nameof(C033), ResourceType = typeof(Resources)), Size(SizeAttribute.Unlimited)]
         public string C033
         {
             get => c033;

@@ -69,7 +69,7 @@ namespace SelviRo.Models.SystemData
 
         [Persistent("C002")]
         [DisplayForClass(Name = "Text", ResourceType = typeof(Resources))]
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         public string Text
         {
             get => text;

@@ -216,11 +216,11 @@ namespace SelviRo.Models.SystemData
 		}
 
 		/// <summary>
-		/// Size(-1) maps to an unlimited text column, so the SQL text has no length limit here. The
+		/// Size(SizeAttribute.Unlimited) maps to an unlimited text column, so the SQL text has no length limit here. The
 		/// other string columns are truncated or rejected by the database beyond their declared
 		/// Size.
 		/// </summary>
-		[Persistent("C004"), Size(-1)]
+		[Persistent("C004"), Size(SizeAttribute.Unlimited)]
 		public string SqlStatement
 		{
 			get => sqlstatement;

@@ -139,7 +139,7 @@ namespace SelviRo.Helper
 
             var attribute = attributes.ToArray()[0];
 
-            if (attribute.Size == -1)
+            if (attribute.Size == SizeAttribute.Unlimited)
                 return value;
 
             if (value.Length > attribute.Size)
