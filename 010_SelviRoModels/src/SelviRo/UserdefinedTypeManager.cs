@@ -42,13 +42,13 @@ public static class UserdefinedTypeManager
         // Distinct on the raw connection value means companies sharing a database are processed
         // only once.
         using var sysUow = new SystemUnitOfWork(connectionStringAlvotiaSystem);
-        var mm = sysUow
+        var storedConnections = sysUow
             .GetCompanyConnections(true)
             .Select(m => m.Verbindungszeichenfolge)
             .Distinct()
             .ToList();
 
-        var connStrings = mm
+        var connStrings = storedConnections
             .Select(connectionString => sysUow.GetConnectionStringForCompanyConnection(connectionString))
             .ToList();
 
@@ -135,9 +135,9 @@ public static class UserdefinedTypeManager
         List<int> userDefinedTableNumbers;
         // SchemaAlreadyExists means no schema is created here; the definitions are only read.
         using var dataLayer = XpoDefault.GetDataLayer(connectionString, DevExpress.Xpo.DB.AutoCreateOption.SchemaAlreadyExists);
-        using var mm = new Session(dataLayer);
+        using var session = new Session(dataLayer);
         Dictionary<int, XPClassInfo> classes = new();
-        var list = new XPQuery<BenutzerdefinierteSpalten>(mm).ToList();
+        var list = new XPQuery<BenutzerdefinierteSpalten>(session).ToList();
         _log.LogDebug("Loaded {Count} userdefined column definitions", list.Count);
 
         // Spaltennummer -100 marks the row that defines a whole user table rather than one column.
@@ -157,11 +157,11 @@ public static class UserdefinedTypeManager
                     new PersistentAttribute(tableName),
                     new DisplayNameAttribute(table.Bezeichnung),
                 };
-                var xpc = dict.CreateClass(dict.GetClassInfo(typeof(Models.Tables.UserdefinedMesoTable)),
+                var tableClassInfo = dict.CreateClass(dict.GetClassInfo(typeof(Models.Tables.UserdefinedMesoTable)),
                     name, attributs.ToArray());
-                dict.AddClassInfo(xpc);
+                dict.AddClassInfo(tableClassInfo);
                 // Dictionary.Add throws if the same table number is defined twice.
-                classes.Add(table.Tabellennummer, xpc);
+                classes.Add(table.Tabellennummer, tableClassInfo);
             }
         }
 
@@ -200,7 +200,7 @@ public static class UserdefinedTypeManager
         foreach (var table in classes)
         {
             bool hasAutomaticFieldNumbering = userDefinedTableNumbers.Contains(table.Key);
-            colNames.TryGetValue(table.Key, out string? autonuumberingColName);
+            colNames.TryGetValue(table.Key, out string? keyColumnName);
             var columnsForTable = list
                 .Where(t =>
                     t.Spaltennummer >= 0 &&
@@ -209,7 +209,7 @@ public static class UserdefinedTypeManager
 
             foreach (var column in columnsForTable)
             {
-                var tableMemberInfo = table.Value;
+                var tableClassInfo = table.Value;
                 // Physical column names are padded to three digits, e.g. column 12 becomes U012.
                 string columnName = $"U{column.Spaltennummer:000}";
                 if (column.Bezeichnung == "MESOKEY")
@@ -235,13 +235,13 @@ public static class UserdefinedTypeManager
                 }
 
                 // Type -10 gets unlimited size; every other string type uses Laenge.
-                bool setUnlimitedCount = type == typeof(string) && column.Typ == -10;
+                bool isMemo = type == typeof(string) && column.Typ == -10;
 
                 var propertyName = column.Bezeichnung!.GetCodeFriendlyName();
                 int counter = 1;
                 var uniquePropertyName = propertyName;
                 // A number is added until the name is free, e.g. Name, then Name1, then Name2.
-                while (tableMemberInfo.Members.Any(m => m.Name == uniquePropertyName))
+                while (tableClassInfo.Members.Any(m => m.Name == uniquePropertyName))
                 {
                     uniquePropertyName = $"{propertyName}{counter}";
                     counter++;
@@ -255,21 +255,21 @@ public static class UserdefinedTypeManager
                 };
 
                 // Wenn Spalte der PK ist, dann hinzufügen
-                if (hasAutomaticFieldNumbering && !string.IsNullOrEmpty(autonuumberingColName)
-                    && ($"!{columnName}").Equals(autonuumberingColName.ToString(), StringComparison.CurrentCultureIgnoreCase))
+                if (hasAutomaticFieldNumbering && !string.IsNullOrEmpty(keyColumnName)
+                    && ($"!{columnName}").Equals(keyColumnName, StringComparison.CurrentCultureIgnoreCase))
                 {
                     attributs.Add(new KeyAttribute());
                 }
 
                 if (type == typeof(string))
                 {
-                    attributs.Add(setUnlimitedCount ?
+                    attributs.Add(isMemo ?
                         new SizeAttribute(SizeAttribute.Unlimited) :
                         new SizeAttribute(column.Laenge)
                         );
                 }
 
-                tableMemberInfo.CreateMember(uniquePropertyName, type, false, false, attributs.ToArray());
+                tableClassInfo.CreateMember(uniquePropertyName, type, false, false, attributs.ToArray());
             }
         }
 
