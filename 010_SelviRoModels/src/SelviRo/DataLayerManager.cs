@@ -44,8 +44,8 @@ namespace SelviRo
                 throw new ArgumentNullException(nameof(alias));
             }
 
-            // An existing alias for the same server name is overwritten by the new one.
-            servernameReplacementList.AddOrUpdate(servername, alias, (a, b) => b);
+            // An existing alias for the same server name is kept; the new one is then ignored.
+            servernameReplacementList.AddOrUpdate(servername, alias, (_, existingAlias) => existingAlias);
         }
         public static string ReplaceServerAlias(string servername)
         {
@@ -136,12 +136,12 @@ namespace SelviRo
             if (!threadSafe)
             {
                 var dal = XpoDefault.GetDataLayer(connectionString, dictionary, autoCreateOption);
-                var dateLayerWithConnectionString = new DataLayerWithConnectionString(dal, connectionString);
+                var dataLayerWithConnectionString = new DataLayerWithConnectionString(dal, connectionString);
                 if (!dontUseDataLayerCache)
                 {
                     // TryAdd keeps the first entry if another thread raced in; this call still
                     // returns its own new layer, which then is not cached.
-                    dalCache.TryAdd(connectionString, dateLayerWithConnectionString);
+                    dalCache.TryAdd(connectionString, dataLayerWithConnectionString);
                 }
                 return dal;
             }
@@ -151,10 +151,10 @@ namespace SelviRo
                 // ThreadSafeDataLayer needs the dictionary and provider separately, so the
                 // provider is created directly instead of through GetDataLayer.
                 IDataLayer dal = new ThreadSafeDataLayer(dictionary, connector);
-                var dateLayerWithConnectionString = new DataLayerWithConnectionString(dal, connectionString);
+                var dataLayerWithConnectionString = new DataLayerWithConnectionString(dal, connectionString);
                 if (!dontUseDataLayerCache)
                 {
-                    dalCache.TryAdd(connectionString, dateLayerWithConnectionString);
+                    dalCache.TryAdd(connectionString, dataLayerWithConnectionString);
                 }
                 return dal;
             }
@@ -268,7 +268,7 @@ namespace SelviRo
                         {
                             continue;
                         }
-                        var typeIdTable = uow.GetObjectType(classInfo).Oid;
+                        var objectTypeId = uow.GetObjectType(classInfo).Oid;
                         // The COL_LENGTH check makes adding repeatable: running it twice leaves
                         // one column.
                         var alterCmd = $"IF COL_LENGTH('dbo.{classInfo.TableName}','ObjectType') IS NULL ALTER TABLE [dbo].{classInfo.TableName} ADD ObjectType  INT NULL DEFAULT(0);";
@@ -302,7 +302,7 @@ namespace SelviRo
                         }
                         // Only rows whose value differs are touched; NULL counts as -1 so fresh
                         // NULL rows are updated too.
-                        var updateCmd = $"UPDATE {classInfo.TableName} SET ObjectType = {typeIdTable} WHERE ISNULL(ObjectType,-1) <> {typeIdTable};";
+                        var updateCmd = $"UPDATE {classInfo.TableName} SET ObjectType = {objectTypeId} WHERE ISNULL(ObjectType,-1) <> {objectTypeId};";
                         // when dropColumn,the loop is leaved before updating the value
                         uow.ExecuteNonQuery(updateCmd);
                     }
