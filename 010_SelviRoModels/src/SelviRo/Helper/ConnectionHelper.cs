@@ -28,21 +28,21 @@ namespace SelviRo.Helper
             var types = Assembly.GetAssembly(typeof(Mandantenstamm)).GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(CompanyBase)) && !t.IsAbstract);
 
-            var persitentTypes = types.SelectMany(m => m.GetMembers(), (m, a) => new { m, a })
-                .Where(a => a.a.GetCustomAttributes(typeof(KeyAttribute), true).Any())
-                .Select(a => a.m)
+            var persistentTypes = types.SelectMany(m => m.GetMembers(), (type, member) => new { type, member })
+                .Where(a => a.member.GetCustomAttributes(typeof(KeyAttribute), true).Any())
+                .Select(a => a.type)
                 .ToList();
 
-            persitentTypes.Add(typeof(BenutzerdefinierteSpalten));
+            persistentTypes.Add(typeof(BenutzerdefinierteSpalten));
 
-            return persitentTypes.ToArray();
+            return persistentTypes.ToArray();
         }
 
         public static Type GetPersistentTypeByTableName(string tableName, bool systemDatabase = false)
         {
-            var persitentTypes = systemDatabase ? GetPersistentTypesWinLineSystem() : GetPersistentTypesWinLineData();
+            var persistentTypes = systemDatabase ? GetPersistentTypesWinLineSystem() : GetPersistentTypesWinLineData();
 
-            return persitentTypes.FirstOrDefault(t => t.IsDefined(typeof(PersistentAttribute)) &&
+            return persistentTypes.FirstOrDefault(t => t.IsDefined(typeof(PersistentAttribute)) &&
                                                       ((PersistentAttribute)t.GetCustomAttribute(typeof(PersistentAttribute))).MapTo
                                                       .Equals(tableName, StringComparison.CurrentCultureIgnoreCase)
                 );
@@ -96,12 +96,12 @@ namespace SelviRo.Helper
             var types = Assembly.GetAssembly(typeof(Mandantenstamm)).GetTypes()
                 .Where(t => t.IsClass && t.IsSubclassOf(typeof(MesoBase)));
 
-            var persitentTypes = types.SelectMany(m => m.GetCustomAttributes(typeof(IsSystemtableAttribute), false), (m, a) => new { m, a })
-                .Where(a => (IsSystemtableAttribute)a.a != null)
-                .Select(a => a.m)
+            var persistentTypes = types.SelectMany(m => m.GetCustomAttributes(typeof(IsSystemtableAttribute), false), (type, attribute) => new { type, attribute })
+                .Where(a => (IsSystemtableAttribute)a.attribute != null)
+                .Select(a => a.type)
                 .ToList();
 
-            var types2 = persitentTypes.ToArray();
+            var types2 = persistentTypes.ToArray();
             return types2;
         }
     }
