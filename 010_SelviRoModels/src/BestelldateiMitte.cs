@@ -941,11 +941,11 @@ public class BestelldateiMitte : CompanyBaseZennelio
             // Single throws when no head row or more than one head row matches Mesocomp,
             // Kontonummer and Laufnummer, so a line without exactly one head makes this getter
             // throw. The head is queried on every read and is not cached.
-            var BestellkopfkopfDaten = new XPQuery<BestelldateiKopf>(Session).Single(b => b.Mesocomp == Mesocomp && b.Kontonummer == Kontonummer && b.Laufnummer == Laufnummer);
+            var bestellkopf = new XPQuery<BestelldateiKopf>(Session).Single(b => b.Mesocomp == Mesocomp && b.Kontonummer == Kontonummer && b.Laufnummer == Laufnummer);
             // The head row's Summenrabatt is a percentage added to the line value: Gesamtwert 200
             // with Summenrabatt -10 gives 200 × 0.90 = 180. A positive Summenrabatt raises the
             // value instead.
-            result = result * (1 + (decimal)BestellkopfkopfDaten.Summenrabatt / 100);
+            result = result * (1 + (decimal)bestellkopf.Summenrabatt / 100);
             // Only a credit note is negated, and only after the sum discount is applied. A credit
             // note whose group has a Rabattsperre of "1" or "J" has already returned above, negated
             // without the sum discount, and so has one without an article group.

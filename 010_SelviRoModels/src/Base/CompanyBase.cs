@@ -39,8 +39,8 @@ public abstract class CompanyBase : MesoBase {
         if (IsDeleted || IsInvalidated || IsSaving) throw new InvalidOperationException("Object is in invalid State for this method");
 
         // Pads to three digits, for example column 7 becomes "U007".
-        string dz = $"U{columnNumber:000}";
-        return GetColumnValueDirect<T>(dz, useNewSqlConnection);
+        string columnName = $"U{columnNumber:000}";
+        return GetColumnValueDirect<T>(columnName, useNewSqlConnection);
     }
 
     /// <summary>
@@ -58,7 +58,7 @@ public abstract class CompanyBase : MesoBase {
 
         // Same naming as the getter, for example 42 becomes "U042"; both must match or reads and
         // writes hit different columns.
-        string dz = "U" + columnNumber.ToString("000");
-        SetColumnValueDirect(dz, value);
+        string columnName = "U" + columnNumber.ToString("000");
+        SetColumnValueDirect(columnName, value);
     }
 }

@@ -208,9 +208,9 @@ namespace SelviRo.Models.SystemData
                     return null;
                 
                 var benutzernummern = new XPQuery<BenutzerBenutzergruppe>(Session).Where(bg => bg.BenutzergruppenNummer == Nummer).Select(bg => bg.Benutzernummer);
-                var cc = new XPQuery<Benutzerstamm>(Session).Where(b => benutzernummern.Contains(b.Nummer));
-                var c = new XPQuery<Benutzerstamm>(Session).Where(b => b.Benutzergruppen == Nummer);
-                return c.Union(cc).ToList();
+                var perZuordnung = new XPQuery<Benutzerstamm>(Session).Where(b => benutzernummern.Contains(b.Nummer));
+                var perHauptgruppe = new XPQuery<Benutzerstamm>(Session).Where(b => b.Benutzergruppen == Nummer);
+                return perHauptgruppe.Union(perZuordnung).ToList();
             }
         }
 

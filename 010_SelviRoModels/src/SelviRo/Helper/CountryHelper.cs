@@ -42,19 +42,19 @@ namespace SelviRo.Helper
                 // Upper-cases with the invariant culture so the key is the same on any thread
                 // culture; "deu" becomes "LDEU".
                 var key = "L" + laenderkuerzel.ToUpperInvariant();
-                var gp = service.Query<GlobaleParameter>()
+                var eintrag = service.Query<GlobaleParameter>()
                     .FirstOrDefault(x => x.Key == key);
 
                 // An unknown code gives null, not an exception.
-                if (gp == null) return null;
+                if (eintrag == null) return null;
 
                 return new CountryInfo
                 {
                     Kuerzel = laenderkuerzel.ToUpperInvariant(),
-                    Laendername = gp.Beschreibung,
-                    IsoLandCode = gp.Langtext1,
-                    IstEuStaat = gp.Long1 == 1,
-                    Laendervorwahl = gp.Text
+                    Laendername = eintrag.Beschreibung,
+                    IsoLandCode = eintrag.Langtext1,
+                    IstEuStaat = eintrag.Long1 == 1,
+                    Laendervorwahl = eintrag.Text
                 };
             }, "GetCountryInfo");
         }
