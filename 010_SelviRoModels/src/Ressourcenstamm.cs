@@ -43,7 +43,7 @@ namespace SelviRo.Models
         /// Piece-count intervals and counters are double, so fractional quantities are kept;
         /// compare them with a tolerance rather than for exact equality.
         /// </summary>
-        double wartungsintervallestueck = (double)0;
+        double wartungsintervallestueck = 0;
         string nummer = null;
         string notiz = null;
         /// <summary>
@@ -66,13 +66,13 @@ namespace SelviRo.Models
         DateTime? datumletzteaenderung;
         DateTime? datumletztewartung;
         int prueflaufzeit = 0;
-        double stueckseitletzterinspektion = (double)0;
+        double stueckseitletzterinspektion = 0;
         DateTime? datumletzterprueflauf;
         string kz = null;
         DateTime? datum;
-        double stueckseitletztemprueflauf = (double)0;
+        double stueckseitletztemprueflauf = 0;
         string kostenstelle = null;
-        double kosten = (double)0;
+        double kosten = 0;
         int inspektionzeit = 0;
         /// <summary>
         /// Column "ts" is read on load but never written by XPO because of FetchOnly; the database
@@ -83,8 +83,8 @@ namespace SelviRo.Models
         [IgnoreDataMember]
         byte[] ts = null;
         string flagliste = null;
-        double produktivitaetsfaktor = (double)0;
-        double stueckseitletzterwartung = (double)0;
+        double produktivitaetsfaktor = 0;
+        double stueckseitletzterwartung = 0;
         string verweisnummeranlageanstamm = null;
         DateTime? datuminaktiv;
         int zeitseitletztemprueflauf = 0;
@@ -96,8 +96,8 @@ namespace SelviRo.Models
         DateTime? datumletzteinspektion;
         DateTime? datumneuanlage;
         string bezeichnung1 = null;
-        double inspektionstueck = (double)0;
-        double prueflaufstueck = (double)0;
+        double inspektionstueck = 0;
+        double prueflaufstueck = 0;
         string ressourcengruppe = null;
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace SelviRo.Models
         /// Debit and credit amounts are double, so sums of many postings can carry rounding error;
         /// e.g. 0.1 + 0.2 is not exactly 0.3.
         /// </summary>
-        double betraghaben = (double)0;
+        double betraghaben = 0;
         int flagoffenausgeglichen = 0;
         string referenznummer = null;
         string kontonummer = null;
@@ -55,7 +55,7 @@ namespace SelviRo.Models
         /// Size(5) limits the column to five characters.
         /// </summary>
         string mandantennummer = null;
-        double betragsoll = (double)0;
+        double betragsoll = 0;
         string guidbuchungszeile = null;
         string personenkonto = null;
         /// <summary>

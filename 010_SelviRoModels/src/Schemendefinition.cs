@@ -43,10 +43,10 @@ namespace SelviRo.Models
         byte[] ts = null;
         
         
-        int schematyp = (int)(0);
+        int schematyp = 0;
         
         
-        int schemanummer = (int)(0);
+        int schemanummer = 0;
         
         
         string vondatum = null;
@@ -55,7 +55,7 @@ namespace SelviRo.Models
         string mz2von = null;
         
         
-        int prioritaet = (int)(0);
+        int prioritaet = 0;
         
         
         string lohnartmz2 = null;
@@ -74,7 +74,7 @@ namespace SelviRo.Models
         /// SchemaId and Typ are stored as double, so comparing them for equality is exact floating
         /// point comparison.
         /// </summary>
-        double schemaid = (double)(0);
+        double schemaid = 0;
         
         
         /// <summary>
@@ -93,10 +93,10 @@ namespace SelviRo.Models
         string kernzeitvon = null;
         
         
-        int grobplanungsflag = (int)(0);
+        int grobplanungsflag = 0;
         
         
-        int summezeit = (int)(0);
+        int summezeit = 0;
         
         
         string bisdatum = null;
@@ -105,7 +105,7 @@ namespace SelviRo.Models
         string kernzeitbis = null;
         
         
-        double typ = (double)(0);
+        double typ = 0;
         
         
         string key = null;

@@ -20,7 +20,7 @@ namespace SelviRo.Models
         public ScoreLevel(Session session) : base(session) { }
         
         
-        int levelid = (int)(0);
+        int levelid = 0;
         
         
         string icon = null;
@@ -38,7 +38,7 @@ namespace SelviRo.Models
         byte[] ts = null;
         
         
-        int punkteobergrenze = (int)(0);
+        int punkteobergrenze = 0;
 
         [PersistentAttribute("C000")]
         [DisplayForClass(Name = "LevelId", ResourceType = typeof(Resources))]

@@ -22,7 +22,7 @@ namespace SelviRo.Models
         public ScoreLog(Session session) : base(session) { }
         
         
-        int erfahrungspunkte = (int)(0);
+        int erfahrungspunkte = 0;
         
         
         /// <summary>
@@ -31,10 +31,10 @@ namespace SelviRo.Models
         DateTime? c011 = default(DateTime?);
         
         
-        int rang = (int)(0);
+        int rang = 0;
         
         
-        int erfolgid = (int)(0);
+        int erfolgid = 0;
         
         
         DateTime? c012 = default(DateTime?);
@@ -49,7 +49,7 @@ namespace SelviRo.Models
         byte[] ts = null;
         
         
-        int ranglistenid = (int)(0);
+        int ranglistenid = 0;
         
         
         string edelsteintyp = null;
@@ -59,7 +59,7 @@ namespace SelviRo.Models
         /// ErfolgBedingungErreicht and ErfolgErreicht are stored as int, not bool, so any nonzero
         /// value passes through unchanged.
         /// </summary>
-        int erfolgbedingungerreicht = (int)(0);
+        int erfolgbedingungerreicht = 0;
         
         
         /// <summary>
@@ -69,16 +69,16 @@ namespace SelviRo.Models
         string timestampinfo = null;
         
         
-        int punkte = (int)(0);
+        int punkte = 0;
         
         
-        int teamid = (int)(0);
+        int teamid = 0;
         
         
-        int teilnehmerid = (int)(0);
+        int teilnehmerid = 0;
         
         
-        int erfolgerreicht = (int)(0);
+        int erfolgerreicht = 0;
 
         [PersistentAttribute("C010")]
         [DisplayForClass(Name = "Erfahrungspunkte", ResourceType = typeof(Resources))]

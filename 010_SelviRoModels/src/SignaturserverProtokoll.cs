@@ -24,7 +24,7 @@ namespace SelviRo.Models
         string belegnummer = null;
         
         
-        int signaturstatus = (int)(0);
+        int signaturstatus = 0;
         
         
         /// <summary>
@@ -37,7 +37,7 @@ namespace SelviRo.Models
         string kontonummer = null;
         
         
-        int exportimportkennzeichen = (int)(0);
+        int exportimportkennzeichen = 0;
         
         
         string statusrechnungitalien = null;
@@ -58,19 +58,19 @@ namespace SelviRo.Models
         byte[] ts = null;
         
         
-        int benutzer = (int)(0);
+        int benutzer = 0;
         
         
         DateTime? datum = default(DateTime?);
         
         
-        int windowid = (int)(0);
+        int windowid = 0;
         
         
         string dateiname = null;
         
         
-        int dokumentid = (int)(0);
+        int dokumentid = 0;
 
         [PersistentAttribute("C005")]
         [DisplayForClass(Name = "Belegnummer", ResourceType = typeof(Resources))]

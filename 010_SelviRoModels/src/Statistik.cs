@@ -627,7 +627,7 @@ namespace SelviRo.Models
                     // Mesoyear are not reflected until this object is reloaded. The key is built
                     // from the account number plus company and year, so an account that exists
                     // under another company or year is never picked up.
-                    personenkonto ??= Session.GetObjectByKey<Kontenstamm>(new ZennelioValue((string?)Kontonummer!, Mesocomp!, Mesoyear!).Zennelio);
+                    personenkonto ??= Session.GetObjectByKey<Kontenstamm>(new ZennelioValue(Kontonummer!, Mesocomp!, Mesoyear!).Zennelio);
                     return personenkonto;
                 }
             }
@@ -663,7 +663,7 @@ namespace SelviRo.Models
                     // article rather than throwing, as long as ZennelioValue accepts null. The
                     // result is cached on first success, and later edits to Artikelnummer leave
                     // the old article in place.
-                    artikel ??= Session.GetObjectByKey<ArtikelStammdatei>(new ZennelioValue((string?)Artikelnummer!, Mesocomp!, Mesoyear!).Zennelio);
+                    artikel ??= Session.GetObjectByKey<ArtikelStammdatei>(new ZennelioValue(Artikelnummer!, Mesocomp!, Mesoyear!).Zennelio);
                     return artikel;
                 }
             }
@@ -684,7 +684,7 @@ namespace SelviRo.Models
                     // The vendor number is an int, so a row with no representative (0) still
                     // produces a key and simply finds no object. The result is cached like the
                     // other lookups and is not refreshed when Vertreternummer changes.
-                    vertreter ??= Session.GetObjectByKey<VertreterstammDaten>(new ZennelioValue((int)Vertreternummer!, Mesocomp!, Mesoyear!).Zennelio);
+                    vertreter ??= Session.GetObjectByKey<VertreterstammDaten>(new ZennelioValue(Vertreternummer, Mesocomp!, Mesoyear!).Zennelio);
                     return vertreter;
                 }
             }
@@ -711,7 +711,7 @@ namespace SelviRo.Models
                     // This matches the int Artikelgruppe against ArtGruppennr in the group table,
                     // the only lookup whose target field name differs from the local one. Caching
                     // and the null rules are the same as for the other lookups.
-                    artikelgruppenstamm ??= Session.GetObjectByKey<Artikelgruppen>(new ZennelioValue((int)Artikelgruppe!, Mesocomp!, Mesoyear!).Zennelio);
+                    artikelgruppenstamm ??= Session.GetObjectByKey<Artikelgruppen>(new ZennelioValue(Artikelgruppe, Mesocomp!, Mesoyear!).Zennelio);
                     return artikelgruppenstamm;
                 }
             }

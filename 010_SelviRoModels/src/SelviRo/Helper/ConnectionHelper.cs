@@ -97,7 +97,7 @@ namespace SelviRo.Helper
                 .Where(t => t.IsClass && t.IsSubclassOf(typeof(MesoBase)));
 
             var persistentTypes = types.SelectMany(m => m.GetCustomAttributes(typeof(IsSystemtableAttribute), false), (type, attribute) => new { type, attribute })
-                .Where(a => (IsSystemtableAttribute)a.attribute != null)
+                .Where(a => a.attribute != null)
                 .Select(a => a.type)
                 .ToList();
 

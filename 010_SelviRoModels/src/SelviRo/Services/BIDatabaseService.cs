@@ -41,22 +41,22 @@ namespace SelviRo.Services
 
         public IQueryable<T> Queryable<T>() where T : class
         {
-            return new XPQuery<T>((Session)BIUnitOfWork!);
+            return new XPQuery<T>(BIUnitOfWork!);
         }
 
         public XPQuery<T> Query<T>() where T : class
         {
-            return new XPQuery<T>((Session)BIUnitOfWork!);
+            return new XPQuery<T>(BIUnitOfWork!);
         }
 
         public T? GetObjectByKey<T>(object key) where T : class
         {
-            return ((Session)BIUnitOfWork!).GetObjectByKey<T>(key);
+            return BIUnitOfWork!.GetObjectByKey<T>(key);
         }
 
         public T? FindObject<T>(CriteriaOperator criteria) where T : class
         {
-            return ((Session)BIUnitOfWork!).FindObject<T>(criteria);
+            return BIUnitOfWork!.FindObject<T>(criteria);
         }
 
         #endregion
