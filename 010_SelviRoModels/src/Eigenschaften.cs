@@ -130,9 +130,7 @@ namespace SelviRo.Models
 
             // Takes the first entry whose Eigenschaftenwert equals Eigenschaft and whose Objekt is
             // Eigenschaft; null when none matches.
-            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftenwert == Eigenschaft && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
-
-            return response;
+            return sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftenwert == Eigenschaft && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
         }
 
         public Eigenschaftenstamm? Definition(Session sessionSystem)
@@ -149,9 +147,7 @@ namespace SelviRo.Models
 
             // Only entries with a Typ above Standard count as the definition; the first such entry
             // with the same number wins.
-            var response = sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftennummer == eigenschaftenstamm.Eigenschaftennummer && e.Typ > MesoPropertyTypeEnum.Standard && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
-
-            return response;
+            return sessionSystem.Query<Eigenschaftenstamm>().FirstOrDefault(e => e.Eigenschaftennummer == eigenschaftenstamm.Eigenschaftennummer && e.Typ > MesoPropertyTypeEnum.Standard && e.Objekt == MesoPropertyObjectEnum.Eigenschaft);
         }
 
     }

@@ -109,13 +109,11 @@ namespace SelviRo.Models
 					//Holt sich die Waehrung des Mandanten
 					Mandantenstamm mandant = Session.GetObjectByKey<Mandantenstamm>(new ZennelioValue(Mesocomp, Mesocomp, Mesoyear).Zennelio);
 					// Null if no currency row carries that code for the company's year.
-					Fremdwaehrung fremdwaehrung = new XPQuery<Fremdwaehrung>(Session).FirstOrDefault(fw => fw.Mesocomp == mandant.Mesocomp && fw.Mesoyear == mandant.Mesoyear && fw.Fwcode == mandant.Landeswaehrung);
-					return fremdwaehrung;
+					return new XPQuery<Fremdwaehrung>(Session).FirstOrDefault(fw => fw.Mesocomp == mandant.Mesocomp && fw.Mesoyear == mandant.Mesoyear && fw.Fwcode == mandant.Landeswaehrung);
 				}
 				//Holt sich die Waehrung des Vorganges
-				var fw = Session.Query<Fremdwaehrung>().FirstOrDefault(fw => fw.Mesocomp == Mesocomp && fw.Mesoyear == Mesoyear && fw.Fwzeile == FwZeile);
 				// Null when no currency row of this company and year has the given FwZeile.
-				return fw;
+				return Session.Query<Fremdwaehrung>().FirstOrDefault(fw => fw.Mesocomp == Mesocomp && fw.Mesoyear == Mesoyear && fw.Fwzeile == FwZeile);
 			}
 		}
 	}

@@ -311,15 +311,13 @@ namespace SelviRo.Models.Base
 
       // SingleOrDefault throws when the object holds more than one value for the same property
       // number.
-      var eig =
-        HinterlegteEigenschaften()
+      return HinterlegteEigenschaften()
           ?.SingleOrDefault(
             p =>
             {
               var def = p.Definition(systemUnitOfWork);
               return def != null && def.Eigenschaftennummer == eigenschaftenNummer;
             });
-      return eig;
     }
 
     /// <summary>

@@ -101,8 +101,7 @@ namespace SelviRo.Helper
                 .Select(a => a.type)
                 .ToList();
 
-            var types2 = persistentTypes.ToArray();
-            return types2;
+            return persistentTypes.ToArray();
         }
     }
 

@@ -40,9 +40,8 @@ namespace SelviRo.Services
 
         private static SessionAusleihen Ausleihen(Session session)
         {
-            var proSession = _proSession;
             // Only one record per session is kept, even when several threads ask at once.
-            return proSession.GetValue(session, static s => new SessionAusleihen(s));
+            return _proSession.GetValue(session, static s => new SessionAusleihen(s));
         }
 
         /// <summary>
