@@ -248,7 +248,7 @@ namespace SelviRo.Models {
         /// </summary>
         [PersistentAlias("[<Lagerbuchungsjournal>][Artikeljournalnummer = ^.Journalnummer and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
 		[DisplayName("Lagerbuchungsjournal")]
-		public Lagerbuchungsjournal Lagerbuchungsjournal { get {  if (!(!IsLoading && !IsSaving) || IsInvalidated) return null;  else return Session.FindObject<Lagerbuchungsjournal>(CriteriaOperator.Parse("Artikeljournalnummer = ? and Mesocomp = ? and Mesoyear = ?", Journalnummer, Mesocomp, Mesoyear)); } }
+		public Lagerbuchungsjournal Lagerbuchungsjournal { get {  if (IsLoading || IsSaving || IsInvalidated) return null;  else return Session.FindObject<Lagerbuchungsjournal>(CriteriaOperator.Parse("Artikeljournalnummer = ? and Mesocomp = ? and Mesoyear = ?", Journalnummer, Mesocomp, Mesoyear)); } }
 
         /// <summary>
         /// Non-persistent mirror of the stock booking link; the empty setter lets binding and
@@ -268,7 +268,7 @@ namespace SelviRo.Models {
         /// </summary>
         [PersistentAlias("[<LagerorteStamm>][Sort1 = ^.Lagerort1  and  Sort2 = ^.Lagerort2  and  Sort3 = ^.Lagerort3 and Sort4 = ^.Lagerort4 and Sort5 = ^.Lagerort5 and Sort6 = ^.Lagerort6 and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
 		[DisplayName("Lagerort")]
-		public LagerorteStamm Lagerort { get {  if (!(!IsLoading && !IsSaving) || IsInvalidated) return null;  else return (LagerorteStamm)EvaluateAlias("Lagerort"); } }
+		public LagerorteStamm Lagerort { get {  if (IsLoading || IsSaving || IsInvalidated) return null;  else return (LagerorteStamm)EvaluateAlias("Lagerort"); } }
 
         /// <summary>
         /// Same pattern for the location: reads go through Lagerort, writes are discarded.

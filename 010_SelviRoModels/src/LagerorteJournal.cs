@@ -295,7 +295,7 @@ namespace SelviRo.Models {
         /// </summary>
         [PersistentAlias("[<LagerorteStamm>][Sort1 = ^.Lagerort1  and  Sort2 = ^.Lagerort2  and  Sort3 = ^.Lagerort3 and Sort4 = ^.Lagerort4 and Sort5 = ^.Lagerort5 and Sort6 = ^.Lagerort6 and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
 		[DisplayName("Lagerort")]
-		public LagerorteStamm Lagerort { get {  if (!(!IsLoading && !IsSaving) || IsInvalidated) return null;  else return (LagerorteStamm)EvaluateAlias("Lagerort"); } }
+		public LagerorteStamm Lagerort { get {  if (IsLoading || IsSaving || IsInvalidated) return null;  else return (LagerorteStamm)EvaluateAlias("Lagerort"); } }
 
         /// <summary>
         /// Read-through mirror of Lagerort; the empty setter only satisfies binding, and assigned

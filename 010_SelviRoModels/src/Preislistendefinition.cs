@@ -100,7 +100,7 @@ namespace SelviRo.Models
 			{
 				// Returns null while XPO loads or saves the object, or after it was invalidated,
 				// so no query runs in the middle of those steps.
-				if(!(!IsLoading && !IsSaving) || IsInvalidated)
+				if(IsLoading || IsSaving || IsInvalidated)
 					return null;
 				// With FwZeile 0 the currency comes from the Mandantenstamm record of the same
 				// company and year, matched by its Landeswaehrung code.

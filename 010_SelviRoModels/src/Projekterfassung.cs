@@ -288,7 +288,7 @@ public class Projekterfassung : CompanyBaseMesokeyMesoyear
     /// </summary>
     [PersistentAlias("[<Projektstamm>][Projektnummer = ^.Projektnummer and Mesocomp = ^.Mesocomp].Single()")]
     [DisplayName("Projekt")]
-    public Projektstamm? Projekt => IsLoading || IsSaving || IsInvalidated == true ? null :
+    public Projektstamm? Projekt => IsLoading || IsSaving || IsInvalidated ? null :
         projekt ??= Session.Query<Projektstamm>().FirstOrDefault(p => p.Mesocomp == Mesocomp && p.Projektnummer == Projektnummer);
 
     /// <summary>
@@ -314,7 +314,7 @@ public class Projekterfassung : CompanyBaseMesokeyMesoyear
         {
             // No lookup runs during load, save or invalidation. The getter returns null even if an
             // article is already cached.
-            if (IsLoading || IsSaving || IsInvalidated == true)
+            if (IsLoading || IsSaving || IsInvalidated)
             {
                 return null;
             }
@@ -360,7 +360,7 @@ public class Projekterfassung : CompanyBaseMesokeyMesoyear
     /// save or invalidation.
     /// </summary>
     [PersistentAlias("[<Kostenstellen>][Kst = ^.Kostenstelle and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
-    public Kostenstellen? Kostenstellen => IsLoading || IsSaving || IsInvalidated == true ? null :
+    public Kostenstellen? Kostenstellen => IsLoading || IsSaving || IsInvalidated ? null :
         kostenstellen ??= Session.GetObjectByKey<Kostenstellen>((new ZennelioValue(Kostenstelle!, Mesocomp, Mesoyear)).Zennelio);
 
     /// <summary>
@@ -383,7 +383,7 @@ public class Projekterfassung : CompanyBaseMesokeyMesoyear
     /// or invalidation.
     /// </summary>
     [PersistentAlias("[<Kostentraeger>][KostentraegerEigenschaft = ^.Kostentraeger and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
-    public Kostentraeger? KostentraegerTabelle => IsLoading || IsSaving || IsInvalidated == true ? null :
+    public Kostentraeger? KostentraegerTabelle => IsLoading || IsSaving || IsInvalidated ? null :
         kostentraegertabelle ??= Session.GetObjectByKey<Kostentraeger>((new ZennelioValue(this.Kostentraeger!, Mesocomp, Mesoyear)).Zennelio);
 
     /// <summary>
