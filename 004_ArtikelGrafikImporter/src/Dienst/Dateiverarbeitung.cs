@@ -76,18 +76,18 @@ public sealed class Dateiverarbeitung
             {
                 // The file is moved before it is read, so a file still being written is caught
                 // here and not imported half-finished.
-                string im_Fragments = _verschieber.VerschiebeNach(datei.Pfad,
+                string inArbeitPfad = _verschieber.VerschiebeNach(datei.Pfad,
                     Path.Combine(ueberwachung.Verzeichnis, Konvention.InArbeit),
                     null);
                 // Null is the only case that leaves the file in the input folder; it returns
                 // without Ablage, so a rescan can pick it up again.
-                if (im_Fragments == null)
+                if (inArbeitPfad == null)
                 {   // Export/Netzwerkkopie noch aktiv — beim naechsten Nachscan erneut
                     _protokoll.Zeile(artikelnummer, dateiname, druckpraefix + "FEHLER",
                         "Datei ist noch im Zugriff, wird beim Nachscan erneut versucht", this._uhr.Invoke());
                     return VerarbeitungsErgebnis.NochGesperrt;
                 }
-                arbeitPfad = im_Fragments;
+                arbeitPfad = inArbeitPfad;
             }
             (string PlausiFehler, byte[] Dateiinhalt) plausi = PruefePlausibilitaet(arbeitPfad, dateiname);  // Netz 3: Inhalt zu Endung
             if (plausi.PlausiFehler != null)

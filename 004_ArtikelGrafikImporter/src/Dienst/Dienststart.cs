@@ -93,9 +93,9 @@ public static class Dienststart
             {
 
                 // Ursache aus der inneren Ausnahme mitprotokollieren
-                string urs = fehler.InnerException is { } ins
-                    ? $" — Ursache: {ins.Message}" : "";
-                protokoll.Meldung($"Abbruch: {fehler.GetType().Name}: {fehler.Message}{urs}");
+                string ursache = fehler.InnerException is { } innere
+                    ? $" — Ursache: {innere.Message}" : "";
+                protokoll.Meldung($"Abbruch: {fehler.GetType().Name}: {fehler.Message}{ursache}");
                 if (!interaktiv)
                 {
                     // Prozess als Dienst mit Fehlercode beenden

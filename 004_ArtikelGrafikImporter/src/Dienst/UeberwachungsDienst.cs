@@ -63,17 +63,17 @@ public sealed class UeberwachungsDienst : BackgroundService
         var verbindung = _configuration.GetConnectionString("WinLineXPOSystemConnection");
 
         // Ohne gueltige Konfiguration startet der Dienst nicht.
-        var voranflug = DienstKonfigurationPruefer.Pruefe(_konfiguration, verbindung, null);
-        if (voranflug.Count > 0)
+        var konfigurationsfehler = DienstKonfigurationPruefer.Pruefe(_konfiguration, verbindung, null);
+        if (konfigurationsfehler.Count > 0)
         {
-            foreach (var fehler in voranflug)
+            foreach (var fehler in konfigurationsfehler)
             {
                 _protokoll.Meldung("Konfigurationsfehler: " + fehler);
             }
 
             // Throwing here stops the start before base.StartAsync, so ExecuteAsync never runs.
             throw new InvalidOperationException(
-                $"Die Dienstkonfiguration ist ungueltig ({voranflug.Count} Fehler, siehe Protokoll).");
+                $"Die Dienstkonfiguration ist ungueltig ({konfigurationsfehler.Count} Fehler, siehe Protokoll).");
         }
 
         // Lizenz ermitteln und pruefen; das Ergebnis legt den Demomodus fest.
