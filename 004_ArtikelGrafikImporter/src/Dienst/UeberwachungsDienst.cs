@@ -60,7 +60,7 @@ public sealed class UeberwachungsDienst : BackgroundService
 
     public override async Task StartAsync(CancellationToken cancellationToken)
     {
-        var verbindung = _configuration.GetConnectionString("WinLineXPOSystemConnection");
+        var verbindung = _configuration.GetConnectionString(SelviRoRegistrierung.SystemVerbindungsName);
 
         // Ohne gueltige Konfiguration startet der Dienst nicht.
         var konfigurationsfehler = DienstKonfigurationPruefer.Pruefe(_konfiguration, verbindung, null);
