@@ -130,11 +130,11 @@ namespace ZenraRel.Repositories
                         continue;
                     }
 
-                    var newRate = await uowCompany.Query<Fremdwaehrungskurse>()
+                    var rateRow = await uowCompany.Query<Fremdwaehrungskurse>()
                         .SingleOrDefaultAsync(x => x.Fwzeile == winlineCurrency.Fwzeile && x.Datum.Date == rate.Date.Date && x.Mesocomp == uowCompany.CompanyNr && x.Mesoyear == uowCompany.MesoYear);
-                    if (newRate is null)
+                    if (rateRow is null)
                     {
-                        newRate = new Fremdwaehrungskurse(uowCompany)
+                        rateRow = new Fremdwaehrungskurse(uowCompany)
                         {
                             Fwzeile = winlineCurrency.Fwzeile,
                             Datum = rate.Date,
@@ -146,7 +146,7 @@ namespace ZenraRel.Repositories
                         };
                     }
                     // Also covers the existing row, whose rate is overwritten with today's value.
-                    newRate.Kurs1 = (double)rate.Rate;
+                    rateRow.Kurs1 = (double)rate.Rate;
 
 
                     await uowCompany.CommitChangesAsync();

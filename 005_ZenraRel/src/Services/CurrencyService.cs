@@ -24,7 +24,7 @@ namespace ZenraRel.Services
             var xmlContent = await FetchCurrentCurrencyRatesAsync();
             var rates = ParseCurrencyRates(xmlContent);
             // All rates share the single date read from the document.
-            return rates.Select(c => new CurrencyRate(c.Item1, c.Item2, c.Item3)).ToList();
+            return rates.Select(c => new CurrencyRate(c.Currency, c.Rate, c.Date)).ToList();
 
         }
         private async Task<string> FetchCurrentCurrencyRatesAsync()
