@@ -43,7 +43,7 @@ namespace ZenraRel
             var inMemoryConfig = new Dictionary<string, string>
             {
                 { "ApplicationOptions:TestMode", testModeArg.ToString() },
-                { "CurrencyRates:Url", "https://www.ecb.europa.eu/stats/eurofxref/eurofxref-daily.xml" }
+                { "CurrencyRates:Url", Constants.CurrencyRateUrl }
             };
 
             return new ConfigurationBuilder()
