@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using GalreLio.Services;
 using SelviRo.Business.Contracts.Data;
-using SelviRo.Business.Contracts.Parameter;
 using SelviRo.Business.System;
 using Microsoft.Extensions.Logging;
 
@@ -31,16 +30,12 @@ internal sealed class ArchivRepository : IArchivRepository
     /// </summary>
     public int? ErzeugeArchivdatei(ErzeugeDokument dokument, string company)
     {
-        int benutzernummer = dokument.Benutzernummer;
-        int formularnummer = dokument.Formular;
-        List<SchlagwortWertParameter>? schlagworte = dokument.Schlagworte;
-
         return _datenbankProvider.ArchivBusiness.ErzeugeArchivdatei(
             dokument,
             company,
-            benutzernummer,
-            formularnummer,
-            schlagworte)
+            dokument.Benutzernummer,
+            dokument.Formular,
+            dokument.Schlagworte)
             ?.Id;
     }
 
