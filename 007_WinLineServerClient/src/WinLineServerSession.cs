@@ -561,7 +561,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
 
             SetBusy(false);
             _httpLogger?.LogDebug("Import: Response Status={StatusCode}, ContentLength={ContentLength}, ResponseContent={Content}",
-                response.StatusCode, response.Content?.Length ?? 0, _TruncateForLog(response.Content));
+                response.StatusCode, response.Content?.Length ?? 0, TruncateForLog(response.Content));
 
             OnAfterResponse("ewlservice/import", "POST", response, sw.Elapsed);
 
@@ -664,12 +664,12 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
             // content, which is not caught here. Null content gives a document with no root.
             if (response.ContentType != null && response.ContentType.Contains("xml"))
             {
-                var docc = new XmlDocument();
+                var xmlDocument = new XmlDocument();
                 if (response.Content != null)
                 {
-                    docc.LoadXml(response.Content);
+                    xmlDocument.LoadXml(response.Content);
                 }
-                return docc;
+                return xmlDocument;
             }
             var doc = new XDocument();
             // Any other body is wrapped as text in one element. XElement escapes it, so "a<b"
@@ -885,7 +885,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
 
             SetBusy(false);
             _httpLogger?.LogDebug("Posting: Response Status={StatusCode}, Content={Content}",
-                response.StatusCode, _TruncateForLog(response.Content));
+                response.StatusCode, TruncateForLog(response.Content));
 
             OnAfterResponse("ewlservice/POSTING", "POST", response, sw.Elapsed);
 
@@ -940,7 +940,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
 
             SetBusy(false);
             _httpLogger?.LogDebug("Voucherdownload: Response Status={StatusCode}, Content={Content}",
-                response.StatusCode, _TruncateForLog(response.Content));
+                response.StatusCode, TruncateForLog(response.Content));
 
             OnAfterResponse("ewlservice/voucherdownload", "POST", response, sw.Elapsed);
 
@@ -1247,7 +1247,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
         });
     }
 
-    private string? _TruncateForLog(string? value)
+    private string? TruncateForLog(string? value)
     {
         // A limit of 0 turns body logging off, and a negative limit logs bodies in full. With the
         // default of 2000, a 5000-character body logs its first 2000 characters plus "… (5000
