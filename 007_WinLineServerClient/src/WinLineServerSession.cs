@@ -218,7 +218,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
                 {
                     // Takes everything after "Session=" up to the end of that line, e.g.
                     // "Session=AB12" gives "AB12".
-                    var match = Regex.Match(response.Content, @"(Session=)(.*)");
+                    var match = SessionRegex().Match(response.Content);
                     SessionId = match.Groups[2].Value;
                     _logger?.LogInformation("LoginAsync: Successfully logged in – SessionId={SessionId}, Company={Company}, Year={Year}",
                         SessionId, Company, string.IsNullOrEmpty(CompanyYear) ? "(default)" : CompanyYear);
@@ -381,7 +381,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
             {
                 if (response.Content != null && SessionRegex().IsMatch(response.Content))
                 {
-                    var match = Regex.Match(response.Content, @"(Session=)(.*)");
+                    var match = SessionRegex().Match(response.Content);
                     SessionId = match.Groups[2].Value;
                     _logger?.LogInformation("Login: Successfully logged in – SessionId={SessionId}, Company={Company}, Year={Year}",
                         SessionId, Company, string.IsNullOrEmpty(CompanyYear) ? "(default)" : CompanyYear);
