@@ -531,7 +531,7 @@ public partial class WinLineServerSession : IWinLineServerSession, IDisposable, 
         string templateName,
         string data,
         bool byref = false,
-        int actionCode = 1,
+        int actionCode = (int)Enums.ActionCodeEnum.Import,
         string importId = "",
         Enums.RemoveStackOptionEnum removeStackOption = Enums.RemoveStackOptionEnum.DeleteStackAfterBoooking)
     {
