@@ -1,4 +1,4 @@
-// The project's helper for calculated persistent aliases, missing from the snapshot; only what 009 calls
+// The project's helper for calculated persistent aliases, whose source is not in this repository; only what 009 calls
 // (MesoWorkerModule.CustomizeTypesInfo).
 using DevExpress.ExpressApp.DC;
 

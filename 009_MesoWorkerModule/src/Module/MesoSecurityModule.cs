@@ -1,4 +1,4 @@
-// The project's security module, missing from the snapshot; only what 009 uses of it (the module type).
+// The project's security module, whose source is not in this repository; only what 009 uses of it (the module type).
 using DevExpress.ExpressApp;
 
 namespace MesoSecurity.Module

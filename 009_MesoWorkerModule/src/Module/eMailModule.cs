@@ -1,4 +1,4 @@
-// The project's e-mail module, missing from the snapshot; only what 009 uses of it (the module type, which
+// The project's e-mail module, whose source is not in this repository; only what 009 uses of it (the module type, which
 // MesoWorkerModule requires, and SmtpAccount).
 using DevExpress.ExpressApp;
 
