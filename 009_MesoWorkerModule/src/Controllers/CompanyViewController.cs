@@ -161,12 +161,12 @@ namespace MesoWorker.Module.Controllers
 		        return;
 	        }
 
-	        var reportDataV2 = Application.ServiceProvider.GetRequiredService<IReportStorage>();
+	        var reportStorage = Application.ServiceProvider.GetRequiredService<IReportStorage>();
 
-	        using (var os = Application.CreateObjectSpace(typeof(DevExpress.Persistent.BaseImpl.ReportDataV2)))
+	        using (var objectSpace = Application.CreateObjectSpace(typeof(DevExpress.Persistent.BaseImpl.ReportDataV2)))
 	        {
 		        // Takes whichever report comes first. If there are none, nothing happens.
-		        var reportData = os.GetObjects<DevExpress.Persistent.BaseImpl.ReportDataV2>().FirstOrDefault();
+		        var reportData = objectSpace.GetObjects<DevExpress.Persistent.BaseImpl.ReportDataV2>().FirstOrDefault();
 		        if (reportData == null)
 		        {
 			        return;
@@ -180,16 +180,16 @@ namespace MesoWorker.Module.Controllers
 		        var report = new DevExpress.XtraReports.UI.XtraReport();
 		        if (reportData.Content != null && reportData.Content.Length > 0)
 		        {
-			        var lenBytes = reportData.Content.Length;
+			        var layoutLength = reportData.Content.Length;
 			        // Trailing zero bytes are trimmed before LoadLayout. Content made entirely of
-			        // zeros drives lenBytes to 0 and the index to -1, which throws.
-			        while (reportData.Content[lenBytes-1] == 0)
+			        // zeros drives layoutLength to 0 and the index to -1, which throws.
+			        while (reportData.Content[layoutLength-1] == 0)
 			        {
-				        lenBytes--;
+				        layoutLength--;
 			        }
-			        byte[] tmpBytes1 =new byte[lenBytes];
-			        Buffer.BlockCopy(reportData.Content, 0, tmpBytes1, 0, lenBytes);
-			        using (var memoryStream = new System.IO.MemoryStream(tmpBytes1))
+			        byte[] layoutBytes =new byte[layoutLength];
+			        Buffer.BlockCopy(reportData.Content, 0, layoutBytes, 0, layoutLength);
+			        using (var memoryStream = new System.IO.MemoryStream(layoutBytes))
 			        {
 				        report.LoadLayout(memoryStream);
 			        }
@@ -200,7 +200,7 @@ namespace MesoWorker.Module.Controllers
 		        report.DisplayName = reportData.DisplayName;
 		        // The preview is opened from the stored report handle, so the layout and
 		        // DataSource set on the local report are not what the preview shows.
-		        var handle = reportDataV2.GetReportContainerHandle(reportData);
+		        var handle = reportStorage.GetReportContainerHandle(reportData);
 		        reportServiceController.ShowPreview(handle);
 	        }
         }
@@ -211,10 +211,10 @@ namespace MesoWorker.Module.Controllers
 	       
 	        // Adds one inactive Company per ERP company connection number not yet present.
 	        // Existing companies are left unchanged.
-	        var connectionStrings= uow.GetCompanyConnections(true);
+	        var connections= uow.GetCompanyConnections(true);
 	        
 
-			foreach (var connection in connectionStrings) {
+			foreach (var connection in connections) {
 				var company = ObjectSpace.FindObject<Company>(CriteriaOperator.Parse("CompanyNumber=?", connection.Mandant)); 
 				if (company == null)
 				{
@@ -240,10 +240,10 @@ namespace MesoWorker.Module.Controllers
 				// number.
 				foreach (SelviRo.Models.CrmWorkflowSchritte workflow in new XPQuery<SelviRo.Models.CrmWorkflowSchritte>(companyUow).Where(w => w.Id > 0)) {
 
-					var createWorkflow = company.Worfklows.SingleOrDefault(w => w.WorkflowNumber == workflow.Id) ?? ObjectSpace.CreateObject<Workflow>();
-					createWorkflow.Company = company;
-					createWorkflow.WorkflowNumber = workflow.Id;
-					createWorkflow.WorkflowName = workflow.Text;
+					var companyWorkflow = company.Worfklows.SingleOrDefault(w => w.WorkflowNumber == workflow.Id) ?? ObjectSpace.CreateObject<Workflow>();
+					companyWorkflow.Company = company;
+					companyWorkflow.WorkflowNumber = workflow.Id;
+					companyWorkflow.WorkflowName = workflow.Text;
 					ObjectSpace.CommitChanges();	
 				}
 			} 
@@ -255,14 +255,14 @@ namespace MesoWorker.Module.Controllers
 		/// another.
 		/// </summary>
 		private void ShowAlert(string message, string title = "Alert", InformationType type = InformationType.Error) {
-			var mo = new MessageOptions() {
+			var messageOptions = new MessageOptions() {
 				Duration = 2000,
 				Message =message,
 				Type = type,
 				Web = { Position = InformationPosition.Right },
 				Win = { Caption = title, Type = WinMessageType.Alert },
 			};
-			Application.ShowViewStrategy.ShowMessage(mo);
+			Application.ShowViewStrategy.ShowMessage(messageOptions);
 		}
 		
 		protected override void OnActivated() {
