@@ -195,8 +195,7 @@ namespace MesoWorker.Module.Controllers
 			        }
 		        }
 
-		        var datasource = new XPQuery<SelviRo.Models.BestelldateiKopf>(companyUow);
-		        report.DataSource = datasource;
+		        report.DataSource = new XPQuery<SelviRo.Models.BestelldateiKopf>(companyUow);
 		        report.DisplayName = reportData.DisplayName;
 		        // The preview is opened from the stored report handle, so the layout and
 		        // DataSource set on the local report are not what the preview shows.
