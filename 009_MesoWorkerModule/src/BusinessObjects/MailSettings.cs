@@ -41,7 +41,7 @@ public class MailSettings : BaseObject {
     private string _replyTo;
     private string _name;
     private WorkflowStepSelectionEnum _attachementsFromStep;
-    private string _bCCRecipients;
+    private string _staticRecipientsBcc;
     private bool _enabled;
     private string _archiveFormIds;
     private bool _includeArchiveDocuments;
@@ -161,14 +161,10 @@ public class MailSettings : BaseObject {
         get => _staticRecipients;
         set => SetPropertyValue(nameof(StaticRecipients), ref _staticRecipients, value);
     }
-    /// <summary>
-    /// The backing field _bCCRecipients is named differently from the property; XPO persists it
-    /// under the property name StaticRecipientsBcc.
-    /// </summary>
     [DetailViewLayout("Recipients", LayoutGroupType.SimpleEditorsGroup, 100)]
     public string StaticRecipientsBcc {
-        get => _bCCRecipients;
-        set => SetPropertyValue(nameof(StaticRecipientsBcc), ref _bCCRecipients, value);
+        get => _staticRecipientsBcc;
+        set => SetPropertyValue(nameof(StaticRecipientsBcc), ref _staticRecipientsBcc, value);
     }
     #endregion
     #region Fetch work since

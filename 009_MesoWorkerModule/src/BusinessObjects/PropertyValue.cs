@@ -21,8 +21,8 @@ public class PropertyValue : BaseObject {
     public PropertyValue(Session session)
         : base(session) {
     }
-    string _propertyValueEN;
-    string _propertyValueDE;
+    string _propertyTextEN;
+    string _propertyTextDE;
     int _propertyNumber;
     string _propertyName;
     /// <summary>
@@ -55,13 +55,13 @@ public class PropertyValue : BaseObject {
     }
     [Size(100)]
     public string PropertyTextDE {
-        get => _propertyValueDE;
-        set => SetPropertyValue(nameof(PropertyTextDE), ref _propertyValueDE, value);
+        get => _propertyTextDE;
+        set => SetPropertyValue(nameof(PropertyTextDE), ref _propertyTextDE, value);
     }
     [Size(100)]
     public string PropertyTextEN {
-        get => _propertyValueEN;
-        set => SetPropertyValue(nameof(PropertyTextEN), ref _propertyValueEN, value);
+        get => _propertyTextEN;
+        set => SetPropertyValue(nameof(PropertyTextEN), ref _propertyTextEN, value);
     }
     private MesoPropertyTypeEnum _propertyType;
     public MesoPropertyTypeEnum PropertyType {
