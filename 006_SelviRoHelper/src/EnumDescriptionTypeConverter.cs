@@ -97,27 +97,27 @@ namespace SelviRo.Helper
             List<string> liste = new List<string>();
             // Entries follow Enum.GetValues order, which sorts by underlying value, not by
             // declaration order.
-            foreach (object E in Enum.GetValues(enumType))
+            foreach (object wert in Enum.GetValues(enumType))
             {
-                liste.Add(GetEnumDescription(E as Enum));
+                liste.Add(GetEnumDescription(wert as Enum));
             }
             return liste.ToArray();
         }
         /// <summary>
         /// Liefert die Beschreibung zu einer Aufzählung
         /// </summary>
-        /// <param name="value">Aufzählung</param>
+        /// <param name="enumType">Aufzählung</param>
         /// <param name="name">Name der Aufzählung</param>
         /// <returns></returns>
-        public static string GetEnumDescription(Type value, string name)
+        public static string GetEnumDescription(Type enumType, string name)
         {
             // Unknown names come back unchanged, so the caller gets the input text rather than an
             // exception.
-            if (Enum.IsDefined(value, name) == false)
+            if (Enum.IsDefined(enumType, name) == false)
             {
                 return name; //Wert ist nicht als Aufzählung definiert
             }
-            DescriptionAttribute[] attributes = (DescriptionAttribute[])value.GetField(name).GetCustomAttributes(typeof(DescriptionAttribute), false);
+            DescriptionAttribute[] attributes = (DescriptionAttribute[])enumType.GetField(name).GetCustomAttributes(typeof(DescriptionAttribute), false);
             if (attributes.Length == 0)
             {  //Es ist kein Description oder Hilfebeschreibungsattribut vorhanden
                 return name;
@@ -130,23 +130,23 @@ namespace SelviRo.Helper
         /// <summary>
         /// Liefert den Wert einer Aufzählung
         /// </summary>
-        /// <param name="value">Aufzählungstyp</param>
+        /// <param name="enumType">Aufzählungstyp</param>
         /// <param name="description">Name eines Aufzählungselements</param>
         /// <returns>Wert einer Aufzählung</returns>
-        public static object GetEnumValue(Type value, string description)
+        public static object GetEnumValue(Type enumType, string description)
         {
             // GetFields() returns the public static members plus the public instance field
             // value__; that field has no description and its name is not a user member.
-            foreach (FieldInfo F in value.GetFields())
+            foreach (FieldInfo field in enumType.GetFields())
             {
-                DescriptionAttribute[] attributes = (DescriptionAttribute[])F.GetCustomAttributes(typeof(DescriptionAttribute), false);
+                DescriptionAttribute[] attributes = (DescriptionAttribute[])field.GetCustomAttributes(typeof(DescriptionAttribute), false);
                 // A description match and a plain member name match are treated alike; the first
                 // field in reflection order wins when texts repeat.
-                if ((attributes.Length > 0 && attributes[0].Description == description) || F.Name == description)
+                if ((attributes.Length > 0 && attributes[0].Description == description) || field.Name == description)
                 {
                     // The argument is ignored for static fields, so this yields the boxed enum
                     // member.
-                    return F.GetValue(F.Name);
+                    return field.GetValue(field.Name);
                 }
             }
             // When nothing matches, the string itself is returned, so callers may get a string
