@@ -71,18 +71,18 @@ namespace SelviRo.Helper.Helper.Extensions
                         // lower case pairs.
                         case 'Ä':
                         case 'ä':
-                            returnValue.Append($"ae");
+                            returnValue.Append("ae");
                             break;
                         case 'Ö':
                         case 'ö':
-                            returnValue.Append($"oe");
+                            returnValue.Append("oe");
                             break;
                         case 'Ü':
                         case 'ü':
-                            returnValue.Append($"ue");
+                            returnValue.Append("ue");
                             break;
                         case 'ß':
-                            returnValue.Append($"ss");
+                            returnValue.Append("ss");
                             break;
                         default:
                             returnValue.Append(currentChar);
