@@ -97,21 +97,21 @@ public static class CompanyAccountTypeEnumExtensions
 
         // Trimmed once so that all three lookups see the same text, for example " Kunde " finds
         // Customer.
-        string h = bezeichnung.Trim();
+        string text = bezeichnung.Trim();
 
         // Lookup order is German name, then synonym, then numeric code, so "2" still resolves to
         // Customer.
-        if (_namen.TryGetValue(h, out CompanyAccountTypeEnum art))
+        if (_namen.TryGetValue(text, out CompanyAccountTypeEnum art))
         {
             return art;
         }
 
-        if (_synonyme.TryGetValue(h, out art))
+        if (_synonyme.TryGetValue(text, out art))
         {
             return art;
         }
 
-        return AusKennzeichen(h);
+        return AusKennzeichen(text);
     }
 
     /// <summary>
