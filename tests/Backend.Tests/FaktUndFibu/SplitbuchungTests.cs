@@ -19,7 +19,7 @@ public class SplitbuchungTests : Aufrufer
 
         Assert.Equal(4, ergebnis.Count);
         var sammelsatz = ergebnis[0];
-        Assert.Equal((1, 1, "D10000", (string?)null, 120m), (sammelsatz.Buchungsnummer, sammelsatz.Zeilennummer, sammelsatz.KontoSoll, sammelsatz.KontoHaben, sammelsatz.Betrag));
+        Assert.Equal((1, 1, "D10000", null, 120m), (sammelsatz.Buchungsnummer, sammelsatz.Zeilennummer, sammelsatz.KontoSoll, sammelsatz.KontoHaben, sammelsatz.Betrag));
         Assert.Equal([(2, "8400"), (3, "8300")], ergebnis.Skip(1).Take(2).Select(b => (b.Zeilennummer, b.KontoHaben)));
         Assert.All(ergebnis.Skip(1).Take(2), b => Assert.Null(b.KontoSoll));
         Assert.Equal(("D20000", 3), (ergebnis[3].KontoSoll, ergebnis[3].Buchungsnummer));
