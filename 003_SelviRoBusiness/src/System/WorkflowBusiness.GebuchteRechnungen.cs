@@ -1,6 +1,6 @@
 // Fehlendes Stück von WorkflowBusiness: ErmittleGebuchteRechnungen, aufgerufen von ErmittleGebuchteRechnung
-// (WorkflowBusiness.7.cs), geschrieben aus diesem Aufruf und den Bausteinen, die nur es nutzen
-// (GebuchteRechnungRegel, FallBelegSpur, RechnungszeilenKontext in WorkflowBusiness.16.cs).
+// (WorkflowBusiness.Belegverknuepfungen.cs), geschrieben aus diesem Aufruf und den Bausteinen, die nur es nutzen
+// (GebuchteRechnungRegel, FallBelegSpur, RechnungszeilenKontext in WorkflowBusiness.Hilfsklassen.cs).
 #nullable disable
 using DevExpress.Xpo;
 using SelviRo.Business.Contracts.Data;

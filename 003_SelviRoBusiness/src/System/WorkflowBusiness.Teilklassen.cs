@@ -1,5 +1,5 @@
-// Fehlende Hälften der verschachtelten Teilklassen SchrittBatchAbfrage (WorkflowBusiness.15.cs) und
-// FallZuordnung (WorkflowBusiness.16.cs): nur die Felder, die ihre vorhandenen Hälften lesen.
+// Fehlende Hälften der verschachtelten Teilklassen SchrittBatchAbfrage (WorkflowBusiness.SchrittBatchAbfrage.cs) und
+// FallZuordnung (WorkflowBusiness.Hilfsklassen.cs): nur die Felder, die ihre vorhandenen Hälften lesen.
 #nullable disable
 namespace SelviRo.Business.System
 {

@@ -24,7 +24,7 @@ namespace SelviRo.Business.System;
 
 public partial class WorkflowBusiness:SystemBasis
 {
-#if ALTE_FASSUNG // gebaut: FremdwaehrungSucheItem in WorkflowBusiness.8.cs
+#if ALTE_FASSUNG // gebaut: FremdwaehrungSucheItem in WorkflowBusiness.SteuerungUndSuche.cs
     /// <summary>
     /// Same fields as FremdwaehrungBezeichnungItem, plus Wert in front.
     /// </summary>

@@ -2,7 +2,7 @@ namespace SelviRo.Business.System;
 
 public partial class WorkflowBusiness : SystemBasis
 {
-#if ALTE_FASSUNG // gebaut: FallUploadItem in WorkflowBusiness_BelegProSplitZeile.cs
+#if ALTE_FASSUNG // gebaut: FallUploadItem in WorkflowBusiness.BelegProSplitzeile.cs
     /// <summary>Eintrag im Eingangskorb: ein Fall_Upload-Datensatz mit der Speicherort-Info der Datei.</summary>
     public record FallUploadItem(int UploadId, string Dateiname, string Kurzbeschreibung, int Speicherort, string SpeicherortInfo, int? ArchivDokumentenId, DateTime? AngelegtAm, string AngelegtVon, int? Stepnummer, long? Dateigroesse);
 #endif
@@ -17,7 +17,7 @@ public partial class WorkflowBusiness : SystemBasis
     /// Raw document data for one key. XmlRaw holds the XML as unparsed text, and Typ may be null.
     /// </summary>
     public record BelegProRucksackItem(string Key, string Keynummer, int? Typ, string XmlRaw);
-#if ALTE_FASSUNG // gebaut: StammdatenSucheItem und SteuerSucheItem in WorkflowBusiness.8.cs
+#if ALTE_FASSUNG // gebaut: StammdatenSucheItem und SteuerSucheItem in WorkflowBusiness.SteuerungUndSuche.cs
     /// <summary>Such-Eintrag aus den Stammdaten (Name2 optional).</summary>
     public record StammdatenSucheItem(string Wert, string Name, string Name2 = null);
 

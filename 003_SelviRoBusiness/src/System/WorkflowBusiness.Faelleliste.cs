@@ -70,7 +70,7 @@ namespace SelviRo.Business.System
             var swFaelle = global::System.Diagnostics.Stopwatch.StartNew();
             // Flags are carried as 1/0 and turned back into bools by "!= 0" when the DTOs are
             // built. Fields set to constants here are not read from WFallTyp on this path.
-#if ALTE_FASSUNG // WFallTyp und die FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit SchrittBatchAbfrage (.15) und FallZuordnung (.16)
+#if ALTE_FASSUNG // WFallTyp und die FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit SchrittBatchAbfrage (WorkflowBusiness.SchrittBatchAbfrage.cs) und FallZuordnung (WorkflowBusiness.Hilfsklassen.cs)
             var lines = InBatches(fallIds, list =>
                 datenUow.Query<WFallTyp>().Where(f => list.Contains(f.Id))
                     .Select(f => new
@@ -214,7 +214,7 @@ namespace SelviRo.Business.System
                 logger?.LogInformation("LadeFaelleListeEffizient Gruppen(SysDB)={Ms}ms", swFaelle.ElapsedMilliseconds);
 
             // DTOs zusammenbauen
-#if ALTE_FASSUNG // FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit FallZuordnung.ErzeugeFallDto (.16)
+#if ALTE_FASSUNG // FallDto-Felder dieser Fassung stehen nirgends; gebaut: #else mit FallZuordnung.ErzeugeFallDto (WorkflowBusiness.Hilfsklassen.cs)
             return lines.Select(f => new FallDto
             {
                 Id = f.Id,
