@@ -160,7 +160,7 @@ public enum ArchiveSystemTagEnum
     [Description("Text")]
     Text = 101,
 
-    // Namen aus ArchivBusiness.11 (Tabelle SchlagwortTypen) fuer dieselben Nummern: dort steht hinter jedem
+    // Namen aus ArchivBusiness.KatalogeUndHierarchie (Tabelle SchlagwortTypen) fuer dieselben Nummern: dort steht hinter jedem
     // Eintrag seine Nummer als Kommentar (A001 = 1, ...), deshalb traegt jeder Name den Wert des Members mit
     // dieser Nummer. Dokumentennummer, Archivierungsdatum und Artikelnummer behalten ihre Werte (12, 9, 41);
     // Gegenstandskarte (A012) und Lieferadresse (A009) nehmen daher die dort frei werdenden Nummern 0 und 32,

@@ -52,7 +52,7 @@ namespace SelviRo.Business.System
 {
     public partial class ArchivBusiness : SystemBasis
     {
-#if ALTE_FASSUNG // gebaut wird ListenKopf aus ArchivBusiness.11.cs
+#if ALTE_FASSUNG // gebaut wird ListenKopf aus ArchivBusiness.KatalogeUndHierarchie.cs
         private sealed partial record ListenKopf(int Version, DateTime? Datum, string Mandant, string Datei, bool HatInhalt);
 #endif
 

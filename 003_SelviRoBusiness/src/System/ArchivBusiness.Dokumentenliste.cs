@@ -143,7 +143,7 @@ namespace SelviRo.Business.System
             return result;
         }
 
-#if ALTE_FASSUNG // gebaut wird ListenKopf/ListenZeile aus ArchivBusiness.11.cs (Spaltenfolge C009, C002 wie BaueDokumentenKopfSql)
+#if ALTE_FASSUNG // gebaut wird ListenKopf/ListenZeile aus ArchivBusiness.KatalogeUndHierarchie.cs (Spaltenfolge C009, C002 wie BaueDokumentenKopfSql)
         // Ergebniszeile der Listenprojektion: Dokumentenkopf (C012 wird weder selektiert noch gelesen).
         private record ListenKopf(int Version, DateTime? Datum, string Datei, string Mandant, bool HatInhalt);
 

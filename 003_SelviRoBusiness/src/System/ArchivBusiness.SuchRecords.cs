@@ -16,7 +16,7 @@ namespace SelviRo.Business.System
 {
     public partial class ArchivBusiness : SystemBasis
     {
-#if ALTE_FASSUNG // gebaut wird CrmFallParameter aus ArchivBusiness.12.cs
+#if ALTE_FASSUNG // gebaut wird CrmFallParameter aus ArchivBusiness.SchlagwortRecords.cs
         /// <summary>
         /// Parameter zum automatischen Anlegen eines Falls im CRM.
         /// </summary>
