@@ -1,4 +1,4 @@
-// Fehlte im ersten Stand: BaueEinzelbelegXml und AppendFeldBlock, aus den Aufrufern in BelegBusiness.4.cs
+// Fehlte im ersten Stand: BaueEinzelbelegXml und AppendFeldBlock, aus den Aufrufern in BelegBusiness.DokumenteUndImportXml.cs
 // (BaueBelegFeldlistenXml) geschrieben; die Vorlagenfüllung wie in der älteren Fassung BelegBusiness.10.cs.
 using System.Xml;
 using SelviRo.Business.Contracts.Data;

@@ -216,7 +216,7 @@ public partial class BelegBusiness : SystemBasis
     }
 
 
-#if ALTE_FASSUNG // gebaut wird ErzeugeMehrfachBelegeAsync in BelegBusiness.9.cs
+#if ALTE_FASSUNG // gebaut wird ErzeugeMehrfachBelegeAsync in BelegBusiness.MehrfachbelegeUndEingangsrechnung.cs
     /// <summary>
     /// Erzeugt mehrere Belege. Erzeugt Inhalte anhand eines vorhandenen Belegs als Vorlage.
     /// </summary>
@@ -391,7 +391,7 @@ public partial class BelegBusiness : SystemBasis
         return BestellungErgebnis.AusImport(ergebnis, schluessel, auftragsnummer, feldliste.Warnungen);
     }
 
-#if ALTE_FASSUNG // gebaut wird ErzeugeLieferscheinZuBestellungAsync in BelegBusiness.8.cs
+#if ALTE_FASSUNG // gebaut wird ErzeugeLieferscheinZuBestellungAsync in BelegBusiness.LieferscheinZuBestellung.cs
     /// <summary>
     /// Erzeugt einen Lieferschein zu einer vorhandenen Bestellung. Der Aufrufer steuert die Positionen
     /// (mit Liefermenge) und die Freitexte.

@@ -128,7 +128,7 @@ public partial class BelegBusiness : SystemBasis
         }
     }
 
-#if ALTE_FASSUNG // gebaut wird ErzeugeBelegMitFeldlisteAsync in BelegBusiness.7.cs
+#if ALTE_FASSUNG // gebaut wird ErzeugeBelegMitFeldlisteAsync in BelegBusiness.FeldlisteUndVorlage.cs
     /// <summary>
     /// Erzeugt einen Beleg mit Feldliste asynchron. Verwendet einfache String-Wert-Paare zur Übergabe der Belegdaten.
     /// Der Beleg kann unter Vorgangsberichte/Bestelldateikopf mit der angegebenen Transaktionsguid gefunden werden.
@@ -213,7 +213,7 @@ public partial class BelegBusiness : SystemBasis
     }
 #endif
 
-#if ALTE_FASSUNG // gebaut werden ErmittleBelegnummerAsync und BelegnummerAusKopf in BelegBusiness.4.cs
+#if ALTE_FASSUNG // gebaut werden ErmittleBelegnummerAsync und BelegnummerAusKopf in BelegBusiness.DokumenteUndImportXml.cs
     /// <summary>
     /// Hilfsfunktion: Ermittelt die Belegnummer anhand der Transaktions GUID aus der Datenbank
     /// </summary>
