@@ -1,4 +1,4 @@
-// Aus der aelteren Fassung ArchivBusiness.14.cs (nicht im Build) uebernommen: Glieder, die die neueren Teile aufrufen und nur dort stehen.
+// Aus der aelteren Fassung ArchivBusiness.AlteFassung.cs (nicht im Build) uebernommen: Glieder, die die neueren Teile aufrufen und nur dort stehen.
 using System.Diagnostics;
 using System.Text;
 using Microsoft.Extensions.Logging;

@@ -1,4 +1,4 @@
-// Aus der älteren Fassung BelegBusiness.10.cs (nicht im Build) übernommen: EnricheBelegMitDokument, das die Teile .BelegMitPositionen, .FeldlisteUndVorlage und .MehrfachbelegeUndEingangsrechnung aufrufen.
+// Aus der älteren Fassung BelegBusiness.AlteFassung.cs (nicht im Build) übernommen: EnricheBelegMitDokument, das die Teile .BelegMitPositionen, .FeldlisteUndVorlage und .MehrfachbelegeUndEingangsrechnung aufrufen.
 using DevExpress.Xpo;
 using Microsoft.Extensions.Logging;
 using SelviRo.Business.Contracts.Responses;

@@ -1,5 +1,5 @@
 // Fehlte im ersten Stand: BaueEinzelbelegXml und AppendFeldBlock, aus den Aufrufern in BelegBusiness.DokumenteUndImportXml.cs
-// (BaueBelegFeldlistenXml) geschrieben; die Vorlagenfüllung wie in der älteren Fassung BelegBusiness.10.cs.
+// (BaueBelegFeldlistenXml) geschrieben; die Vorlagenfüllung wie in der älteren Fassung BelegBusiness.AlteFassung.cs.
 using System.Xml;
 using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Helper;

@@ -1,4 +1,4 @@
-// Brought in from IBelegvorschlagKern.2.cs (older copy, left out of the build): the class exists only there.
+// Brought in from IBelegvorschlagKern.AlteFassung.cs (older copy, left out of the build): the class exists only there.
 using SelviRo.Business.Contracts.Data;
 using SelviRo.Business.Stammdaten.Matching;
 
