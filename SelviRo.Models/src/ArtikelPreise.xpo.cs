@@ -23,9 +23,7 @@ namespace SelviRo.Models
     public class ArtikelPreise : CompanyBaseZennelio
     {
         private ArtikelStammdatei artikel;
-        private object artikelSchluessel;
         private Artikelgruppen artikelgruppenstamm;
-        private object artikelgruppenstammSchluessel;
 
         /// <summary>
         /// This constructor uses XPO's default session. Code that works with an explicit unit of
@@ -37,6 +35,13 @@ namespace SelviRo.Models
 
         public ArtikelPreise(Session session) : base(session)
         {
+        }
+
+        protected override void OnChanged(string propertyName, object oldValue, object newValue)
+        {
+            base.OnChanged(propertyName, oldValue, newValue);
+            if (propertyName == nameof(Preisartikelnummer) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { artikel = null; }
+            if (propertyName == nameof(Artikelgruppe) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { artikelgruppenstamm = null; }
         }
 
 		private string menge2preisfindungverkauf = null;
@@ -357,12 +362,10 @@ namespace SelviRo.Models
                 // without looking anything up. This avoids a session lookup while the key fields
                 // may be only partly set.
                 if (IsLoading || IsSaving || IsInvalidated) { return default; }
-                // The first match is cached in the field together with its key. Once
-                // Preisartikelnummer, Mesocomp or Mesoyear differ, the article is looked up again.
-                var schluessel = Tuple.Create(Preisartikelnummer, Mesocomp, Mesoyear);
-                if (artikel == null || !schluessel.Equals(artikelSchluessel))
+                // The first match is cached in the field until Preisartikelnummer, Mesocomp or
+                // Mesoyear change, which clears it.
+                if (artikel == null)
                 {
-                    artikelSchluessel = schluessel;
                     // The key combines the article number with company and year, so only an
                     // article of the same company and year is found. If none exists the result is
                     // null, nothing is cached, and the lookup runs again on the next access.
@@ -396,12 +399,10 @@ namespace SelviRo.Models
                 // This follows the same rule as Artikel: it returns null during loading, saving or
                 // invalidation.
                 if (IsLoading || IsSaving || IsInvalidated) { return default; }
-                // The group is cached after the first successful lookup together with its key.
-                // Later changes to Artikelgruppe, Mesocomp or Mesoyear cause a new lookup.
-                var schluessel = Tuple.Create(Artikelgruppe, Mesocomp, Mesoyear);
-                if (artikelgruppenstamm == null || !schluessel.Equals(artikelgruppenstammSchluessel))
+                // The group is cached after the first successful lookup until Artikelgruppe,
+                // Mesocomp or Mesoyear change, which clears it.
+                if (artikelgruppenstamm == null)
                 {
-                    artikelgruppenstammSchluessel = schluessel;
                     // The group number 0 that a new object starts with is looked up like any other
                     // number. If no matching group exists the result is null and the lookup is
                     // repeated on each access.

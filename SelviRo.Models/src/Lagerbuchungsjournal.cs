@@ -39,6 +39,13 @@ namespace SelviRo.Models
         {
         }
 
+        protected override void OnChanged(string propertyName, object oldValue, object newValue)
+        {
+            base.OnChanged(propertyName, oldValue, newValue);
+            if (propertyName == nameof(Artikelnummer) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { artikel = null; }
+            if (propertyName == nameof(Kontonummer) || propertyName == nameof(Mesocomp) || propertyName == nameof(Mesoyear)) { personenkonto = null; }
+        }
+
         #region public Methods
 
         #region public Properties
@@ -663,7 +670,6 @@ namespace SelviRo.Models
         }
 
         private ArtikelStammdatei artikel;
-        private Tuple<object, object, object> artikelSchluessel;
         /// <summary>
         /// The alias lets XPO criteria and sorting use Artikel as a subquery that matches on
         /// Artikelnummer, Mesocomp and Mesoyear. Single() expects at most one matching row per
@@ -678,12 +684,10 @@ namespace SelviRo.Models
                 // While the object is loading, saving or invalidated, the key fields may not be
                 // set yet, so the getter returns null and does not look anything up.
                 if (IsLoading || IsSaving || IsInvalidated) return null;
-                // The result is cached and looked up again when Artikelnummer, Mesocomp or
-                // Mesoyear has changed since the last lookup.
-                var schluessel = new Tuple<object, object, object>(Artikelnummer, Mesocomp, Mesoyear);
-                if (artikel == null || !schluessel.Equals(artikelSchluessel))
+                // The result is cached until Artikelnummer, Mesocomp or Mesoyear change, which
+                // clears it.
+                if (artikel == null)
                 {
-                    artikelSchluessel = schluessel;
                     // Looks the article up by the combined key built from article number, company
                     // and year. If nothing matches, the result is null; since a null cache
                     // triggers the lookup again, a missing article is queried on every access.
@@ -706,7 +710,6 @@ namespace SelviRo.Models
         }
 
         private Kontenstamm personenkonto;
-        private Tuple<object, object, object> personenkontoSchluessel;
         /// <summary>
         /// Same pattern as Artikel, but the match is on Kontonummer against the account master for
         /// the same company and year.
@@ -718,12 +721,10 @@ namespace SelviRo.Models
             get
             {
                 if (IsLoading || IsSaving || IsInvalidated) return null;
-                // Cached once found, and looked up again when Kontonummer, Mesocomp or Mesoyear
-                // has changed since the last lookup.
-                var schluessel = new Tuple<object, object, object>(Kontonummer, Mesocomp, Mesoyear);
-                if (personenkonto == null || !schluessel.Equals(personenkontoSchluessel))
+                // Cached once found, until Kontonummer, Mesocomp or Mesoyear change, which
+                // clears it.
+                if (personenkonto == null)
                 {
-                    personenkontoSchluessel = schluessel;
                     personenkonto = Session.GetObjectByKey<Kontenstamm>(new ZennelioValue(Kontonummer, Mesocomp, Mesoyear).Zennelio);
                 }
                 return personenkonto;
