@@ -257,8 +257,8 @@ public class ExImBusiness : SystemBasis
 
     /// <summary>
     /// Turns each top-level property into a field value. Numbers become double, so 5 arrives as
-    /// 5.0. A nested object is kept as its raw JSON text, and strings as strings. Arrays, booleans
-    /// and null give a null value. Properties with an empty name are skipped.
+    /// 5.0. A nested object is kept as its raw JSON text, strings as strings and true or false as
+    /// bool. Arrays and null give a null value. Properties with an empty name are skipped.
     /// </summary>
     internal static List<VorlageFeldwert> ErstelleVorlageFeldWerteAusJson(string jsonString)
     {
@@ -285,6 +285,8 @@ public class ExImBusiness : SystemBasis
                 value = propertyValue.GetRawText();
             else if (propertyValue.ValueKind == JsonValueKind.String)
                 value = propertyValue.GetString();
+            else if (propertyValue.ValueKind is JsonValueKind.True or JsonValueKind.False)
+                value = propertyValue.GetBoolean();
 
             feldListe.Add(new VorlageFeldwert(name, value));
         }
@@ -423,6 +425,8 @@ public class ExImBusiness : SystemBasis
                 value = propertyValue.GetRawText();
             else if (propertyValue.ValueKind == JsonValueKind.String)
                 value = propertyValue.GetString();
+            else if (propertyValue.ValueKind is JsonValueKind.True or JsonValueKind.False)
+                value = propertyValue.GetBoolean();
 
             vorlageFeldwerts.Add(new VorlageFeldwert(name, value));
         }

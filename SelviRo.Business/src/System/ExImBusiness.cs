@@ -285,8 +285,8 @@ public class ExImBusiness : SystemBasis
             object? value = null;
             var elem = prop.Value;
             // Numbers always become double, so 5 is stored as 5.0 and integers beyond 2^53 lose
-            // precision. Nested objects are kept as their raw JSON text. Arrays, true, false and
-            // null fall through and are still added, with a null value.
+            // precision. Nested objects are kept as their raw JSON text, true and false as bool.
+            // Arrays and null fall through and are still added, with a null value.
             if (elem.ValueKind == JsonValueKind.Number)
             {
                 value = elem.GetDouble();
@@ -298,6 +298,10 @@ public class ExImBusiness : SystemBasis
             else if (elem.ValueKind == JsonValueKind.String)
             {
                 value = elem.GetString();
+            }
+            else if (elem.ValueKind is JsonValueKind.True or JsonValueKind.False)
+            {
+                value = elem.GetBoolean();
             }
 
             feldwerte.Add(new VorlageFeldwert(name, value));
@@ -462,6 +466,10 @@ public class ExImBusiness : SystemBasis
             else if (elem.ValueKind == JsonValueKind.String)
             {
                 value = elem.GetString();
+            }
+            else if (elem.ValueKind is JsonValueKind.True or JsonValueKind.False)
+            {
+                value = elem.GetBoolean();
             }
 
             vorlageFeldwerts.Add(new VorlageFeldwert(name, value));

@@ -18,7 +18,7 @@ public class AppServerJobTests : IDisposable
 
     public void Dispose() => _u.Dispose();
 
-    private static readonly (string, (string, string)[])[] Kundengruppe = [("KundenT055", [("Kontonummer", "string"), ("Name", "string")])];
+    private static readonly (string, (string, string)[])[] Kundengruppe = [("KundenT055", [("Kontonummer", "string"), ("Name", "string"), ("Gesperrt", "boolean")])];
 
     // What the stand-in holds under a template and key, read back as another caller would.
     private XmlDocument LiesVomServer(TELLAREXTemplateTypeEnumeration typ, string vorlage, string schluessel)
@@ -44,6 +44,13 @@ public class AppServerJobTests : IDisposable
         Assert.True(ergebnis.OverallSuccess);
         Assert.Equal("D10001", ergebnis.ResultDetails.KeyValue);
         Assert.Equal("Huber", export!.SelectSingleNode("/MESOWebService/KundenT055/Name")!.InnerText);
+
+        // A JSON true keeps its value on the way to the server.
+        Assert.True(exIm.ImportiereDatenVonJson(new ImportiereDatenVonJsonMitVorlageParameter(TestDatenbanken.Mandant,
+            TELLAREXTemplateTypeEnumeration.Personenkonto, 5, "{\"Kontonummer\":\"D10002\",\"Name\":\"Maier\",\"Gesperrt\":true}"),
+            _u.Parameter).OverallSuccess);
+        Assert.Equal("true", LiesVomServer(TELLAREXTemplateTypeEnumeration.Personenkonto, "Kunden", "D10002")
+            .SelectSingleNode("//KundenT055/Gesperrt")!.InnerText);
     }
 
     [Fact]
