@@ -1635,9 +1635,9 @@ namespace SelviRo.Business.System
         /// <returns>Schlagwort-Objekt. Falls nicht vorhanden, wird eine Exception geworfen.</returns>
 		public static Schlagwort ErmittleSchlagwortNachBezeichnung(string schlagwortbezeichnung)
 		{
-			// Single throws when no entry or more than one entry matches. The label "Kostenstelle"
-			// occurs twice (5 and 71), so looking up that label throws.
-			return Systemschlagworte.Single(schlagwort => schlagwort.Schlagwortbezeichnung == schlagwortbezeichnung);
+			// First throws when no entry matches. The label "Kostenstelle" occurs twice (5 and 71);
+			// looking it up gives 5.
+			return Systemschlagworte.First(schlagwort => schlagwort.Schlagwortbezeichnung == schlagwortbezeichnung);
 		}
 
 		/// <summary>

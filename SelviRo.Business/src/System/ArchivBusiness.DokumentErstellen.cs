@@ -423,8 +423,9 @@ public partial class ArchivBusiness : SystemBasis
 
     public static Schlagwort ErmittleSchlagwortNachBezeichnung(string schlagwortbezeichnung)
     {
-        // Single throws when no system keyword or more than one matches the name.
-        return Systemschlagworte.Single(schlagwort => schlagwort.Schlagwortbezeichnung == schlagwortbezeichnung);
+        // First throws when no system keyword matches the name. A name held by more than one
+        // (Kostenstelle: 5 and 71) gives the lowest number.
+        return Systemschlagworte.First(schlagwort => schlagwort.Schlagwortbezeichnung == schlagwortbezeichnung);
     }
 
     public static Schlagwort ErmittleSchlagwortNachNummer(int schlagwortnummer)

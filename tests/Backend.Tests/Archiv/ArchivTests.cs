@@ -42,6 +42,10 @@ public class ArchivTests : Aufrufer
     }
 
     [Fact]
+    public void Ein_zweimal_vergebener_Schlagwortname_liefert_das_erste_Schlagwort() =>
+        Assert.Equal(5, ArchivBusiness.ErmittleSchlagwortNachBezeichnung("Kostenstelle").Schlagwortnummer);
+
+    [Fact]
     public void Das_Journal_eines_revisionssicheren_Formulars_verkettet_zwei_Eintraege_per_Hash()
     {
         // Journal active for the company (option 21 of ARCHIVEPATH-500M), form type 7 revision-proof (T020SRV C003 = -3).
