@@ -667,7 +667,7 @@ namespace SelviRo.Models
         private Kostenstellen _kostenstellenTabelle;
 
         [PersistentAlias("[<Kostentraeger>][KostentraegerEigenschaft = ^.Kostentraeger and Mesocomp = ^.Mesocomp and Mesoyear = ^.Mesoyear].Single()")]
-        [DisplayName("Kostenstelle")]
+        [DisplayName("Kostenträger")]
         public Kostentraeger KostentraegerTabelle
         {
             get
