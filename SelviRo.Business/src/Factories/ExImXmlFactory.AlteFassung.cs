@@ -300,7 +300,7 @@ public class ExImXmlFactory
 	/// <summary>
 	/// Fügt ein Element T331 (Buchungsstapel) hinzu, basierend auf den übergebenen Werten.
 	/// </summary>
-	/// <param name="fieldValues">Ein Dictionary mit View-Nummern als Schlüssel und Feldwerten als Inhalte.</param>
+	/// <param name="fieldValues">Ein Dictionary mit Var-Nummern der View 331 als Schlüssel und Feldwerten als Inhalte.</param>
 	/// <returns>Das aktuelle Objekt für die Fluent-API.</returns>
 	public ExImXmlFactory AddFibuBuchung(Dictionary<int, object> fieldValues)
 	{
@@ -310,14 +310,14 @@ public class ExImXmlFactory
 		StartElement(elementGroup);
 
 		// Durchlaufen jedes Feldes im Dictionary
-		foreach (var (view, value) in fieldValues)
+		foreach (var (varId, value) in fieldValues)
 		{
-			// Holen der entsprechenden Metadaten für die View
-			var metaData = _jsonMetaData[elementGroup]?.Find(f => f["View"].ToString() == view.ToString());
+			// Holen der entsprechenden Metadaten für View 331 und Var
+			var metaData = _jsonMetaData[elementGroup]?.Find(f => f["View"].ToString() == "331" && f["Var"].ToString() == varId.ToString());
 
 			if (metaData == null)
 			{
-				throw new ArgumentException($"View '{view}' not found in metadata group '{elementGroup}'.");
+				throw new ArgumentException($"View '331' and Var '{varId}' not found in metadata group '{elementGroup}'.");
 			}
 
 			// Feldnamen aus den Metadaten extrahieren
@@ -363,6 +363,7 @@ public class ExImXmlFactory
 		{ "Rechnungsbetrag", (339, 4) },
 		{ "BuchungsnummerRechnung", (339, 13) },
 		// T340 (Zahlung)
+		{ "Rechnungsnummer2", (340, 3) },
 		{ "ZahlungBetrag", (340, 81) },
 		{ "ZahlungSkonto", (340, 82) },
 		{ "BuchungsnummerRechnung2", (340, 13) },
@@ -504,11 +505,9 @@ public class ExImXmlFactory
 		// Initialisiert das Element T340
 		StartElement(elementGroup);
 
-		// "Rechnungsnummer" maps to (339, 3), so this T340 lookup searches the T340 metadata for
-		// View 339. It throws unless that row is present there too.
 		AddFieldsFromMapping(elementGroup, new Dictionary<string, object>
 		{
-			{ "Rechnungsnummer", rechnungsnummerRechnung },
+			{ "Rechnungsnummer2", rechnungsnummerRechnung },
 			{ "ZahlungBetrag", zahlungBetrag },
 			{ "ZahlungSkonto", zahlungSkonto },
 			{ "BuchungsnummerRechnung2", buchungsnummerRechnung2 },
