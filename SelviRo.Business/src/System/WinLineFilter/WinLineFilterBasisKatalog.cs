@@ -13,7 +13,7 @@ namespace SelviRo.Business.System.WinLineFilter
         /// <summary>
         /// Class 170. Join keys are view numbers matching the view name (50 -&gt; V050). {0} marks
         /// a base-view column, and the other column belongs to the joined view. The Dokument join
-        /// builds its key from C001: C001 = 123 gives N'170-123-0'. maxFeld 48 equals the highest
+        /// builds its key from C001: C001 = 123 gives N'170-123-0'. MaxVar 48 equals the highest
         /// field in SpaltenTypen.
         /// </summary>
         public static readonly WinLineFilterBasis CrmListe = new("CrmListe", 170,
@@ -65,8 +65,8 @@ namespace SelviRo.Business.System.WinLineFilter
         };
 
         /// <summary>
-        /// gruppierungsFeld, wiedervorlageFeld and maxFeld are left to the constructor defaults
-        /// here, as in every basis whose arguments stop after datumFelder.
+        /// BenutzerVar, GruppenVar and MaxVar are left to the constructor defaults
+        /// here, as in every basis whose arguments stop after DatumsVars.
         /// </summary>
         public static readonly WinLineFilterBasis FakturenOP = new("FakturenOP", 19,
             Joins: new Dictionary<int, FremdViewJoin>
@@ -93,7 +93,7 @@ namespace SelviRo.Business.System.WinLineFilter
             DatumsVars: new HashSet<int>());
 
         /// <summary>
-        /// Passes every optional argument, including int.MaxValue as maxFeld and a trailing 0,
+        /// Passes every optional argument, including int.MaxValue as MaxVar and a trailing 0,
         /// where most bases use the defaults.
         /// </summary>
         public static readonly WinLineFilterBasis Kontakte = new("Kontakte", 45,
